@@ -1,0 +1,865 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace _3DPartsDraw
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Warm draws a worm screw: the axis and end lines, the bore circles on both end faces, the
+        /// thread profile on each end face, and four helix ribs per tooth along Length.
+        /// </summary>
+        public void Warm(Graphics partsGr)
+        {
+            // The viewing angle is given in degrees. The factor below converts it to radians.
+            double wanm = 35.266998291015625;
+
+            double sinwanm = (double)Math.Sin(wanm * 0.01745299994945526);
+            double coswanm = (double)Math.Cos(wanm * 0.01745299994945526);
+
+            // Every stroke begins with DrawPixel at its first point, and DrawLine then extends it.
+            // Keep that pairing when moving any step.
+            pointFXY.X = (float)(-10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            pointFXY.X = (float)0;
+            pointFXY.Y = (float)(0.5 * Length);
+            DrawPixel(partsGr);
+            pointFXY.Y = -pointFXY.Y;
+            DrawLine(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            pointFXY.Y *= (float)coswanm;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            // pointFxxyy is the arc centre. Moving its Y by ±0.5·Length·cos places the bore circle
+            // on the top or the bottom end face.
+            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+            pointFXY.X = (float)(-0.5 * Depth);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(0.5 * Depth);
+            DrawLine(partsGr);
+            float R = (float)(0.5 * BoreDiameter);
+            arcStart = 0;
+            arcEnd = 6.28000020980835;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.5 * Length * coswanm);
+            DrawRadiusArc(partsGr, R);
+            // sr1 is the root radius and sr2 the tip radius of the thread profile, both measured
+            // from half of Depth.
+            float sr1 = (float)(0.5 * Depth - 1.2000000476837158 * DeltaLength);
+            float sr2 = (float)(0.5 * Depth + DeltaLength);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Length * 0.5 * coswanm);
+            double theta = 0;
+            // This steps one tooth per 2π/HelixAngle over one full negative turn. Each step draws
+            // an outer arc on sr2, a flank down to sr1, an inner arc on sr1, and a flank back to
+            // sr2.
+            for (double j = theta; j >= theta - 6.283999919891357; j -= 6.2829999923706055 / HelixAngle)
+            {
+                R = sr2;
+                arcStart = j;
+                arcEnd = j - 2.0899999141693115 / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                {
+                    pointFXY.X = (float)(R * Math.Cos(i));
+                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    // The exact compare holds only on the first pass, because i starts equal to
+                    // arcStart. That first point begins a new polyline and the rest extend it.
+                    if (i == arcStart) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                }
+                pointFXY.X = (float)(sr1 * Math.Cos(j - 3.1419999599456787 / HelixAngle));
+                pointFXY.Y = (float)(sr1 * Math.Sin(j - 3.1419999599456787 / HelixAngle) * sinwanm);
+                DrawLine(partsGr);
+                R = sr1;
+                arcStart = j - 3.1419999599456787 / HelixAngle;
+                arcEnd = j - 5.239999771118164 / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                {
+                    pointFXY.X = (float)(R * Math.Cos(i));
+                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    if (i == arcStart) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                }
+                pointFXY.X = (float)(sr2 * Math.Cos(j - 6.283199787139893 / HelixAngle));
+                pointFXY.Y = (float)(sr2 * Math.Sin(j - 6.283199787139893 / HelixAngle) * sinwanm);
+                DrawLine(partsGr);
+            }
+            // LKs is π·DeltaLength·HelixAngle and sets the axial length per helix turn. theta
+            // carries the phase to the far end so that the end-face profile lines up with the
+            // ribs. For example, Length = LKs gives theta = -2π.
+            double LKs = 3.1415998935699463 * DeltaLength * HelixAngle;
+            theta = Length / LKs * -6.283199787139893;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - Length * 0.5 * coswanm);
+            for (double jj = theta; jj >= theta - 6.283999919891357; jj -= 6.2829999923706055 / HelixAngle)
+            {
+                R = sr2;
+                arcStart = jj;
+                arcEnd = jj - 2.0899999141693115 / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                {
+                    pointFXY.X = (float)(R * Math.Cos(i));
+                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    if (i == arcStart) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                }
+                pointFXY.X = (float)(sr1 * Math.Cos(jj - 3.1419999599456787 / HelixAngle));
+                pointFXY.Y = (float)(sr1 * Math.Sin(jj - 3.1419999599456787 / HelixAngle) * sinwanm);
+                DrawLine(partsGr);
+                R = sr1;
+                arcStart = jj - 3.1419999599456787 / HelixAngle;
+                arcEnd = jj - 5.239999771118164 / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                {
+                    pointFXY.X = (float)(R * Math.Cos(i));
+                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    if (i == arcStart) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                }
+                pointFXY.X = (float)(sr2 * Math.Cos(jj - 6.283199787139893 / HelixAngle));
+                pointFXY.Y = (float)(sr2 * Math.Sin(jj - 6.283199787139893 / HelixAngle) * sinwanm);
+                DrawLine(partsGr);
+            }
+            for (double jj = 0; jj >= -6.28000020980835; jj -= 6.283199787139893 / HelixAngle)
+            {
+                R = sr2;
+                double jx = jj;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+                // Each pass draws one helix rib from the top end face down to the bottom one. The
+                // centre Y drops by LKs*cos/50 per step while the angle drops by 0.1257 per step,
+                // so one LKs of length takes 50 steps and about 6.285 rad, roughly one full turn.
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                {
+                    pointFXY.X = (float)(R * Math.Cos(jx));
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
+                    // A new stroke starts at the top end face, and also wherever the point is
+                    // below the centre line and the projected Y lies above the current centre Y.
+                    // In those places the rib is broken rather than joined.
+                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                    jx -= 0.1256999969482422;
+                }
+                // The remaining three ribs start at fixed fractions of the tooth pitch (1.95, 3
+                // and 5.1 over HelixAngle). They match the corners of the end-face profile drawn
+                // above.
+                jx = jj - 1.9500000476837158 / HelixAngle;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                {
+                    pointFXY.X = (float)(R * Math.Cos(jx));
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
+                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                    jx -= 0.1256999969482422;
+                }
+                // The last two ribs run on the root radius and the first two on the tip radius.
+                R = sr1;
+                jx = jj - 3 / HelixAngle;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                {
+                    pointFXY.X = (float)(R * Math.Cos(jx));
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                    jx -= 0.1256999969482422;
+                }
+                jx = jj - 5.099999904632568 / HelixAngle;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                {
+                    pointFXY.X = (float)(R * Math.Cos(jx));
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
+                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm ||
+                        (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                        DrawPixel(partsGr);
+                    } else {
+                        DrawLine(partsGr);
+                    }
+                    jx -= 0.1256999969482422;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Ratchet draws two face outlines of saw teeth, offset by Depth·cos, with edges joining
+        /// them on one face.
+        /// </summary>
+        public void Ratchet(Graphics partsGr)
+        {
+            // In radians, 0.6154 is the same angle as the 35.267 degrees used in Warm.
+            double me = 0.6154090762138367;
+            double dl5 = (float)DeltaLength * 0.5f;
+            double dn5 = (float)BoreDiameter * 0.5f;
+            double sin = Math.Sin(me);
+            double cos = Math.Cos(me);
+            // dls5 is the tooth root radius. The tooth step is 2π/Length, so Length acts as the
+            // tooth count here. For Length = 20, the step is 0.314 rad and the root lies
+            // 0.52·sin(0.314)≈16% inside dl5.
+            double dls5 = (float)(dl5 - 0.52f * dl5 * Math.Sin(6.2829999923706055 / Length));
+            //中心基準線
+            pointFXY.X = (float)(-10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            pointFXY.Y = (float)(Depth * cos);
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            DrawLine(partsGr);
+            //本体描画　ここから
+            // ＜基準部＞
+            pointFXY.X = 0;
+            pointFXY.Y = (float)dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * cos);
+            float Rk = (float)dn5;
+            arcStart = 0;
+            arcEnd = 6.2831854820251465;
+            DrawRadiusArc(partsGr, Rk);
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 0.4000000059604645;
+            arcEnd = 2.740000009536743;
+            DrawRadiusArc(partsGr, Rk);
+            arcEnd = 9.319999694824219;
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * cos);
+            // The front face is swept from 3.04 to 9.32 rad, which is more than one full turn, so
+            // its outline closes. The back face at pointFx0y0 is swept only to 2π.
+            for (double sa = 3.0399999618530273; sa <= arcEnd; sa += 6.2829999923706055 / Length)
+            {
+                double br = (float)(dl5 * Math.Cos(sa));
+                double by = (float)(dl5 * Math.Sin(sa) * sin);
+                if (sa == 3.0399999618530273) {
+                    pointFXY.X = (float)br;
+                    pointFXY.Y = (float)by;
+                    DrawPixel(partsGr);
+                } else {
+                    DrawLine(partsGr);
+                }
+                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.6299999952316284 / Length)));
+                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.6299999952316284 / Length)) * sin);
+                DrawLine(partsGr);
+                pointFXY.X = (float)(dls5 * Math.Cos((sa + 6.2829999923706055 / Length)));
+                pointFXY.Y = (float)(dls5 * Math.Sin((sa + 6.2829999923706055 / Length)) * sin);
+                DrawLine(partsGr);
+                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.2829999923706055 / Length));
+                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                DrawLine(partsGr);
+                // Only the face centred at pointFx0y0 gets the vertical tooth edges joining the
+                // two faces. The first loop sits at a shifted centre, so this test fails there.
+                if (pointFxxyy.Y == pointFx0y0.Y) {
+                    pointFXY.Y += (float)(Depth * cos);
+                    DrawLine(partsGr);
+                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                    // After the edge, the pen returns to the tooth point so that the next DrawLine
+                    // continues the outline.
+                    DrawPixel(partsGr);
+                }
+            }
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcEnd = 6.2831854820251465;
+            for (double sa = 3.0399999618530273; sa <= arcEnd; sa += 6.2829999923706055 / Length)
+            {
+                double br = (float)(dl5 * Math.Cos(sa));
+                double by = (float)(dl5 * Math.Sin(sa) * sin);
+                if (sa == 3.0399999618530273) {
+                    pointFXY.X = (float)br;
+                    pointFXY.Y = (float)by;
+                    DrawPixel(partsGr);
+                } else {
+                    DrawLine(partsGr);
+                }
+                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.6299999952316284 / Length)));
+                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.6299999952316284 / Length)) * sin);
+                DrawLine(partsGr);
+                pointFXY.X = (float)(dls5 * Math.Cos(sa + 6.2829999923706055 / Length));
+                pointFXY.Y = (float)(dls5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                DrawLine(partsGr);
+                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.2829999923706055 / Length));
+                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                DrawLine(partsGr);
+                if (pointFxxyy.Y == pointFx0y0.Y) {
+                    pointFXY.Y += (float)(Depth * cos);
+                    DrawLine(partsGr);
+                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                    DrawPixel(partsGr);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sprocket also writes the derived pitch and width into the two input controls each time
+        /// it draws.
+        /// </summary>
+        public void Sprocket(Graphics partsGr)
+        {
+            double dl5 = DeltaLength * 0.5;
+            double dn5 = BoreDiameter * 0.5;
+            double me = 0.6154090762138367;
+            double sin = Math.Sin(me);
+            double cos = Math.Cos(me);
+            double l10;
+            // g is the chord between neighbouring teeth, 2·r·sin(π/N), with N = Length. For
+            // example, DeltaLength 100 and Length 20 give dl5 50, g ≈ 15.6 and we ≈ 7.8.
+            double g = dl5 * Math.Sin(3.1419999599456787 / Length) * 2;
+            double we = 0.5 * g;
+            // r1 and r2 are the two radii of the tooth outline, 20% and 7% of the pitch beyond the
+            // pitch radius. rw is the roller seat radius, 30% of the pitch.
+            double r1 = dl5 + 0.20000000298023224 * g;
+            double r2 = dl5 + 0.07000000029802322 * g;
+            double rw = 0.30000001192092896 * g;
+            // The pitch and width are shown rounded to one decimal. The drawing keeps the
+            // unrounded values.
+            double g3 = Math.Round(g, 1);
+            makisuNumericUpDown.Text = g3.ToString();
+            g3 = (float)Math.Round(we, 1);
+            atusa4NumericUpDown.Text = g3.ToString();
+            //＜要素＞
+            //スケール　ここから
+            // ：本体
+            pointFXY.X = (float)(-10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            float R = (float)dn5;
+            arcStart = 0.30000001192092896;
+            arcEnd = 2.8399999141693115;
+            DrawRadiusArc(partsGr, R);
+            pointFXY.X = 0;
+            pointFXY.Y = (float)dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
+            arcEnd = 6.583000183105469;
+            DrawRadiusArc(partsGr, R);
+            pointFXY.X = (float)(-10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            //スケール　ここまで
+            // ：本体　ここから
+            // ＜外径円＞
+            pointFxxyy = pointFx0y0;
+            // This draws one tooth per 2π/Length. It sweeps from 0.7 rad down to -3.64 rad, which
+            // covers only the front-visible part of the rim.
+            for (double j = 0.699999988079071; j >= -3.640000104904175; j += -6.2829999923706055 / Length)
+            {
+                R = (float)r2;
+                l10 = -2.200000047683716 / Length;
+                if (j == 0.699999988079071) {
+                    pointFXY.X = (float)(R * Math.Cos(j + l10));
+                    pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                    DrawPixel(partsGr);
+                } else {
+                    pointFXY.X = (float)(R * Math.Cos(j + l10));
+                    pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                    DrawLine(partsGr);
+                }
+                // The tooth tip corners are drawn raised by 20% of the width, so the tooth shows a
+                // bevel toward the face.
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * we * cos);
+                R = (float)r1;
+                l10 = -2.8299999237060547 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                l10 = -3.4600000381469727 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                pointFxxyy.Y = pointFx0y0.Y;
+                R = (float)r2;
+                l10 = -4.079999923706055 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                // The centre moves onto the pitch circle between teeth, so that the roller seat
+                // arc is drawn about that point.
+                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.2829999923706055 / Length)));
+                pointFxxyy.Y = (float)(pointFx0y0.Y + dl5 * Math.Sin((j - 6.2829999923706055 / Length)) * sin);
+                // ＜　ローラー径　＞
+                for (double i = 2.200000047683716 + j; i <= 3.8499999046325684 + j; i += 0.10000000149011612 + 0.5 / rw / scope)
+                {
+                    pointFXY.X = (float)(rw * Math.Cos(i));
+                    pointFXY.Y = (float)(rw * Math.Sin(i) * sin);
+                    DrawLine(partsGr);
+                }
+                // The centre must be reset here because the body above moved it. Otherwise the
+                // next tooth would be drawn about the previous seat.
+                pointFxxyy = pointFx0y0;
+            }
+            pointFxxyy.X = pointFx0y0.X;
+            pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
+            // ＜　歯先径　＞
+            for (double j = 0.699999988079071; j >= -5.599999904632568; j += -6.2829999923706055 / Length)
+            {
+                pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
+                R = (float)r2;
+                l10 = -2.200000047683716 / Length;
+                if (j == 0.699999988079071) {
+                    pointFXY.X = (float)(R * Math.Cos(j + l10));
+                    pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                    DrawPixel(partsGr);
+                } else {
+                    pointFXY.X = (float)(R * Math.Cos(j + l10));
+                    pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                    DrawLine(partsGr);
+                }
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.800000011920929 * we * cos);
+                R = (float)r1;
+                l10 = -2.8299999237060547 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                l10 = -3.4600000381469727 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
+                R = (float)r2;
+                l10 = -4.079999923706055 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawLine(partsGr);
+                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.2829999923706055 / Length)));
+                pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos + dl5 * Math.Sin((j - 6.2829999923706055 / Length)) * sin);
+                // ＜　ローラー径　＞
+                for (double i = 2.200000047683716 + j; i <= 3.8499999046325684 + j; i += 0.10000000149011612 + 0.5 / rw / scope)
+                {
+                    pointFXY.X = (float)(rw * Math.Cos(i));
+                    pointFXY.Y = (float)(rw * Math.Sin(i) * sin);
+                    DrawLine(partsGr);
+                }
+                pointFxxyy = pointFx0y0;
+            }
+            pointFxxyy.X = pointFx0y0.X;
+            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * we * cos);
+            R = (float)r1;
+            // These are the vertical edges at both tip corners of each visible tooth. Each spans
+            // 60% of the width, from the 20% bevel to the 80% bevel.
+            for (double j = 0.699999988079071; j >= -3.640000104904175; j += -6.2829999923706055 / Length)
+            {
+                l10 = -2.8299999237060547 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawPixel(partsGr);
+                pointFXY.Y += (float)(0.6000000238418579 * we * cos);
+                DrawLine(partsGr);
+                l10 = -3.4600000381469727 / Length;
+                pointFXY.X = (float)(R * Math.Cos(j + l10));
+                pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
+                DrawPixel(partsGr);
+                pointFXY.Y += (float)(0.6000000238418579 * we * cos);
+                DrawLine(partsGr);
+            }
+        }
+
+        /// <summary>
+        /// RadialBearing draws the rings as offset ellipses, with chamfers, race grooves and a ring
+        /// of ball circles.
+        /// </summary>
+        public void RadialBearing(Graphics partsGr)
+        {
+            double me = 0.8165000081062317;
+            double k, n, r, i, rs;
+            float R, ws, gk, we, wg, rp, ro, ri;
+            PointF iW = default(PointF);
+
+            ws = (float)(DeltaLength * 0.5);
+            gk = (float)(Length * 0.5);
+            // we is the chamfered outer radius and wg the chamfered inner radius, each offset by
+            // 6% of the bore radius gk.
+            we = (float)(ws - 0.06f * gk);
+            rp = (float)(ws + gk) * 0.5f;
+            wg = (float)(gk * 1.06f);
+            r = (double)(Depth - gk * 0.06f);
+            rs = gk * 0.06f;
+            //＜　本　体　＞
+
+            //＜ Ｙ　軸　＞
+            pointFXY.X = (float)(10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            DrawLine(partsGr);
+            pointFXY.Y = (float)(Depth * me);
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            //＜　基　準　＞
+            pointFXY.X = 0;
+            pointFXY.Y = ws;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+            // n= ローネ穴数
+            k = (ws - gk) * 0.667f;
+            int n1 = (int)(rp * 4.19f / k);
+            if (n1 < 7) {
+                n1 = 7;
+            }
+            if (n1 > 15) {
+                n1 = 15;
+            }
+            // n is the ball-row height, below the full Depth by 0.6 ball diameters. i is the
+            // height of the upper race edge.
+            n = Depth - 0.6000000238418579 * k;
+            ro = (float)(rp + 0.3499999940395355 * k);
+            ri = (float)(rp - 0.3499999940395355 * k);
+            i = n + 0.3499999940395355 * k;
+
+            //＜　芯　径　＞
+            pointFXY.X = -ws;
+            pointFXY.Y = (float)(rs * me);
+            DrawPixel(partsGr);
+            pointFXY.Y = (float)(r * me);
+            DrawLine(partsGr);
+
+            //＜　Ｏ　径　＞
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            R = we;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, R);
+            // The outer ring's back arc is lowered by the chamfer height so that it meets the
+            // chamfer circle.
+            pointFxxyy.Y -= (float)(0.06f * gk * me);
+            R = ws;
+            arcStart = 2;
+            arcEnd = 7.420000076293945;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            R = wg;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, R);
+
+            //＜　形状　1.　＞
+            pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
+            R = gk;
+            // These arcs run slightly past 0 and π so that the visible rims overlap the silhouette
+            // lines.
+            arcStart = -0.07000000029802322;
+            arcEnd = 3.8420000076293945;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + rs * me);
+            R = ws;
+            arcStart = 3.1419999599456787;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, R);
+            //＜　形状　2.　＞
+            pointFxxyy.Y = pointFx0y0.Y;
+            R = gk;
+            arcStart = 0.5199999809265137;
+            arcEnd = 2.619999885559082;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            R = ro;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, R);
+            R = ri;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + i * me);
+            arcStart = 3.140000104904175;
+            DrawRadiusArc(partsGr, R);
+            R = ro;
+            arcStart = 0;
+            arcEnd = 3.140000104904175;
+            DrawRadiusArc(partsGr, R);
+            //ローネ穴
+            iW.X = pointFx0y0.X;
+            iW.Y = (float)(pointFx0y0.Y + n * me);
+            // The ball circles need arcScale set to 1 before the loop. Later arcs use whatever
+            // value is left here.
+            arcScale = 1;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            // This runs from π/2 over one turn. The bound 7.85 stops before the start angle plus
+            // 2π, so the first ball is not drawn twice. With n1 = 7 the eighth angle, 7.854, fails
+            // the test.
+            for (double i1 = 1.5709999799728394; i1 <= 7.849999904632568; i1 += 6.283f / n1)
+            {
+                R = (float)(k * 0.5);
+                pointFxxyy.X = (float)(iW.X + rp * Math.Cos(i1));
+                pointFxxyy.Y = (float)(iW.Y + rp * Math.Sin(i1) * Math.Sin(0.6135419607162476));
+                DrawRadiusArc(partsGr, R);
+            }
+        }
+
+        public void Thrustball(Graphics partsGr)
+        {
+            double me = 0.8165000081062317;
+            double r1, rs;
+            double r, i, ij, i2;
+            float iA, ws, wa, iO, W, rr1, rw, iE;
+            PointF WZ = default(PointF);
+            ws = (float)(DeltaLength * 0.5);
+            iE = (float)(Length * 0.5);
+            wa = (float)(ws - 0.06f * iE);
+            rr1 = (float)(ws + iE) * 0.5f;
+            rw = (float)(iE * 1.06f);
+            r = (double)(Depth - iE * 0.06f);
+            rs = iE * 0.06f;
+            //＜　本　体　＞
+            //＜　Ｙ　軸　＞
+            pointFXY.X = (float)(10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            DrawLine(partsGr);
+            pointFXY.Y = (float)(Depth * me);
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            //＜　基　準　＞
+            pointFXY.X = 0;
+            pointFXY.Y = ws;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+
+            // n= ローネ穴数
+
+            r1 = (ws - iE) * 0.8f;
+            int n0 = (int)(rr1 * 4.19f / r1);
+            if (n0 < 7) {
+                n0 = 7;
+            }
+            if (n0 > 15) {
+                n0 = 15;
+            }
+            i = Depth * 0.5;
+            i2 = i + 0.3499999940395355 * r1;
+            ij = i - 0.3499999940395355 * r1;
+
+            //＜　芯　径　＞
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            iA = wa;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, iA);
+            pointFxxyy.Y -= (float)(0.06f * iE * me);
+            iA = ws;
+            arcStart = 2;
+            arcEnd = 7.420000076293945;
+            DrawRadiusArc(partsGr, iA);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            iA = rw;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, iA);
+
+            pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
+            iA = iE;
+            arcStart = -0.07000000029802322;
+            arcEnd = 3.8420000076293945;
+            DrawRadiusArc(partsGr, iA);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + rs * me);
+            iA = ws;
+            arcStart = 3.1419999599456787;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, iA);
+            pointFxxyy.Y = pointFx0y0.Y;
+            iA = iE;
+            arcStart = 0.5199999809265137;
+            arcEnd = 2.619999885559082;
+            DrawRadiusArc(partsGr, iA);
+            //ベアリング部
+            iO = (float)(rr1 + 0.35 * r1);
+            W = (float)(rr1 - 0.35 * r1);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + i2 * me);
+            iA = ws;
+            arcStart = 3.0399999618530273;
+            arcEnd = 6.293000221252441;
+            DrawRadiusArc(partsGr, iA);
+            iA = iE;
+            arcStart = 0.2199999988079071;
+            arcEnd = 2.9200000762939453;
+            DrawRadiusArc(partsGr, iA);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + ij * me);
+            DrawRadiusArc(partsGr, iA);
+            iA = W;
+            DrawRadiusArc(partsGr, iA);
+            iA = iO;
+            arcStart = 3.3399999141693115;
+            arcEnd = 6.079999923706055;
+            DrawRadiusArc(partsGr, iA);
+            iA = ws;
+            arcStart = 3;
+            arcEnd = 6.420000076293945;
+            DrawRadiusArc(partsGr, iA);
+            //ローネ穴
+            WZ.X = pointFx0y0.X;
+            WZ.Y = (float)(pointFx0y0.Y + i * me);
+            arcStart = 3.0399999618530273;
+            arcEnd = 6.380000114440918;
+            arcScale = 1;
+            for (double i1 = 1.5709999799728394; i1 <= 7.849999904632568; i1 += 6.283f / n0)
+            {
+                iA = (float)(r1 * 0.5);
+                pointFxxyy.X = (float)(WZ.X + rr1 * Math.Cos(i1));
+                pointFxxyy.Y = (float)(WZ.Y + rr1 * Math.Sin(i1) * Math.Sin(0.6135419607162476));
+                DrawRadiusArc(partsGr, iA);
+            }
+        }
+
+        public void RadialRoller(Graphics partsGr)
+        {
+            double me = 0.8165000081062317;
+            double r, rs, ih;
+            float dl5, iT;
+            float ir, is1, iO, iY, iU, W;
+            PointF ip = default(PointF);
+
+            dl5 = (float)(DeltaLength * 0.5);
+            W = (float)(Length * 0.5);
+            iT = (float)(dl5 - 0.06f * W);
+            iY = (float)(dl5 + W) * 0.5f;
+            iU = (float)(W * 1.06);
+            r = (double)(Depth - W * 0.06f);
+            ih = W * 0.06f;
+            //基本寸法
+            pointFXY.X = (float)(10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            DrawLine(partsGr);
+            pointFXY.Y = (float)(Depth * me);
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+
+            pointFXY.X = 0;
+            pointFXY.Y = dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+            // n= ローネ穴数
+            rs = (dl5 - W) * 0.5;
+            int n = (int)(iY * 4.19f / rs);
+            if (n < 7) {
+                n = 7;
+            }
+            if (n > 15) {
+                n = 15;
+            }
+            // The roller row sits at 85% of Depth. iO and is1 bound the race at 0.4 roller
+            // diameters either side of iY.
+            double g = Depth * 0.8500000238418579;
+            iO = (float)(iY + 0.4000000059604645 * rs);
+            is1 = (float)(iY - 0.4000000059604645 * rs);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            ir = iT;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, ir);
+            pointFxxyy.Y -= (float)(0.06f * W * me);
+            ir = dl5;
+            arcStart = 2;
+            arcEnd = 7.420000076293945;
+            DrawRadiusArc(partsGr, ir);
+
+
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            ir = iU;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, ir);
+
+            pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
+            ir = W;
+            arcStart = -0.07000000029802322;
+            arcEnd = 3.8420000076293945;
+            DrawRadiusArc(partsGr, ir);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
+            ir = dl5;
+            arcStart = 3.1419999599456787;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, ir);
+
+            pointFxxyy.Y = pointFx0y0.Y;
+            ir = W;
+            arcStart = 0.5199999809265137;
+            arcEnd = 2.619999885559082;
+            DrawRadiusArc(partsGr, ir);
+
+            // Each side silhouette is drawn as one vertical line at ±dl5 between the lower and the
+            // upper face heights.
+            pointFXY.X = -dl5;
+            pointFXY.Y = (float)(ih * me);
+            DrawPixel(partsGr);
+            pointFXY.Y = (float)(r * me);
+            DrawLine(partsGr);
+            pointFXY.X = dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = (float)(ih * me);
+            DrawLine(partsGr);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            ir = iO;
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, ir);
+            ir = is1;
+            DrawRadiusArc(partsGr, ir);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
+            ir = is1;
+            arcStart = 3.1419999599456787;
+            DrawRadiusArc(partsGr, ir);
+            ir = iO;
+            arcStart = 0;
+            arcEnd = 3.140000104904175;
+            DrawRadiusArc(partsGr, ir);
+
+            //ローネ穴
+            ip.X = pointFx0y0.X;
+            ip.Y = (float)(pointFx0y0.Y + g * me);
+
+            for (double ij = 1.5709999799728394; ij <= 7.849999904632568; ij += 6.283f / n)
+            {
+                ir = (float)(rs * 0.5);
+                pointFxxyy.X = (float)(ip.X + iY * Math.Cos(ij));
+                pointFxxyy.Y = (float)(ip.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211));
+                arcStart = 0;
+                arcEnd = 6.2829999923706055;
+                DrawRadiusArc(partsGr, ir);
+                pointFXY.Y -= (float)(rs * 0.5);
+                DrawLine(partsGr);
+                pointFXY.X -= (float)rs;
+                DrawPixel(partsGr);
+                pointFXY.Y = 0;
+                DrawLine(partsGr);
+            }
+        }
+    }
+}

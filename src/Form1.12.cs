@@ -1,0 +1,458 @@
+using System;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using _3DPartsDraw.Properties;
+
+namespace _3DPartsDraw
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Writes only when there is unsaved work and a file name was chosen. saveFlag is cleared
+        /// only after the PNG write returns.
+        /// </summary>
+        private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            saveFileDialog.ShowDialog();
+
+            string saveFileName = saveFileDialog.FileName;
+            if (string.IsNullOrEmpty(saveFileName) || !saveFlag)
+            {
+                return;
+            }
+            drawPicture.Image.Save(saveFileName, System.Drawing.Imaging.ImageFormat.Png);
+            saveFlag = false;
+        }
+
+        /// <summary>
+        /// Returns the new unsaved state, and callers assign it back to saveFlag. A write that
+        /// throws returns true, so the drawing still counts as unsaved. If flag is already false,
+        /// nothing is written and false comes back.
+        /// </summary>
+        public bool Save(bool flag)
+        {
+            try
+            {
+                saveFileDialog.ShowDialog();
+                string saveFileName = saveFileDialog.FileName;
+                if (saveFileName == null || !flag)
+                {
+                    // With nothing unsaved, the incoming flag is passed back unchanged.
+                    return flag;
+                }
+                drawPicture.Image.Save(saveFileName, System.Drawing.Imaging.ImageFormat.Png);
+                flag = false;
+                return flag;
+            }
+            catch
+            {
+                MessageBox.Show("保存に失敗しました。", "警告", MessageBoxButtons.OK);
+                flag = true;
+                return flag;
+            }
+        }
+
+        /// <summary>
+        /// A picked PNG replaces the drawing only if it is at least as wide and as tall as the
+        /// current image. For example, a 1000x700 file is refused over a 1000x800 drawing.
+        /// </summary>
+        private void 開くToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                openFileDialog.ShowDialog();
+
+                string openFileName = openFileDialog.FileName;
+                // A cancelled dialog or an unreadable file throws here and ends up in the catch,
+                // so the drawing is left untouched.
+                Bitmap getBitmap = new Bitmap(openFileName);    //図面を取得用(PNG)
+                if (getBitmap.Width < drawPicture.Image.Width ||
+                   getBitmap.Height < drawPicture.Image.Height)
+                {
+                    MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
+                    return;
+                }
+                drawPicture.Image = getBitmap;
+            }
+            catch
+            {
+                MessageBox.Show("読込に失敗しました。", "警告", MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>
+        /// A fresh sheet is made only while saveFlag is set. The new bitmap matches the picture box
+        /// size and copies the old image's DPI.
+        /// </summary>
+        private void 新規作成ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveFlag)
+            {
+                if (MessageBox.Show("図面が保存されていません。保存しますか。", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    saveFlag = Save(saveFlag);
+                    // saveFlag is forced to false even if Save reported a failure, so the new
+                    // sheet starts clean.
+                    saveFlag = false;
+                }
+                Bitmap newBitmap = new Bitmap(drawPicture.Width, drawPicture.Height);   //図面用のビットマップ
+                newBitmap.SetResolution(drawPicture.Image.HorizontalResolution, drawPicture.Image.VerticalResolution);
+                // GridDraw runs once before and once after the image is swapped, so both the old
+                // and the new image pass through it.
+                GridDraw();
+                drawPicture.Image = newBitmap;
+                GridDraw();
+                ResetData();
+            }
+        }
+
+        private void 印刷プレビューToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PrintPreviewDialog printView = new PrintPreviewDialog();
+            printView.Document = printDocument;
+            printView.ShowDialog();
+        }
+
+        private void 印刷ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (printDialog.ShowDialog() == DialogResult.OK)
+            {
+                printDocument.Print();
+            }
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (saveFlag)
+            {
+                if (MessageBox.Show("図面が保存されていません。保存しますか。", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    saveFlag = Save(saveFlag);
+                }
+                else
+                {
+                    saveFlag = false;
+                }
+            }
+            Application.Exit();
+        }
+
+        private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("テクニカルイラストレーション説明書.pdf");
+        }
+
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AboutBox1 aboutForm = new AboutBox1();
+            aboutForm.ShowDialog();
+        }
+
+        /// <summary>
+        /// Always prints a single page, with the image drawn at the page origin.
+        /// </summary>
+        private void PrintDocument_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            printDocument.DefaultPageSettings.Margins.Left = 0;
+            printDocument.DefaultPageSettings.Margins.Top = 0;
+            e.Graphics.DrawImage(drawPicture.Image, 0, 0);
+            e.HasMorePages = false;
+        }
+
+        /// <summary>
+        /// Uses the same yes/no save prompt as the exit menu item.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (saveFlag)
+            {
+                if (MessageBox.Show("図面が保存されていません。保存しますか。", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    saveFlag = Save(saveFlag);
+                }
+                else
+                {
+                    saveFlag = false;
+                }
+            }
+            Application.Exit();
+        }
+
+        //消去
+        public void Erase(int startX, int startY)
+        {
+            Form2 eraseForm = new Form2();
+
+            Graphics g = CreateGraphics();
+            GraphicsState state = g.Save();
+            g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageScale = 0.25f;
+
+            Bitmap drawBitmap = new Bitmap(drawPicture.Image);  //図面を取得用(PNG)
+            Bitmap undoBitmap = new Bitmap(undoPicture.BackgroundImage); //元図面を取得用(PNG)
+            Bitmap eraseBitmap = new Bitmap(80, 50);    //複製画像用のビットマップ
+            Graphics drawGraph = Graphics.FromImage(drawBitmap);  //オフスクリーン
+            // Both Clone calls below need this rectangle to lie inside the drawing and the undo
+            // image. A point closer than 40 px horizontally or 25 px vertically to an edge makes
+            // Clone throw.
+            RectangleF rect = new RectangleF(startX - 40, startY - 25, 80, 50);
+
+            eraseForm.pixelLabel.BackColor = lineColor;
+            // The dialog gets the current region as its foreground and the same region of the undo
+            // image as its background.
+            eraseForm.erasePictureBox.Image = drawBitmap.Clone(rect, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            eraseForm.erasePictureBox.BackgroundImage = undoBitmap.Clone(rect, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            drawBitmap.SetResolution(100, 100);
+            eraseBitmap.SetResolution(100, 100);
+
+            if (eraseForm.ShowDialog() == DialogResult.OK)
+            {
+                g = Graphics.FromImage(eraseForm.erasePictureBox.Image);
+                eraseBitmap = eraseForm.eraseBitmap;
+                // The region is cleared to transparent first, so transparent pixels in the dialog
+                // result really erase instead of blending over old lines.
+                for (int y = startY - 25; y < startY + 25; y++)
+                {
+                    for (int x = startX - 40; x < startX + 40; x++)
+                    {
+                        drawBitmap.SetPixel(x, y, Color.Transparent);
+                    }
+                }
+                drawGraph.DrawImage(eraseBitmap, rect);
+                // A new bitmap is assigned rather than editing the displayed image in place.
+                drawPicture.Image = drawBitmap;
+            }
+            drawGraph.Dispose();
+            g.Restore(state);
+            g.Dispose();
+        }
+
+        //詳細編集モードに変更
+        private void 詳細編集ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!詳細編集ToolStripMenuItem.Checked)
+            {
+                詳細編集ToolStripMenuItem.Checked = true;
+                treeView1.SelectedNode = null;
+                partsNameText.Visible = false;
+                editLabel.Visible = true;
+                editLabel.Text = "詳細編集中";
+            }
+            else
+            {
+                詳細編集ToolStripMenuItem.Checked = false;
+                partsNameText.Visible = true;
+                editLabel.Visible = false;
+            }
+        }
+
+        //細線に変更
+        private void 細線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!細線ToolStripMenuItem.Checked)
+            {
+                細線ToolStripMenuItem.Checked = true;
+                太線ToolStripMenuItem.Checked = false;
+                lineSizeLabel.Text = "細線";
+                linePen.Width = 0.1f;
+                lineSize = 0.1f;
+            }
+            else
+            {
+                細線ToolStripMenuItem.Checked = false;
+                太線ToolStripMenuItem.Checked = true;
+                lineSizeLabel.Text = "太線";
+                linePen.Width = 2f;
+                lineSize = 2f;
+            }
+        }
+
+        //太線に変更
+        private void 太線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!太線ToolStripMenuItem.Checked)
+            {
+                太線ToolStripMenuItem.Checked = true;
+                細線ToolStripMenuItem.Checked = false;
+                lineSizeLabel.Text = "太線";
+                linePen.Width = 2f;
+                lineSize = 2f;
+            }
+            else
+            {
+                太線ToolStripMenuItem.Checked = false;
+                細線ToolStripMenuItem.Checked = true;
+                lineSizeLabel.Text = "細線";
+                linePen.Width = 0.1f;
+                lineSize = 0.1f;
+            }
+        }
+
+        //編集モード終了
+        private void EditLabel_Click(object sender, EventArgs e)
+        {
+            詳細編集ToolStripMenuItem.Checked = false;
+            矩形選択ToolStripMenuItem.Checked = false;
+            コピーToolStripMenuItem.Checked = false;
+            partsNameText.Visible = true;
+            editLabel.Visible = false;
+        }
+
+        //実線に変更
+        private void 実線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LineTypeReset();
+            実線ToolStripMenuItem.Checked = true;
+            linePen.DashStyle = DashStyle.Solid;
+            lineStylLabel.Text = "実線";
+        }
+
+        //破線に変更
+        private void 破線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LineTypeReset();
+            破線ToolStripMenuItem.Checked = true;
+            linePen.DashStyle = DashStyle.Dash;
+            lineStylLabel.Text = "破線";
+        }
+
+        //点線に変更
+        private void 点線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LineTypeReset();
+            点線ToolStripMenuItem.Checked = true;
+            linePen.DashStyle = DashStyle.Dot;
+            lineStylLabel.Text = "点線";
+        }
+
+        //一点鎖線に変更
+        private void 一点鎖線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LineTypeReset();
+            一点鎖線ToolStripMenuItem.Checked = true;
+            linePen.DashStyle = DashStyle.DashDot;
+            lineStylLabel.Text = "一点鎖線";
+        }
+
+        //二点鎖線に変更
+        private void 二点鎖線ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            LineTypeReset();
+            二点鎖線ToolStripMenuItem.Checked = true;
+            linePen.DashStyle = DashStyle.DashDotDot;
+            lineStylLabel.Text = "二点鎖線";
+        }
+
+        //線の種類リセット
+        public void LineTypeReset()
+        {
+            実線ToolStripMenuItem.Checked = false;
+            破線ToolStripMenuItem.Checked = false;
+            点線ToolStripMenuItem.Checked = false;
+            一点鎖線ToolStripMenuItem.Checked = false;
+            二点鎖線ToolStripMenuItem.Checked = false;
+
+        }
+
+        //コピー＆ペースト 矩形選択ON
+        private void 矩形選択ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            lineFlag = false;
+            partsFlag = false;
+            if (!矩形選択ToolStripMenuItem.Checked)
+            {
+                矩形選択ToolStripMenuItem.Checked = true;
+                picSelectFlag = false;
+                treeView1.SelectedNode = null;
+                partsNameText.Visible = false;
+                editLabel.Visible = true;
+                editLabel.Text = "矩形選択　保存";
+
+            }
+            else
+            {
+                矩形選択ToolStripMenuItem.Checked = false;
+                picSelectFlag = false;
+                partsNameText.Visible = true;
+                editLabel.Visible = false;
+            }
+        }
+
+        //部品読み込み
+        private void 部品読込ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            lineFlag = false;
+            picSelectFlag = false;
+            矩形選択ToolStripMenuItem.Checked = false;
+            partsNameText.Visible = false;
+            editLabel.Visible = true;
+            editLabel.Text = "部品読込";
+            try
+            {
+                openFileDialog.ShowDialog();
+                string openFileName = openFileDialog.FileName;
+                partsBitmap = new Bitmap(openFileName);    //読み込み用(PNG)
+                partsFlag = true;
+                treeView1.SelectedNode = null;
+            }
+            catch
+            {
+                MessageBox.Show("読込に失敗しました。", "警告", MessageBoxButtons.OK);
+            }
+
+        }
+
+        //コピー＆ペーストON
+        private void コピーToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (!コピーToolStripMenuItem.Checked)
+            {
+                コピーToolStripMenuItem.Checked = true;
+                通常ToolStripMenuItem.Checked = true;
+                左右反転ToolStripMenuItem.Checked = false;
+                上下反転ToolStripMenuItem.Checked = false;
+                treeView1.SelectedNode = null;
+                partsNameText.Visible = false;
+                editLabel.Visible = true;
+                editLabel.Text = "コピー＆ペースト(通常)";
+            }
+            else
+            {
+                コピーToolStripMenuItem.Checked = false;
+                通常ToolStripMenuItem.Checked = false;
+                左右反転ToolStripMenuItem.Checked = false;
+                上下反転ToolStripMenuItem.Checked = false;
+                partsNameText.Visible = true;
+                editLabel.Visible = false;
+            }
+        }
+
+        //Vモード
+        private void VRadio_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!wRadio.Checked)
+            {
+                vRadio.Checked = true;
+            }
+            else
+            {
+                vRadio.Checked = false;
+            }
+        }
+
+        //Wモード
+        private void WRadio_CheckedChanged(object sender, EventArgs e)
+        {
+            if (!vRadio.Checked)
+            {
+                wRadio.Checked = true;
+            }
+            else
+            {
+                wRadio.Checked = false;
+            }
+        }
+    }
+}

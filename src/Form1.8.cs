@@ -1,0 +1,554 @@
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace _3DPartsDraw
+{
+    public partial class Form1 : Form
+    {
+        #region 他者参照
+        /// <summary>
+        /// Draws one tooth of a toothed washer, spanning one pitch 2π/n from angle k. It adds two
+        /// corners on radius r2, then three on radius r1, with Y squashed by arcScale. When
+        /// calcFlag is set, the first three corners also get a vertical edge of length ts. Y is put
+        /// back before DrawPixel, so the next segment starts from the face point and not from the
+        /// offset one.
+        /// </summary>
+        public void CalcOut(Graphics partsGr, float r1, float r2, float k, float ts, int n)
+        {
+            pointFXY.X = (float)(r2 * System.Math.Cos((double)(k + 0.42f / n)));
+            pointFXY.Y = (float)(r2 * System.Math.Sin((double)(k + 0.42f / n)) * (double)(arcScale));
+            DrawLine(partsGr);
+            if (calcFlag)
+            {
+                pointFXY.Y += ts;
+                DrawLine(partsGr);
+                pointFXY.Y -= ts;
+                DrawPixel(partsGr);
+            }
+            pointFXY.X = (float)(r2 * System.Math.Cos((double)(k + 2.72f / n)));
+            pointFXY.Y = (float)(r2 * System.Math.Sin((double)(k + 2.72f / n)) * (double)(arcScale));
+            DrawLine(partsGr);
+            if (calcFlag)
+            {
+                pointFXY.Y += ts;
+                DrawLine(partsGr);
+                pointFXY.Y -= ts;
+                DrawPixel(partsGr);
+            }
+            pointFXY.X = (float)(r1 * System.Math.Cos((double)(k + 3.14f / n)));
+            pointFXY.Y = (float)(r1 * System.Math.Sin((double)(k + 3.14f / n)) * (double)(arcScale));
+            DrawLine(partsGr);
+            if (calcFlag)
+            {
+                pointFXY.Y += ts;
+                DrawLine(partsGr);
+                pointFXY.Y -= ts;
+                DrawPixel(partsGr);
+            }
+            // The last two corners on r1 get no vertical edge, so only the first three corners of
+            // each tooth show thickness.
+            pointFXY.X = (float)(r1 * System.Math.Cos((double)(k + 4.71f / n)));
+            pointFXY.Y = (float)(r1 * System.Math.Sin((double)(k + 4.71f / n)) * (double)(arcScale));
+            DrawLine(partsGr);
+            pointFXY.X = (float)(r1 * System.Math.Cos((double)(k + 6.283f / n)));
+            pointFXY.Y = (float)(r1 * System.Math.Sin((double)(k + 6.283f / n)) * (double)(arcScale));
+            DrawLine(partsGr);
+        }
+        /// <summary>
+        /// Washer with teeth inside. n = floor(6 + 0.04·Diameter), so a diameter of 50 gives 8
+        /// teeth. The outline is drawn twice: first on the face shifted down by kz without edges,
+        /// then on the base face with calcFlag set and only over the front half (arcEnd 3.2).
+        /// calcFlag is cleared at the end because CalcIn/CalcOut and the next part read it.
+        /// </summary>
+        public void CogInWasher(Graphics partsGr)
+        {
+            int n = (int)System.Math.Floor(6.0 + 0.03999999910593033d * Diameter);
+            float kx = (float)(0.5199999809265137d * Diameter), ky = (float)(0.75d * Diameter), 
+                kz = (float)(0.07999999821186066d * Diameter), kT = (float)(Diameter);
+            // arcScale 0.58 squashes circles into ellipses for the tilted view. Every later point
+            // in this method depends on it.
+            arcStart = 0d; arcEnd = 6.2831854820251465d; arcScale = 0.5799999833106995f;
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y;
+            // Only the half from π onward of the base circle is drawn. The other half would lie
+            // behind the part.
+            arcStart = 3.1415927410125732d;this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            arcEnd = 5.699999809265137d;
+            // The bound 5.7 stays below -0.52 + 2π (about 5.76), so the start tooth is not drawn a
+            // second time at the end of the turn. Because k is a float that keeps adding 6.28/n,
+            // the last step may land slightly off. Moving this bound closer to 5.76 can add or
+            // drop a tooth.
+            for (float k = -0.52f; k <= arcEnd; k += 6.28f / n)
+            {
+                pointFXY.X = (float)(kx * System.Math.Cos((double)k));
+                pointFXY.Y = (float)(kx * System.Math.Sin((double)k) * arcScale);
+                // This exact float comparison is only true on the first pass, because k starts
+                // from the same literal. That first point opens the outline with DrawPixel, and
+                // every later point joins it with DrawLine.
+                if (k == -0.52f)
+                {
+                    this.DrawPixel(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                    this.CalcIn(partsGr, kx, ky, k, kz, n);
+                }
+                else
+                {
+                    this.DrawLine(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                }
+                this.CalcIn(partsGr, kx, ky, k, kz, n);
+            }
+            // Vertical tooth edges are drawn only in this second pass, so they appear once and
+            // only on the visible half.
+            calcFlag = true;
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcEnd = 3.200000047683716d;
+            for (float k = -0.52f; k <= arcEnd; k += 6.28f / n)
+            {
+                pointFXY.X = (float)(kx * System.Math.Cos((double)k));
+                pointFXY.Y = (float)(kx * System.Math.Sin((double)k) * arcScale);
+                if (k == -0.52f)
+                {
+                    this.DrawPixel(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                    this.CalcIn(partsGr, kx, ky, k, kz, n);
+                }
+                else
+                {
+                    this.DrawLine(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                }
+                this.CalcIn(partsGr, kx, ky, k, kz, n);
+            }
+            calcFlag = false;
+            this.GuideLine(partsGr, (float)(Diameter));
+            this.GuideLine(partsGr, (float)(-Diameter));
+        }
+        /// <summary>
+        /// Washer with teeth outside. n = floor(8 + 0.04·Diameter), so a diameter of 50 gives 10
+        /// teeth. Passes and flags work as in CogInWasher, with the loop starting at 2.6 rad.
+        /// </summary>
+        public void CogOutWasher(Graphics partsGr)
+        {
+            int n = (int)System.Math.Floor(8.0 + 0.03999999910593033d * Diameter);
+            float kx = (float)(0.699999988079071d * Diameter), ky = (float)(0.8999999761581421d * Diameter),
+                kz = (float)(0.07999999821186066d * Diameter), kT = (float)(0.5199999809265137d * Diameter);
+            arcStart = 0d; arcEnd = 6.289999961853027d; arcScale = 0.5799999833106995f;
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 0.14000000059604645d; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            // 8.8 stays below 2.6 + 6.28 = 8.88, so the first tooth is not repeated. The second
+            // pass stops at 6.8, which covers only the near side.
+            arcEnd = 8.800000190734863d;
+            for (float k = 2.6f; k <= arcEnd; k += 6.28f / n)
+            {
+                pointFXY.X = (float)(kx * System.Math.Cos((double)k));
+                pointFXY.Y = (float)(kx * System.Math.Sin((double)k) * arcScale);
+                if (k == 2.6f)
+                {
+                    this.DrawPixel(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                    this.CalcOut(partsGr, kx, ky, k, kz, n);
+                }
+                else
+                {
+                    this.DrawLine(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                }
+                this.CalcOut(partsGr, kx, ky, k, kz, n);
+            }
+            calcFlag = true;
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcEnd = 6.800000190734863d;
+            for (float k = 2.6f; k <= arcEnd; k += 6.28f / n)
+            {
+                pointFXY.X = (float)(kx * System.Math.Cos((double)k));
+                pointFXY.Y = (float)(kx * System.Math.Sin((double)k) * arcScale);
+                if (k == 2.6f)
+                {
+                    this.DrawPixel(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                    this.CalcOut(partsGr, kx, ky, k, kz, n);
+                }
+                else
+                {
+                    this.DrawLine(partsGr);
+                    if (calcFlag)
+                    {
+                        pointFXY.Y += kz; this.DrawLine(partsGr);
+                        pointFXY.Y -= kz; this.DrawPixel(partsGr);
+                    }
+                }
+                this.CalcOut(partsGr, kx, ky, k, kz, n);
+            }
+            calcFlag = false;
+            this.GuideLine(partsGr, (float)(Diameter));
+            this.GuideLine(partsGr, (float)(-Diameter));
+        }
+        /// <summary>
+        /// This method does not set arcScale. The ellipses here use whatever value the previous
+        /// part left in that field.
+        /// </summary>
+        public void EstopRing(Graphics partsGr)
+        {
+            float kT = (float)(Diameter);
+            arcStart = -0.10000000149011612d; arcEnd = 4.630000114440918d; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.800000011920929d * Diameter);
+            arcStart = 0.7799999713897705d; arcEnd = 2d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2.7699999809265137d; arcEnd = 3.930000066757202d; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.5d * Diameter);
+            arcStart = 0d; arcEnd = 0.7799999713897705d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2d; arcEnd = 2.7699999809265137d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 3.930000066757202d; arcEnd = 4.400000095367432d; this.DrawRadiusArc(partsGr, kT);
+            // Ring thickness is a fixed 0.8 screen units divided by scope, plus 3% of the
+            // diameter, so thin rings stay visible at any zoom. For example, with scope 1 and
+            // Diameter 20, the thickness is 0.8 + 0.6 = 1.4.
+            float kx = (float)(0.800000011920929 / scope + 0.029999999329447746d * Diameter); 
+            // The arcs below are the same ring outline lowered by the thickness. Their angle
+            // ranges are narrower because the upper face hides part of it.
+            pointFxxyy.Y = pointFx0y0.Y - kx;
+            kT = (float)(Diameter);
+            arcStart = 3.0999999046325684d; arcEnd = 4.630000114440918d; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.800000011920929d * Diameter);
+            arcStart = 0.8299999833106995d; arcEnd = 1.9299999475479126d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2.7699999809265137d; arcEnd = 3.141592653589793d; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.5d * Diameter);
+            arcStart = 0d; arcEnd = 0.7799999713897705d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2d; arcEnd = 2.7699999809265137d; this.DrawRadiusArc(partsGr, kT);
+            // The center is put back before the straight edges, because pointFXY offsets are taken
+            // from pointFxxyy.
+            pointFxxyy.Y = pointFx0y0.Y;
+            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(-0.07999999821186066d * Diameter); this.DrawPixel(partsGr);
+            pointFXY.Y -= kx; this.DrawLine(partsGr);
+            pointFXY.X = (float)(1.0d * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.029999999329447746d * Diameter); this.DrawLine(partsGr);
+            pointFXY.Y = (float)(-0.05000000074505806d * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(-0.07999999821186066d * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(0.5d * Diameter); pointFXY.Y = 0.0f; this.DrawLine(partsGr); pointFXY.Y -= kx; this.DrawLine(partsGr);
+            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.07999999821186066d * Diameter); 
+            this.DrawLine(partsGr);
+            pointFXY.X = (float)(0.5699999928474426d * Diameter); pointFXY.Y = (float)(0.3199999928474426d * Diameter); 
+            this.DrawPixel(partsGr);
+            pointFXY.X = (float)(0.36000001430511475d * Diameter); pointFXY.Y = (float)(0.20000000298023224d * Diameter); 
+            this.DrawLine(partsGr);
+            pointFXY.Y -= kx;
+            this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.33000001311302185d * Diameter); pointFXY.Y = (float)(0.41999998688697815d * Diameter); 
+            this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.20000000298023224d * Diameter); pointFXY.Y = (float)(0.25999999046325684d * Diameter); 
+            this.DrawLine(partsGr);
+            pointFXY.Y -= kx;
+            this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.46000000834465027d * Diameter); pointFXY.Y = (float)(0.10999999940395355d * Diameter); this.DrawPixel(partsGr);
+            pointFXY.Y -= kx; this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.7400000095367432d * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.05999999865889549d * Diameter); 
+            this.DrawLine(partsGr);
+            pointFXY.Y += kx; this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.46000000834465027d * Diameter); pointFXY.Y = (float)(0.10999999940395355d * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.36000001430511475d * Diameter); pointFXY.Y = (float)(-0.20000000298023224d * Diameter); 
+            this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.5600000023841858d * Diameter); pointFXY.Y = (float)(-0.3199999928474426d * Diameter);
+            this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.3499999940395355d * Diameter); pointFXY.Y = (float)(-0.20000000298023224d * Diameter); 
+            this.DrawLine(partsGr);
+
+            pointFXY.X = (float)(-0.15000000596046448d * Diameter); pointFXY.Y = (float)(-0.27000001072883606d * Diameter); 
+            this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.05000000074505806d * Diameter); pointFXY.Y = (float)(-0.5199999809265137d * Diameter);
+            this.DrawLine(partsGr);
+            pointFXY.Y -= kx;
+            this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.07999999821186066d * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.05999999865889549d * Diameter);
+            this.DrawLine(partsGr);
+            pointFXY.Y += kx;
+            this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.05000000074505806d * Diameter); pointFXY.Y = (float)(-0.5199999809265137d * Diameter); 
+            this.DrawLine(partsGr);
+            this.GuideLine(partsGr, (float)(Diameter));
+            this.GuideLine(partsGr, (float)(-Diameter));
+        }
+        public void SpindleStopRing(Graphics partsGr)
+        {
+            // Ring thickness, same rule as in EstopRing with a 0.7 base.
+            float kx = (float)(0.699999988079071 / scope + 0.029999999329447746d * Diameter); pointFxxyy.Y = pointFx0y0.Y + kx;
+            float kT = (float)(0.5d * Diameter); arcStart = -0.699999988079071d;arcEnd = 5.409999847412109d; arcScale = 0.5770000219345093f;
+            this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 0.05000000074505806d; arcEnd = 3.0999999046325684d; this.DrawRadiusArc(partsGr, kT);
+            // The outer circle's center is moved slightly left and down, which makes the ring
+            // wider on one side.
+            pointFxxyy.X = (float)(pointFx0y0.X - 0.024700000882148743d * Diameter);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx + 0.014299999922513962d * Diameter);
+            kT = (float)(0.574999988079071 * Diameter);
+            arcStart = -0.3799999952316284d; arcEnd = 5.099999904632568d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 3.141592653589793d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = -0.20000000298023224d; arcEnd = 0d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(0.550000011920929d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter * 
+                System.Math.Sin(0.550000011920929d) * (double)(arcScale));
+            kT = (float)(0.029999999329447746d * Diameter);
+            // The hole radius follows 3% of the diameter but stays within 0.6 to 1.5. A diameter
+            // of 10 gives 0.6 and a diameter of 100 gives 1.5.
+            if (kT < 0.6f) { kT = 0.6f; } else if (kT > 1.5f) { kT = 1.5f; }
+            arcStart = 0d; arcEnd = 6.2831854820251465d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(1.0099999904632568d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter *
+                System.Math.Sin(1.0099999904632568d) * (double)(arcScale));
+            this.DrawRadiusArc(partsGr, kT);
+            pointFXY.X = (float)(-0.11999999731779099d * Diameter); pointFXY.Y = 0.01f; this.DrawPixel(partsGr);
+            // Radius of the lug curve, capped at 5 so large rings do not get oversized lugs.
+            kT = (float)(0.09000000357627869d * Diameter); if (kT > 5.0f) { kT = 5.0f; }
+            arcStart = 4.099999904632568d; arcEnd = 6.889999866485596d;
+            for (double k = arcStart; k <= arcEnd; k += 0.30000001192092896d)
+            {
+                // Snaps the last step onto arcEnd so the curve ends exactly there. The next += 0.3
+                // then passes arcEnd and ends the loop.
+                if (arcEnd - k < 0.30000001192092896d) { k = arcEnd; }
+                pointFXY.X = (float)(kT * System.Math.Cos(k));
+                pointFXY.Y = (float)(kT * System.Math.Sin(k) * arcScale);
+                this.DrawLine(partsGr);
+            }
+            pointFXY.X = 0.0f; pointFXY.Y = (float)(0.11999999731779099d * Diameter * (double)(arcScale)); this.DrawLine(partsGr);
+            // The same curve is repeated one thickness lower for the underside of the lug. Its
+            // shorter arcEnd hides the back part.
+            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.11999999731779099d * Diameter); pointFXY.Y = 0.01f;
+            this.DrawPixel(partsGr);
+            arcStart = 4.099999904632568d; arcEnd = 6.300000190734863d;
+            for (double s = arcStart; s <= arcEnd; s += 0.30000001192092896d)
+            {
+                if (arcEnd - s < 0.30000001192092896d) { s = arcEnd; }
+                pointFXY.X = (float)(kT * System.Math.Cos(s));
+                pointFXY.Y = (float)(kT * System.Math.Sin(s) * arcScale);
+                this.DrawLine(partsGr);
+            }
+
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(0.550000011920929d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter * 
+                System.Math.Sin(0.550000011920929d) * (double)(arcScale));
+            pointFXY.X = (float)(-0.12999999523162842d * Diameter); pointFXY.Y = 0.0f; this.DrawPixel(partsGr);
+            arcStart = 4.099999904632568d;arcEnd = 6.889999866485596d;
+            for (double a = arcStart; a <= arcEnd; a += 0.30000001192092896d)
+            {
+                if (arcEnd - a < 0.30000001192092896d) { a = arcEnd; }
+                pointFXY.X = (float)(kT * System.Math.Cos(a));
+                pointFXY.Y = (float)(kT * System.Math.Sin(a) * arcScale);
+                this.DrawLine(partsGr);
+            }
+            pointFXY.X = (float)(-0.004999999888241291d * Diameter); 
+            pointFXY.Y = (float)(0.12999999523162842d * Diameter * arcScale);
+            this.DrawLine(partsGr);
+            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.12999999523162842d * Diameter); pointFXY.Y = 0.0f;
+            this.DrawPixel(partsGr);
+            arcStart = 4.099999904632568d;arcEnd = 6.2831854820251465d;
+            for (double b = arcStart; b <= arcEnd; b += 0.30000001192092896d)
+            {
+                if (arcEnd - b < 0.30000001192092896d) { b = arcEnd; }
+                pointFXY.X = (float)(kT * System.Math.Cos(b));
+                pointFXY.Y = (float)(kT * System.Math.Sin(b) * arcScale);
+                this.DrawLine(partsGr);
+            }
+            // The center goes back to the origin so later drawing starts from pointFx0y0.
+            pointFxxyy.X = pointFx0y0.X; pointFxxyy.Y = pointFx0y0.Y;
+            this.GuideLine(partsGr, (float)(Diameter));
+            this.GuideLine(partsGr, (float)(-1.0d * Diameter));
+        }
+        public void HallStopRing(Graphics partsGr)
+        {
+            // Ring thickness, same rule as in SpindleStopRing.
+            float kz = (float)(0.699999988079071 / scope + 0.029999999329447746d * Diameter); 
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            float k0 = (float)(0.5d * Diameter);
+            arcStart = -0.4699999988079071d; arcEnd = 5.150000095367432d; arcScale = 0.5770000219345093f;
+            this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.Y = pointFx0y0.Y; arcStart = -0.4699999988079071d; arcEnd = 0.10000000149011612d; this.DrawRadiusArc(partsGr, k0);
+            arcStart = 3.141592653589793d; arcEnd = 5.150000095367432d; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.019999999552965164d * Diameter);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.012199999764561653d * Diameter);
+            k0 = (float)(0.42500001192092896d * Diameter);
+            arcStart = -0.25999999046325684d; arcEnd = 4.869999885559082d; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.Y -= kz; arcStart = -0.009999999776482582d; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.Y = pointFx0y0.Y + kz;
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.44999998807907104d * Diameter * System.Math.Cos(0.3199999928474426d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.20000000298023224d * Diameter * System.Math.Sin(0.3199999928474426d));
+            k0 = (float)(0.029999999329447746d * Diameter);
+            // Hole radius is clamped to the range 0.6 to 1.5, as in SpindleStopRing.
+            if (k0 < 0.6f) { k0 = 0.6f; } else if (k0 > 1.5f) { k0 = 1.5f; }
+            arcStart = 0.0d; arcEnd = 6.283185307179586d; this.DrawRadiusArc(partsGr, k0);
+            k0 = (float)(0.05000000074505806d * Diameter);
+            arcStart = 1.5d; arcEnd = 4.28000020980835d; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.019999999552965164d * Diameter); pointFXY.Y = (float)(-0.029999999329447746d * Diameter); this.DrawLine(partsGr);
+            pointFXY.Y -= kz; this.DrawLine(partsGr);
+            pointFxxyy.Y -= kz;
+            arcStart = 3.141592653589793d; arcEnd = 4.28000020980835d; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.019999999552965164d * Diameter); pointFXY.Y = (float)(-0.029999999329447746d * Diameter); this.DrawLine(partsGr);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.44999998807907104d * Diameter * System.Math.Cos(1.25d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.25999999046325684d * Diameter * System.Math.Sin(1.25d));
+            arcStart = 3.141592653589793d; arcEnd = 0.4399999976158142d; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.07000000029802322d * Diameter); pointFXY.Y = (float)(-0.009999999776482582d * Diameter);
+            this.DrawLine(partsGr);
+            // The line is drawn on the lower face, then the center is raised again so the hole
+            // after it sits on the upper face.
+            pointFxxyy.Y -= kz; this.DrawLine(partsGr); pointFxxyy.Y += kz;
+            k0 = (float)(0.029999999329447746d * Diameter);
+            if (k0 < 0.6f) { k0 = 0.6f; } else if (k0 > 1.5f) { k0 = 1.5f; }
+            arcStart = 0.0d; arcEnd = 6.283185307179586d; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.X = pointFx0y0.X; pointFxxyy.Y = pointFx0y0.Y;
+            this.GuideLine(partsGr, (float)(Diameter));
+            this.GuideLine(partsGr, (float)(-1.0d * Diameter));
+        }
+        /// <summary>
+        /// Draws the spring helix: one closed end turn, then Depth working coils, then another end
+        /// turn. r1 is the coil radius and r3 is added with no squash, which leans the helix. kc
+        /// scales the drop per point. It moves pointFxxyy down as it goes, and the caller reads
+        /// that position afterwards.
+        /// </summary>
+        public void CalcSpring(Graphics partsGr, float r1, float r2, float r3, float kc)
+        {
+            arcStart = -2.3499999046325684d; arcEnd = arcStart - 6.2829999923706055d;
+            float step = r2 * 2f;
+            double limit = 1d, turns = 0d, angle;
+            do
+            {
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                {
+                    pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
+                    // This tests only the first point of a call. Both callers reset pointFxxyy.Y
+                    // to pointFx0y0.Y beforehand, so the helix opens with DrawPixel instead of a
+                    // line from wherever the last shape ended. On the second call (r3 < 0), points
+                    // past -π that are still above the top turn also use DrawPixel, so that
+                    // stretch gets no connecting lines.
+                    if ((r3 < 0f && angle > -3.141592653589793d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                        (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
+                    else { this.DrawLine(partsGr); }
+                    pointFxxyy.Y -= step * 0.02f * kc;
+                    // One sweep from arcStart down to arcEnd at 0.1257 rad takes 51 points and
+                    // adds 1.02 to turns. So the limit of 1 stops after exactly one revolution,
+                    // and a limit of Depth = 5 stops after 5 sweeps (5.1). Because turns is not
+                    // reset between sweeps, the limit counts revolutions.
+                    turns += 0.019999999552965164d;
+                }
+            } while (turns <= limit);
+            arcEnd = arcStart - 6.2829999923706055d;
+            // Middle coils share the length left after the two end turns. Each end turn drops
+            // about 2·r2·kc and the middle drops about (SecondaryLength - 4·r2)·kc in total. So
+            // the whole helix spans about SecondaryLength·kc, which matches the frame bottom drawn
+            // at -SecondaryLength·kz. For example, with SecondaryLength 100, r2 5 and Depth 5,
+            // step is 16 per coil.
+            step = (float)((SecondaryLength - r2 * 4f) / Depth);
+            turns = 0d; limit = Depth;
+            do
+            {
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                {
+                    pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
+                    if ((r3 < 0f && angle > -3.141592653589793d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                        (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
+                    else { this.DrawLine(partsGr); }
+                    pointFxxyy.Y -= step * 0.02f * kc;
+                    turns += 0.019999999552965164d;
+                }
+            } while (turns <= limit);
+            // The closing end turn starts 0.1 rad past the angle where the middle coils stopped,
+            // so the helix carries on from that point instead of restarting at -2.35.
+            arcStart = angle - 0.10000000149011612d; arcEnd = angle - 6.2829999923706055d;
+            step = r2 * 2f;
+            turns = 0d; limit = 1d;
+            do
+            {
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                {
+                    pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
+                    if ((r3 < 0f && angle > -3.1415927410125732d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                        (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
+                    else { this.DrawLine(partsGr); }
+                    pointFxxyy.Y -= step * 0.02f * kc;
+                    turns += 0.019999999552965164d;
+                }
+            } while (turns <= limit);
+        }
+        public void CompressSpring(Graphics partsGr)
+        {
+            // kx is the mean coil radius, so kx + ky and kx - ky are the outer and inner edges of
+            // the wire.
+            float kx = (float)(0.5d * DeltaLength), ky = (float)(0.5d * Length);
+            // 0.5774 and 0.8165 are the isometric factors. kz also scales SecondaryLength down to
+            // drawn height.
+            arcScale = 0.5774000287055969d;
+            float kz = 0.8165f;
+            // Smoothing is turned off only for the two straight frame lines and turned back on
+            // before the curves. The frame half-width is 10/scope, so it keeps the same screen
+            // width at any zoom.
+            smoothOff = true;
+            pointFXY.X = (float)(-10.0d / scope); pointFXY.Y = 0.0f; this.DrawPixel(partsGr);
+            pointFXY.X = (float)(10.0d / scope); this.DrawLine(partsGr);
+            pointFXY.Y = (float)(-1.0d * SecondaryLength * kz); this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-10.0d / scope); this.DrawLine(partsGr);
+            smoothOff = false;
+            pointFXY.X = 0.0f; pointFXY.Y = (float)(-1.0d * SecondaryLength * 1.5d * kz); this.DrawPixel(partsGr); pointFXY.Y = 20.0f; this.DrawLine(partsGr);
+            pointFXY.X = (float)((kx + ky) * System.Math.Cos(-2.359999895095825d));
+            pointFXY.Y = (float)((kx + ky) * System.Math.Sin(-2.359999895095825d) * (double)(arcScale)); this.DrawPixel(partsGr);
+            pointFXY.X = (float)((kx - ky) * System.Math.Cos(-2.359999895095825d));
+            pointFXY.Y = (float)((kx - ky) * System.Math.Sin(-2.359999895095825d) * (double)(arcScale)); this.DrawLine(partsGr);
+            pointFxxyy.X = (float)(pointFx0y0.X + kx * System.Math.Cos(-2.359999895095825d));
+            pointFxxyy.Y = (float)(pointFxxyy.Y + kx * System.Math.Sin(-2.359999895095825d) * (double)(arcScale));
+            // DrawRadiusArc reads TiltAngle from the field, so it is set for this one call and put
+            // back to 0 right after. Otherwise every later arc would be tilted.
+            float kDXYZ = ky; arcStart = 2.359999895095825d; arcEnd = 5.5d; TiltAngle = 1.0499999523162842d; this.DrawRadiusArc(partsGr, kDXYZ); TiltAngle = 0.0d;
+            pointFxxyy.X = pointFx0y0.X + ky * 0.5f; pointFxxyy.Y = pointFx0y0.Y;
+            kDXYZ = kx - ky * 0.5f; arcStart = 0.0d; arcEnd = 3.9000000953674316d; this.DrawRadiusArc(partsGr, kDXYZ);
+            pointFxxyy.X = pointFx0y0.X - ky * 0.5f; kDXYZ = kx + ky * 0.5f; arcEnd = 3.9600000381469727d; this.DrawRadiusArc(partsGr, kDXYZ);
+            // The center must be back at the origin before CalcSpring. Its first-point test
+            // compares Y against pointFx0y0.Y.
+            pointFxxyy = pointFx0y0;
+
+            // The helix is drawn twice, with r3 = +ky and r3 = -ky, to give both edges of the
+            // wire.
+            float kr = ky; this.CalcSpring(partsGr, kx, ky, kr, kz); kr = -kr;
+            pointFxxyy.Y = pointFx0y0.Y; this.CalcSpring(partsGr, kx, ky, kr, kz);
+            // After CalcSpring, arcEnd holds the end angle of the last end turn. The final tilted
+            // ellipse is placed there so it meets the end of the drawn helix. pointFxxyy has been
+            // lowered by the helix, so this ellipse sits at the bottom.
+            double ki = arcEnd; pointFXY.X = (float)(kx * System.Math.Cos(ki));
+            pointFXY.Y = (float)(kx * System.Math.Sin(ki) * (double)(arcScale)); this.DrawPixel(partsGr);
+            pointFxxyy.X += pointFXY.X; pointFxxyy.Y += pointFXY.Y;
+            kDXYZ = ky; arcStart = 0.0d; arcEnd = 6.289999961853027d; TiltAngle = 1.0499999523162842d;
+            this.DrawRadiusArc(partsGr, kDXYZ); TiltAngle = 0.0d;
+        }
+        #endregion
+    }
+}
