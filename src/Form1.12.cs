@@ -177,7 +177,8 @@ namespace _3DPartsDraw
                     saveFlag = false;
                 }
             }
-            Application.Exit();
+            // MonoのApplication.ExitはFormClosingを再び発生させるため、その入れ子の呼び出しでは終了処理を繰り返さない
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         //消去
@@ -452,6 +453,123 @@ namespace _3DPartsDraw
             else
             {
                 wRadio.Checked = false;
+            }
+        }
+
+        //画像データ初期化（部品ごとに変わる共有の描画状態を初期値に戻す）
+        public void ResetData()
+        {
+            arcScale = 0.577f;
+            TiltAngle = 0;
+            arcStart = 0;
+            arcEnd = 0;
+            ShankTopFactor = 0;
+            EndAngle = 0;
+            sign = 1;
+            calcFlag = false;
+            pointFXY = new PointF();
+        }
+
+        //方向選択の初期化（全て未選択の画像にし、方向なしにする）
+        public void PlotReset()
+        {
+            plotDirection = 0;
+            upLabel.ImageIndex = 0;
+            downLabel.ImageIndex = 1;
+            LupLabel.ImageIndex = 2;
+            RupLabel.ImageIndex = 3;
+            LdownLabel.ImageIndex = 4;
+            RdownLabel.ImageIndex = 5;
+        }
+
+        //上
+        private void UpLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 1;
+            upLabel.ImageIndex = 6;
+        }
+
+        //右上
+        private void RupLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 2;
+            RupLabel.ImageIndex = 9;
+        }
+
+        //右下
+        private void RdownLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 3;
+            RdownLabel.ImageIndex = 11;
+        }
+
+        //下
+        private void DownLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 4;
+            downLabel.ImageIndex = 7;
+        }
+
+        //左下
+        private void LdownLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 5;
+            LdownLabel.ImageIndex = 10;
+        }
+
+        //左上
+        private void LupLabel_Click(object sender, EventArgs e)
+        {
+            PlotReset();
+            plotDirection = 6;
+            LupLabel.ImageIndex = 8;
+        }
+
+        //やり直し（直前のクリック前の図面に戻す）
+        private void やり直しToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (undoCount == 0)
+            {
+                return;
+            }
+            Bitmap undoBitmap = new Bitmap(undoPicture.Image);
+            undoBitmap.SetResolution(100, 100);
+            drawPicture.Image = undoBitmap;
+            undoCount = 0;
+            drawPicture.Refresh();
+        }
+
+        //線色設定
+        private void 線色設定ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (colorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                lineColor = colorDialog1.Color;
+                linePen.Color = lineColor;
+                lineColorLabel.BackColor = lineColor;
+            }
+        }
+
+        //フォント設定
+        private void フォント設定ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (fontDialog.ShowDialog() == DialogResult.OK)
+            {
+                FontView();
+            }
+        }
+
+        //記入欄の案内文を消す
+        private void TextBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (textBox.Text == "ここに記入してください")
+            {
+                textBox.Text = "";
             }
         }
     }

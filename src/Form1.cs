@@ -101,6 +101,7 @@ namespace _3DPartsDraw {
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripMenuItem 印刷ToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
+        private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem 終了ToolStripMenuItem;
         private ToolStripMenuItem 編集ToolStripMenuItem;
         private ToolStripMenuItem やり直しToolStripMenuItem;
@@ -325,6 +326,7 @@ namespace _3DPartsDraw {
             HPG.FillRectangle(BBtb, 0, 0, hp_width, hp_height);
             HPG.PageUnit = GraphicsUnit.Millimeter;
             HPG.PageScale = 0.25F;
+            if (Type.GetType("Mono.Runtime") != null) HPG.ScaleTransform(0.25F, 0.25F);  //MonoはPageScaleを反映しないため
 
             //グリッドを描く
             int draw_y = 0;
