@@ -21,6 +21,8 @@ namespace _3DPartsDraw.Tests
         public FormDriver()
         {
             Form = new Form1();
+            // Mono の TreeView はハンドルができるまで AfterSelect を起こさないため、起動時と同じく表示する
+            Form.Show();
         }
 
         public T Get<T>(string name) => (T)typeof(Form1).GetField(name, All).GetValue(Form);
@@ -76,13 +78,23 @@ namespace _3DPartsDraw.Tests
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
-                var dialog = System.Windows.Forms.Form.ActiveForm ?? Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Modal);
-                if (dialog == null || !dialog.Modal) return;
+                var dialog = Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null) return;
                 timer.Stop();
                 timer.Dispose();
                 act(dialog);
             };
             timer.Start();
+        }
+
+        /// <summary>ダイアログ内の文字列 text のボタンを押す（Mono の共通ダイアログは自分のボタンで結果を決める）。</summary>
+        public static void Press(Control dialog, string text)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c is Button b && b.Text == text) { b.PerformClick(); return; }
+                Press(c, text);
+            }
         }
 
         public void Dispose()
