@@ -861,5 +861,144 @@ namespace _3DPartsDraw
                 DrawLine(partsGr);
             }
         }
+
+        /// <summary>
+        /// 円錐ころ軸受（表）：ころの大端側を上にする
+        /// </summary>
+        public void ThrustRollerO(Graphics partsGr)
+        {
+            TaperRoller(partsGr, 1f);
+        }
+
+        /// <summary>
+        /// 円錐ころ軸受（裏）：ころの小端側を上にする
+        /// </summary>
+        public void ThrustRollerU(Graphics partsGr)
+        {
+            TaperRoller(partsGr, -1f);
+        }
+
+        // up=1 で大端が上、-1 で小端が上（上面のころ列は大端側で外寄り・太く、下へ細る）
+        private void TaperRoller(Graphics partsGr, float up)
+        {
+            float iY = (float)(DeltaLength + Length) * 0.25f;
+            float rs = (float)(DeltaLength - Length) * 0.25f;
+            // n= ローネ穴数
+            int n = (int)(iY * 4.19f / rs);
+            if (n < 7) {
+                n = 7;
+            }
+            if (n > 15) {
+                n = 15;
+            }
+            RollerBody(partsGr, iY + 0.1f * rs * up, rs * (0.4f + 0.1f * up), n, 0.1f * rs * up, rs * 0.5f);
+        }
+
+        /// <summary>
+        /// 針状ころ軸受：細い針状ころを多数並べる
+        /// </summary>
+        public void NeedleBearing(Graphics partsGr)
+        {
+            float iY = (float)(DeltaLength + Length) * 0.25f;
+            float k = (float)(DeltaLength - Length) * 0.05f;
+            RollerBody(partsGr, iY, k, (int)(iY * 2.5f / k), 0f, (float)(Depth * 0.2));
+        }
+
+        // ころ軸受の共通部（RadialRoller と同じ外輪・内輪）
+        // iP:ころ列半径 ir:上面のころ半径 n:ころ数 dr:下端での細り sl:ころ側線の長さ
+        private void RollerBody(Graphics partsGr, float iP, float ir, int n, float dr, float sl)
+        {
+            // 内径が外径を超えると半径が負になり、弧の刻みが負で止まらなくなる
+            if (Length > DeltaLength) {
+                return;
+            }
+            double me = 0.8165000081062317;
+            float dl5 = (float)(DeltaLength * 0.5);
+            float W = (float)(Length * 0.5);
+            double r = (double)(Depth - W * 0.06f);
+            double ih = W * 0.06f;
+            double g = Depth * 0.8500000238418579;
+            arcScale = (float)Math.Sin(0.6154090762138367);
+            //基本寸法
+            pointFXY.X = (float)(10 / scope);
+            pointFXY.Y = 0;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-10 / scope);
+            DrawLine(partsGr);
+            pointFXY.Y = (float)(Depth * me);
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(10 / scope);
+            DrawLine(partsGr);
+            pointFXY.X = 0;
+            pointFXY.Y = dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = 0;
+            DrawLine(partsGr);
+            //外輪・内輪
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, dl5 - 0.06f * W);
+            pointFxxyy.Y -= (float)(0.06f * W * me);
+            arcStart = 2;
+            arcEnd = 7.420000076293945;
+            DrawRadiusArc(partsGr, dl5);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, W * 1.06f);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
+            arcStart = -0.07000000029802322;
+            arcEnd = 3.8420000076293945;
+            DrawRadiusArc(partsGr, W);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
+            arcStart = 3.1419999599456787;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, dl5);
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 0.5199999809265137;
+            arcEnd = 2.619999885559082;
+            DrawRadiusArc(partsGr, W);
+            pointFXY.X = -dl5;
+            pointFXY.Y = (float)(ih * me);
+            DrawPixel(partsGr);
+            pointFXY.Y = (float)(r * me);
+            DrawLine(partsGr);
+            pointFXY.X = dl5;
+            DrawPixel(partsGr);
+            pointFXY.Y = (float)(ih * me);
+            DrawLine(partsGr);
+            //ころ列の溝
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
+            arcStart = 0;
+            arcEnd = 6.2829999923706055;
+            DrawRadiusArc(partsGr, iP + 0.8f * ir);
+            DrawRadiusArc(partsGr, iP - 0.8f * ir);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
+            arcStart = 3.1419999599456787;
+            DrawRadiusArc(partsGr, iP - 0.8f * ir);
+            arcStart = 0;
+            arcEnd = 3.140000104904175;
+            DrawRadiusArc(partsGr, iP + 0.8f * ir);
+            //ころ
+            float gY = pointFxxyy.Y;
+            for (double ij = 1.5709999799728394; ij <= 7.849999904632568; ij += 6.283f / n)
+            {
+                pointFxxyy.X = (float)(pointFx0y0.X + iP * Math.Cos(ij));
+                pointFxxyy.Y = (float)(gY + iP * Math.Sin(ij) * arcScale);
+                arcStart = 0;
+                arcEnd = 6.2829999923706055;
+                DrawRadiusArc(partsGr, ir);
+                pointFXY.X = ir - dr;
+                pointFXY.Y = -sl;
+                DrawLine(partsGr);
+                pointFXY.X = -ir;
+                pointFXY.Y = 0;
+                DrawPixel(partsGr);
+                pointFXY.X = dr - ir;
+                pointFXY.Y = -sl;
+                DrawLine(partsGr);
+            }
+        }
     }
 }

@@ -360,6 +360,38 @@ namespace _3DPartsDraw
         }
 
         /// <summary>
+        /// 円錐(輪切)作成メソッド
+        /// </summary>
+        public void CutCorn(Graphics partsGr)
+        {
+            arcScale = (float)Math.Sin(0.6154090762138367);
+            double height = Depth * Math.Cos(0.6154090762138367);
+            // 底面（手前半分）
+            pointFxxyy.Y = pointFx0y0.Y;
+            arcStart = 3.141592653589793;
+            arcEnd = 6.283185307179586;
+            DrawRadiusArc(partsGr, (float)DeltaLength);
+            // 右の稜線
+            pointFXY.X = (float)Length;
+            pointFXY.Y = (float)height;
+            DrawLine(partsGr);
+            // 天面（天面半径0なら頂点）
+            pointFxxyy.Y = pointFx0y0.Y + (float)height;
+            arcStart = 0.0;
+            DrawRadiusArc(partsGr, (float)Length);
+            // 左の稜線
+            pointFxxyy.Y = pointFx0y0.Y;
+            pointFXY.X = (float)(-1.0 * Length);
+            pointFXY.Y = (float)height;
+            DrawPixel(partsGr);
+            pointFXY.X = (float)(-1.0 * DeltaLength);
+            pointFXY.Y = 0f;
+            DrawLine(partsGr);
+            GuideLine(partsGr, (float)Depth);
+            GuideLine(partsGr, (float)(-1.0 * Depth));
+        }
+
+        /// <summary>
         /// シャフト作成メソッド
         /// </summary>
         public void Shaft(Graphics partsGr)
