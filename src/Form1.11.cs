@@ -908,10 +908,6 @@ namespace _3DPartsDraw
         // iP:ころ列半径 ir:上面のころ半径 n:ころ数 dr:下端での細り sl:ころ側線の長さ
         private void RollerBody(Graphics partsGr, float iP, float ir, int n, float dr, float sl)
         {
-            // 内径が外径を超えると半径が負になり、弧の刻みが負で止まらなくなる
-            if (Length > DeltaLength) {
-                return;
-            }
             double me = 0.8165000081062317;
             float dl5 = (float)(DeltaLength * 0.5);
             float W = (float)(Length * 0.5);

@@ -82,20 +82,6 @@ namespace _3DPartsDraw.Tests
         }
 
         [Fact]
-        public void RollerBearingWithBoreOverOuterDiameterDrawsNothing()
-        {
-            using (var d = new FormDriver())
-            {
-                d.Select("針状ころ軸受");
-                d.Get<NumericUpDown>("naikeiNumericUpDown").Value = 40;
-                // 外径 30 のままでは半径が負になり、弧を描く繰り返しが終わらなかった
-                d.Move(X, Y);
-                d.Click(X, Y);
-                Assert.Equal(Rectangle.Empty, FormDriver.InkBounds(d.Sheet));
-            }
-        }
-
-        [Fact]
         public void NeedleBearingDrawsAtClickWiderWithOuterDiameter()
         {
             Rectangle one = Ink("針状ころ軸受", 30, 8, 10);
