@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 
@@ -274,7 +275,7 @@ namespace _3DPartsDraw
 					break;
 				case 3:
 					pointFXY.X += offsetX;
-					pointFXY.Y -= offsetY + 1;
+					pointFXY.Y -= offsetY - 1;
 					DrawPixel(partsGr);
 					pointFXY.Y -= 2;
 					DrawLine(partsGr);
@@ -288,7 +289,7 @@ namespace _3DPartsDraw
 					break;
 				case 5:
 					pointFXY.X -= offsetX;
-					pointFXY.Y -= offsetY + 1;
+					pointFXY.Y -= offsetY - 1;
 					DrawPixel(partsGr);
 					pointFXY.Y -= 2;
 					DrawLine(partsGr);
@@ -303,6 +304,89 @@ namespace _3DPartsDraw
 			}
 			linePen = new Pen(lineColor, lineSize);
 			smoothOff = false;
+		}
+
+		public void LineSet(Graphics partsGr)
+		{
+			// 方向なしは描かない。終点はPlotの印と同じ点
+			if (plotDirection == 0) return;
+			pointFXY = PointF.Empty;
+			DrawPixel(partsGr);
+			pointFXY = PlotPoint(DeltaLength);
+			DrawLine(partsGr);
+		}
+
+		public void ArrowSet(Graphics partsGr)
+		{
+			// 先端がクリック点の三角の矢じり。長さ4（拡大・縮小「1」で約3.3mm）、幅はその半分
+			if (plotDirection == 0) return;
+			PointF along = PlotPoint(4);
+			pointFXY = PointF.Empty;
+			DrawPixel(partsGr);
+			pointFXY = new PointF(-along.X - along.Y / 4, -along.Y + along.X / 4);
+			DrawLine(partsGr);
+			pointFXY = new PointF(-along.X + along.Y / 4, -along.Y - along.X / 4);
+			DrawLine(partsGr);
+			pointFXY = PointF.Empty;
+			DrawLine(partsGr);
+		}
+
+		// 方向選択の向きにlengthだけ進んだ点（部品単位、Plotの印と同じ位置）
+		private PointF PlotPoint(double length)
+		{
+			float offsetX = (float)(length * 0.82f) * 0.87f;
+			float offsetY = (float)(Math.Sqrt(length * 0.82f * length * 0.82f - length * 0.82f * 0.87f * length * 0.82f * 0.87f));
+			float[] signX = { 0, 0, 1, 1, 0, -1, -1 };
+			float[] signY = { 0, 1, 1, -1, -1, -1, 1 };
+			if (signX[plotDirection] == 0) offsetY = (float)(length * 0.82f);
+			return new PointF(signX[plotDirection] * offsetX, signY[plotDirection] * offsetY);
+		}
+
+		public void Table(Graphics partsGr)
+		{
+			// 図面に実寸で平らに描く（4単位＝1mm、拡大・縮小と回転角は掛けない）。左上がクリック点
+			float left = pointFx0y0.X, top = pointSize.Y - pointFx0y0.Y;
+			float width = (float)DeltaLength * 4, height = (float)Length * 4;
+			int rows = Math.Max((int)Depth, 1);
+			for (int i = 0; i <= rows; i++)
+				partsGr.DrawLine(linePen, left, top + height * i / rows, left + width, top + height * i / rows);
+			foreach (float x in new[] { 0, (float)SecondaryLength * 4, width })
+				partsGr.DrawLine(linePen, left + x, top, left + x, top + height);
+		}
+
+		public void DrawText(Graphics partsGr)
+		{
+			// 縦書きは1文字ずつ改行して上から下へ並べる
+			string str = vRadio.Checked ? string.Join<char>("\n", drawStr) : drawStr;
+			WriteString(partsGr, str, pointFx0y0.X, pointSize.Y - pointFx0y0.Y);
+		}
+
+		public void Measure(Graphics partsGr)
+		{
+			// 方向選択の向き（回転角も加える）を基線にして書く。画面はY下向きなので角度の符号を反転
+			if (plotDirection == 0) return;
+			PointF along = PlotPoint(1);
+			Font font = fontDialog.Font;
+			float ascent = font.SizeInPoints * 127 / 90 * font.FontFamily.GetCellAscent(font.Style) / font.FontFamily.GetEmHeight(font.Style);
+			GraphicsState state = partsGr.Save();
+			partsGr.TranslateTransform(pointFx0y0.X, pointSize.Y - pointFx0y0.Y);
+			partsGr.RotateTransform((float)(-(Math.Atan2(along.Y, along.X) + rotary) * 180 / Math.PI));
+			WriteString(partsGr, drawStr, 0, -ascent);
+			partsGr.Restore(state);
+		}
+
+		// フォント設定の書体と色で左上を(x, y)に書く。字形を図形にして塗るので線と同じく1単位＝0.25mm
+		// （1pt＝127/90単位）で描かれ、MonoのScaleTransformでもポイント通りの大きさになる
+		private void WriteString(Graphics partsGr, string str, float x, float y)
+		{
+			Font font = fontDialog.Font;
+			GraphicsPath path = new GraphicsPath();
+			path.AddString(str, font.FontFamily, (int)font.Style, font.SizeInPoints * 127 / 90, new PointF(x, y), StringFormat.GenericDefault);
+			GraphicsState state = partsGr.Save();
+			partsGr.SmoothingMode = SmoothingMode.AntiAlias;
+			partsGr.FillPath(new SolidBrush(fontDialog.Color), path);
+			partsGr.Restore(state);
+			path.Dispose();
 		}
 
 		public void FlatGear(Graphics partsGr)
