@@ -141,7 +141,8 @@ namespace _3DPartsDraw
 
         private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("テクニカルイラストレーション説明書.pdf");
+            if (Type.GetType("Mono.Runtime") != null) System.Diagnostics.Process.Start("xdg-open", "テクニカルイラストレーション説明書.pdf");  //Monoは文書を既定のアプリに渡せないため
+            else System.Diagnostics.Process.Start("テクニカルイラストレーション説明書.pdf");
         }
 
         private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
