@@ -64,6 +64,8 @@ namespace _3DPartsDraw.Tests
             form.Show();
             form.Close();
             Assert.True(form.IsDisposed);
+            // Application.Exit が残した終了メッセージを、次のテストのダイアログが受け取らないよう処理しておく
+            Application.DoEvents();
         }
     }
 }
