@@ -112,7 +112,9 @@ namespace _3DPartsDraw
         {
             PrintPreviewDialog printView = new PrintPreviewDialog();
             printView.Document = printDocument;
+            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //Monoのプレビューは既存のPrintControllerを使い続け、
             printView.ShowDialog();
+            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //プレビュー用のまま戻さないため
         }
 
         private void 印刷ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -211,7 +213,6 @@ namespace _3DPartsDraw
 
             if (eraseForm.ShowDialog() == DialogResult.OK)
             {
-                g = Graphics.FromImage(eraseForm.erasePictureBox.Image);
                 eraseBitmap = eraseForm.eraseBitmap;
                 // The region is cleared to transparent first, so transparent pixels in the dialog
                 // result really erase instead of blending over old lines.

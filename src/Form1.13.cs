@@ -23,6 +23,11 @@ namespace _3DPartsDraw
                 partsFlag = false;
                 editLabel.Visible = false;
                 コピーToolStripMenuItem.Checked = false;
+                通常ToolStripMenuItem.Checked = false;
+                上下反転ToolStripMenuItem.Checked = false;
+                左右反転ToolStripMenuItem.Checked = false;
+                lrFlag = false;
+                udFlag = false;
                 return;
             }
 
