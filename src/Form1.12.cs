@@ -74,6 +74,7 @@ namespace _3DPartsDraw
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                     return;
                 }
+                if (Type.GetType("Mono.Runtime") != null) getBitmap.SetResolution(100, 100);  //MonoはPNGに解像度を書かないため
                 drawPicture.Image = getBitmap;
             }
             catch
