@@ -74,6 +74,7 @@ namespace _3DPartsDraw
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                     return;
                 }
+                if (Type.GetType("Mono.Runtime") != null) getBitmap.SetResolution(100, 100);  //MonoはPNGに解像度を書かないため
                 drawPicture.Image = getBitmap;
             }
             catch
@@ -112,7 +113,9 @@ namespace _3DPartsDraw
         {
             PrintPreviewDialog printView = new PrintPreviewDialog();
             printView.Document = printDocument;
+            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //Monoのプレビューは既存のPrintControllerを使い続け、
             printView.ShowDialog();
+            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //プレビュー用のまま戻さないため
         }
 
         private void 印刷ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -211,7 +214,6 @@ namespace _3DPartsDraw
 
             if (eraseForm.ShowDialog() == DialogResult.OK)
             {
-                g = Graphics.FromImage(eraseForm.erasePictureBox.Image);
                 eraseBitmap = eraseForm.eraseBitmap;
                 // The region is cleared to transparent first, so transparent pixels in the dialog
                 // result really erase instead of blending over old lines.
