@@ -249,13 +249,14 @@ namespace _3DPartsDraw
 			// Direction 0 means no marker. Values 1 to 6 draw a short stroke at one of the six
 			// isometric directions, one DeltaLength from the origin.
 			if (plotDirection == 0) return;
+			System.Drawing.Drawing2D.DashStyle dashStyle = linePen.DashStyle;
 			linePen = new Pen(Color.OrangeRed, 0.1f);
 			float offsetX = (float)(DeltaLength * 0.82f) * 0.87f;
 			float offsetY = (float)(Math.Sqrt(DeltaLength * 0.82f * DeltaLength * 0.82f - DeltaLength * 0.82f * 0.87f * DeltaLength * 0.82f * 0.87f));
 			pointFXY.X = 0;
 			pointFXY.Y = 0;
-			// Pen and smoothing are changed only for the marker and set back to lineColor and
-			// lineSize when it is done.
+			// Pen and smoothing are changed only for the marker and set back to lineColor,
+			// lineSize and the line type when it is done.
 			smoothOff = true;
 			switch (plotDirection)
 			{
@@ -303,6 +304,7 @@ namespace _3DPartsDraw
 					break;
 			}
 			linePen = new Pen(lineColor, lineSize);
+			linePen.DashStyle = dashStyle;
 			smoothOff = false;
 		}
 

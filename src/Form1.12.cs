@@ -266,8 +266,8 @@ namespace _3DPartsDraw
                 細線ToolStripMenuItem.Checked = false;
                 太線ToolStripMenuItem.Checked = true;
                 lineSizeLabel.Text = "太線";
-                linePen.Width = 2f;
-                lineSize = 2f;
+                lineSize = Type.GetType("Mono.Runtime") != null ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
+                linePen.Width = lineSize;
             }
         }
 
@@ -279,8 +279,8 @@ namespace _3DPartsDraw
                 太線ToolStripMenuItem.Checked = true;
                 細線ToolStripMenuItem.Checked = false;
                 lineSizeLabel.Text = "太線";
-                linePen.Width = 2f;
-                lineSize = 2f;
+                lineSize = Type.GetType("Mono.Runtime") != null ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
+                linePen.Width = lineSize;
             }
             else
             {
