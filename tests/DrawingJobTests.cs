@@ -38,12 +38,9 @@ namespace _3DPartsDraw.Tests
         static Rectangle Px(int left, int top, int right, int bottom) =>
             Rectangle.FromLTRB((int)(left * 0.984), (int)(top * 0.984), (int)(right * 0.984), (int)(bottom * 0.984));
 
-        static void AssertNear(Rectangle expected, Rectangle actual, int tolerance = 3)
-        {
-            Assert.True(Math.Abs(expected.Left - actual.Left) <= tolerance && Math.Abs(expected.Top - actual.Top) <= tolerance
-                && Math.Abs(expected.Right - actual.Right) <= tolerance && Math.Abs(expected.Bottom - actual.Bottom) <= tolerance,
-                "expected " + expected + " but was " + actual);
-        }
+        static void AssertNear(Rectangle expected, Rectangle actual) =>
+            Assert.True(new[] { expected.Left - actual.Left, expected.Top - actual.Top, expected.Right - actual.Right, expected.Bottom - actual.Bottom }
+                .All(v => Math.Abs(v) <= 3), "expected " + expected + " but was " + actual);
 
         static void Value(FormDriver d, string box, decimal value) => d.Get<NumericUpDown>(box).Value = value;
 
@@ -64,7 +61,6 @@ namespace _3DPartsDraw.Tests
         {
             using (var d = new FormDriver())
             {
-                d.Form.Show();
                 d.Select(part);
                 Assert.Equal(part, d.Get<Label>("partsNameText").Text);
                 Assert.Contains(d.Get<TabControl>("tabControl1").SelectedTab.Controls.Cast<Control>(), c => c.Visible && (c is NumericUpDown || c is ComboBox));
@@ -213,6 +209,7 @@ namespace _3DPartsDraw.Tests
         {
             using (var d = new FormDriver())
             {
+                // 先に別の線種にしておき、実線に戻ることも見る
                 d.Menu("破線ToolStripMenuItem");
                 d.Menu(type + "ToolStripMenuItem");
                 Assert.Equal(type, d.Get<Label>("lineStylLabel").Text);
