@@ -74,7 +74,7 @@ namespace _3DPartsDraw
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                     return;
                 }
-                if (Type.GetType("Mono.Runtime") != null) getBitmap.SetResolution(100, 100);  //MonoはPNGに解像度を書かないため
+                if (onMono) getBitmap.SetResolution(100, 100);  //MonoはPNGに解像度を書かないため
                 drawPicture.Image = getBitmap;
             }
             catch
@@ -113,9 +113,9 @@ namespace _3DPartsDraw
         {
             PrintPreviewDialog printView = new PrintPreviewDialog();
             printView.Document = printDocument;
-            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //Monoのプレビューは既存のPrintControllerを使い続け、
+            if (onMono) printDocument.PrintController = new StandardPrintController();  //Monoのプレビューは既存のPrintControllerを使い続け、プレビュー用のまま戻さないため
             printView.ShowDialog();
-            if (Type.GetType("Mono.Runtime") != null) printDocument.PrintController = new StandardPrintController();  //プレビュー用のまま戻さないため
+            if (onMono) printDocument.PrintController = new StandardPrintController();
         }
 
         private void 印刷ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -144,7 +144,7 @@ namespace _3DPartsDraw
 
         private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Type.GetType("Mono.Runtime") != null) System.Diagnostics.Process.Start("xdg-open", "テクニカルイラストレーション説明書.pdf");  //Monoは文書を既定のアプリに渡せないため
+            if (onMono) System.Diagnostics.Process.Start("xdg-open", "テクニカルイラストレーション説明書.pdf");  //Monoは文書を既定のアプリに渡せないため
             else System.Diagnostics.Process.Start("テクニカルイラストレーション説明書.pdf");
         }
 
@@ -268,7 +268,7 @@ namespace _3DPartsDraw
                 細線ToolStripMenuItem.Checked = false;
                 太線ToolStripMenuItem.Checked = true;
                 lineSizeLabel.Text = "太線";
-                lineSize = Type.GetType("Mono.Runtime") != null ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
+                lineSize = onMono ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
                 linePen.Width = lineSize;
             }
         }
@@ -281,7 +281,7 @@ namespace _3DPartsDraw
                 太線ToolStripMenuItem.Checked = true;
                 細線ToolStripMenuItem.Checked = false;
                 lineSizeLabel.Text = "太線";
-                lineSize = Type.GetType("Mono.Runtime") != null ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
+                lineSize = onMono ? 2f * 100f / 25.4f : 2f;  //Monoは線幅にmm単位を反映しないため
                 linePen.Width = lineSize;
             }
             else

@@ -63,7 +63,7 @@ namespace _3DPartsDraw
             // their own units.
             g.PageUnit = GraphicsUnit.Millimeter;                           //ミリメートル単位に設定
             g.PageScale = 0.25f;
-            if (Type.GetType("Mono.Runtime") != null) g.ScaleTransform(0.25f, 0.25f);  //MonoはPageScaleを反映しないため
+            if (onMono) g.ScaleTransform(0.25f, 0.25f);  //MonoはPageScaleを反映しないため
 
             //=== 画面をコピー ===//
             if (コピーToolStripMenuItem.Checked == true)

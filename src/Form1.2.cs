@@ -63,7 +63,7 @@ namespace _3DPartsDraw
 			// One page unit is 0.25 mm. At 100 dpi that is about 0.98 px, so mouse pixel
 			// coordinates can be used almost directly as drawing coordinates.
 			graphics.PageScale = 0.25f;
-			if (Type.GetType("Mono.Runtime") != null) graphics.ScaleTransform(0.25f, 0.25f);  //MonoはPageScaleを反映しないため
+			if (onMono) graphics.ScaleTransform(0.25f, 0.25f);  //MonoはPageScaleを反映しないため
 			smoothOff = true;
 			graphics.DrawLine(cursorPen, 0, cursorY, bitmap.Width, cursorY);
 			graphics.DrawLine(cursorPen, cursorX, 0, cursorX, bitmap.Height);

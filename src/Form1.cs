@@ -71,6 +71,7 @@ namespace _3DPartsDraw {
         private bool smoothOff = false;
         private bool lrFlag = false;
         private bool udFlag = false;
+        private readonly bool onMono = Type.GetType("Mono.Runtime") != null;  //Mono上で動いているか（Monoの描画・印刷の違いを補う）
 
         //座標取得用の変数定義
         private double straightChkX;
@@ -326,7 +327,7 @@ namespace _3DPartsDraw {
             HPG.FillRectangle(BBtb, 0, 0, hp_width, hp_height);
             HPG.PageUnit = GraphicsUnit.Millimeter;
             HPG.PageScale = 0.25F;
-            if (Type.GetType("Mono.Runtime") != null) HPG.ScaleTransform(0.25F, 0.25F);  //MonoはPageScaleを反映しないため
+            if (onMono) HPG.ScaleTransform(0.25F, 0.25F);  //MonoはPageScaleを反映しないため
 
             //グリッドを描く
             int draw_y = 0;
