@@ -10,15 +10,15 @@ namespace _3DPartsDraw
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Writes only when there is unsaved work and a file name was chosen. saveFlag is cleared
-        /// only after the PNG write returns.
+        /// Writes only when there is unsaved work and a file name was chosen with OK. saveFlag is
+        /// cleared only after the PNG write returns.
         /// </summary>
         private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            saveFileDialog.ShowDialog();
+            DialogResult result = saveFileDialog.ShowDialog();
 
             string saveFileName = saveFileDialog.FileName;
-            if (string.IsNullOrEmpty(saveFileName) || !saveFlag)
+            if (result != DialogResult.OK || !saveFlag)
             {
                 return;
             }
@@ -35,11 +35,12 @@ namespace _3DPartsDraw
         {
             try
             {
-                saveFileDialog.ShowDialog();
+                DialogResult result = saveFileDialog.ShowDialog();
                 string saveFileName = saveFileDialog.FileName;
-                if (saveFileName == null || !flag)
+                if (result != DialogResult.OK || !flag)
                 {
-                    // With nothing unsaved, the incoming flag is passed back unchanged.
+                    // With nothing unsaved or a cancelled dialog, the incoming flag is passed back
+                    // unchanged.
                     return flag;
                 }
                 drawPicture.Image.Save(saveFileName, System.Drawing.Imaging.ImageFormat.Png);
@@ -62,11 +63,14 @@ namespace _3DPartsDraw
         {
             try
             {
-                openFileDialog.ShowDialog();
+                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
 
                 string openFileName = openFileDialog.FileName;
-                // A cancelled dialog or an unreadable file throws here and ends up in the catch,
-                // so the drawing is left untouched.
+                // An unreadable file throws here and ends up in the catch, so the drawing is left
+                // untouched.
                 Bitmap getBitmap = new Bitmap(openFileName);    //図面を取得用(PNG)
                 if (getBitmap.Width < drawPicture.Image.Width ||
                    getBitmap.Height < drawPicture.Image.Height)
@@ -84,8 +88,8 @@ namespace _3DPartsDraw
         }
 
         /// <summary>
-        /// A fresh sheet is made only while saveFlag is set. The new bitmap matches the picture box
-        /// size and copies the old image's DPI.
+        /// Always makes a fresh sheet; the save prompt comes only while saveFlag is set. The new
+        /// bitmap matches the picture box size and copies the old image's DPI.
         /// </summary>
         private void 新規作成ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -98,15 +102,15 @@ namespace _3DPartsDraw
                     // sheet starts clean.
                     saveFlag = false;
                 }
-                Bitmap newBitmap = new Bitmap(drawPicture.Width, drawPicture.Height);   //図面用のビットマップ
-                newBitmap.SetResolution(drawPicture.Image.HorizontalResolution, drawPicture.Image.VerticalResolution);
-                // GridDraw runs once before and once after the image is swapped, so both the old
-                // and the new image pass through it.
-                GridDraw();
-                drawPicture.Image = newBitmap;
-                GridDraw();
-                ResetData();
             }
+            Bitmap newBitmap = new Bitmap(drawPicture.Width, drawPicture.Height);   //図面用のビットマップ
+            newBitmap.SetResolution(drawPicture.Image.HorizontalResolution, drawPicture.Image.VerticalResolution);
+            // GridDraw runs once before and once after the image is swapped, so both the old
+            // and the new image pass through it.
+            GridDraw();
+            drawPicture.Image = newBitmap;
+            GridDraw();
+            ResetData();
         }
 
         private void 印刷プレビューToolStripMenuItem_Click(object sender, EventArgs e)
@@ -395,7 +399,10 @@ namespace _3DPartsDraw
             editLabel.Text = "部品読込";
             try
             {
-                openFileDialog.ShowDialog();
+                if (openFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
                 string openFileName = openFileDialog.FileName;
                 partsBitmap = new Bitmap(openFileName);    //読み込み用(PNG)
                 partsFlag = true;
@@ -417,6 +424,8 @@ namespace _3DPartsDraw
                 通常ToolStripMenuItem.Checked = true;
                 左右反転ToolStripMenuItem.Checked = false;
                 上下反転ToolStripMenuItem.Checked = false;
+                lrFlag = false;
+                udFlag = false;
                 treeView1.SelectedNode = null;
                 partsNameText.Visible = false;
                 editLabel.Visible = true;

@@ -179,12 +179,12 @@ namespace _3DPartsDraw
                         saveGrf.Dispose();
                         try
                         {
-                            // The dialog result is not checked. If it is cancelled, FileName keeps
-                            // its previous value and Save either overwrites that file or throws on
-                            // an empty name, which lands in the catch.
-                            saveFileDialog.ShowDialog();
-                            string saveFileName = saveFileDialog.FileName;
-                            saveImg.Save(saveFileName, ImageFormat.Png);
+                            // A cancelled dialog writes nothing; the selection ends as after a save.
+                            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+                            {
+                                string saveFileName = saveFileDialog.FileName;
+                                saveImg.Save(saveFileName, ImageFormat.Png);
+                            }
                             picSelectFlag = false;
                             矩形選択ToolStripMenuItem.Checked = false;
                             editLabel.Visible = false;
@@ -842,8 +842,7 @@ namespace _3DPartsDraw
         private void 通常ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Turning on plain copy clears the tree selection so the part switch draws nothing. It
-            // also checks the copy menu and unchecks both flip modes. lrFlag and udFlag are not
-            // reset here, so a flip set earlier stays in effect until a paste clears it.
+            // also checks the copy menu and unchecks both flip modes and their flags.
             if (通常ToolStripMenuItem.Checked == false)
             {
                 treeView1.SelectedNode = null;
@@ -854,6 +853,8 @@ namespace _3DPartsDraw
                 コピーToolStripMenuItem.Checked = true;
                 左右反転ToolStripMenuItem.Checked = false;
                 上下反転ToolStripMenuItem.Checked = false;
+                lrFlag = false;
+                udFlag = false;
             }
             else
             {

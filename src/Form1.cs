@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Media;
@@ -256,6 +257,7 @@ namespace _3DPartsDraw {
 
         public Form1() {
             InitializeComponent();
+            if (onMono) NumericLayout(this);
             // GridDraw runs first because it resizes drawPicture; the drawing bitmap below takes
             // its size from the already resized box.
             GridDraw();
@@ -280,6 +282,14 @@ namespace _3DPartsDraw {
             // what the other shows.
             undoPicture.Image = myBitmap;//アンドゥ用
             //描画pictureboxの初期化--------------------------
+        }
+
+        //MonoのNumericUpDownは数字欄を先に配置し、スピンボタンの下まで広げて右寄せの数字を隠すため、数字欄を前面に移して残りの幅に収める
+        private void NumericLayout(Control parent) {
+            foreach (Control c in parent.Controls) {
+                if (c is NumericUpDown) c.Controls.OfType<TextBox>().First().BringToFront();
+                else NumericLayout(c);
+            }
         }
 
         /// <summary>

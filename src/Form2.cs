@@ -62,13 +62,8 @@ namespace _3DPartsDraw
                 drawColor = pixelLabel.BackColor;
             }
 
-            // From the second stroke on, the picture before this click is kept as the deeper undo
-            // step.
-            if (eraseCount >= 1)
-            {
-                //操作前の画像を残す処理
-                eUndoPictureBox.BackgroundImage = erasePictureBox.Image;
-            }
+            //操作前の画像を残す処理
+            eUndoPictureBox.BackgroundImage = erasePictureBox.Image;
 
             //操作後の画像を残す処理
             eUndoPictureBox.Image = erasePictureBox.Image;
@@ -160,8 +155,8 @@ namespace _3DPartsDraw
         /// <param name="e"></param>
         private void UndoButton_Click(object sender, EventArgs e)
         {
-            // Below two steps nothing can be restored; both kept images are needed.
-            if (eraseCount >= 2)
+            // Steps back the last stroke, a click or a drag, from the first one on.
+            if (eraseCount >= 1)
             {
                 // The later state is shown for one refresh before the earlier one replaces it.
                 erasePictureBox.Image = eUndoPictureBox.Image;
