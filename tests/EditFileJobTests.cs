@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -119,16 +118,58 @@ namespace _3DPartsDraw.Tests
             }
         }
 
+        static void MouseMove(Form2 f, int x, int y) =>
+            typeof(Form2).GetMethod("ErasePictureBox_MouseMove", Hidden).Invoke(f, new object[] { null, new MouseEventArgs(MouseButtons.Left, 0, x * 4, y * 4, 0) });
+
+        [Fact]
+        public void DetailEditUndoStepsBackTheFirstClickAndADragAndOkHandsBackThePicture()
+        {
+            using (var d = new FormDriver())
+            {
+                d.Select("直線(位置指定)");
+                d.Click(380, 500);
+                d.Click(460, 500);
+                d.Menu("詳細編集ToolStripMenuItem");
+                bool erased = false, clickUndone = false, dragUndone = false;
+                FormDriver.OnNextDialog(f =>
+                {
+                    var edit = (Form2)f;
+                    Func<Bitmap> region = () => (Bitmap)edit.erasePictureBox.Image;
+                    int row = Enumerable.Range(0, 50).FirstOrDefault(y => region().GetPixel(40, y).A > 100);
+                    FormDriver.Press(f, "消しゴム");
+                    MouseDown(edit, 40, row);
+                    erased = region().GetPixel(40, row).A == 0;
+                    FormDriver.Press(f, "やり直し");
+                    clickUndone = region().GetPixel(40, row).A > 100;
+                    MouseDown(edit, 30, row);
+                    MouseMove(edit, 31, row);
+                    MouseMove(edit, 32, row);
+                    FormDriver.Press(f, "やり直し");
+                    dragUndone = new[] { 30, 31, 32 }.All(x => region().GetPixel(x, row).A > 100);
+                    FormDriver.Press(f, "OK");
+                });
+                Bitmap before = new Bitmap(d.Sheet);
+                d.Click(413, 492);
+                Assert.True(erased);
+                Assert.True(clickUndone);
+                Assert.True(dragUndone);
+                Assert.Equal(FormDriver.InkBounds(before), FormDriver.InkBounds(d.Sheet));
+            }
+        }
+
+        // modes: 順に選ぶメニュー（最後の選択が貼り付け方を決める）
         [Theory]
         [InlineData("通常ToolStripMenuItem", false, false)]
         [InlineData("左右反転ToolStripMenuItem", true, false)]
         [InlineData("上下反転ToolStripMenuItem", false, true)]
-        public void CopyPasteFollowsTheCursorAndPastesFlippedAsChosen(string mode, bool lr, bool ud)
+        [InlineData("左右反転ToolStripMenuItem 通常ToolStripMenuItem", false, false)]
+        [InlineData("上下反転ToolStripMenuItem コピーToolStripMenuItem コピーToolStripMenuItem", false, false)]
+        public void CopyPasteFollowsTheCursorAndPastesFlippedAsChosen(string modes, bool lr, bool ud)
         {
             using (var d = new FormDriver())
             {
                 Gamma(d);
-                d.Menu(mode);
+                foreach (string mode in modes.Split(' ')) d.Menu(mode);
                 CopyGamma(d);
                 Assert.False(FormDriver.Bounds(d.Preview, c => c.R < 60 && c.G < 60 && c.B < 60).IsEmpty);
                 d.Click(500, 700);
@@ -251,6 +292,71 @@ namespace _3DPartsDraw.Tests
         }
 
         [Fact]
+        public void NewClearsASavedSheetWithoutAsking()
+        {
+            string file = Path.Combine(Dir, "saved.png");
+            File.Delete(file);
+            using (var d = new FormDriver())
+            {
+                Bolt(d, 420, 500);
+                Choose(d.Get<SaveFileDialog>("saveFileDialog"), file);
+                d.Menu("保存ToolStripMenuItem");
+                d.Menu("新規作成ToolStripMenuItem");
+                Assert.True(FormDriver.InkBounds(d.Sheet).IsEmpty);
+            }
+        }
+
+        // 次のファイルダイアログを、前の名前 file のまま取り消す
+        static void Cancel(FileDialog dialog, string file)
+        {
+            dialog.FileName = file;
+            FormDriver.OnNextDialog(f => ((Button)f.CancelButton).PerformClick());
+        }
+
+        [Fact]
+        public void CancelInAFileDialogLeavesTheSheetAndEveryFileAsTheyWere()
+        {
+            string file = Path.Combine(Dir, "kept.png"), blank = Path.Combine(Dir, "*.png");
+            File.Delete(file);
+            File.Delete(blank);
+            using (var d = new FormDriver())
+            {
+                var save = d.Get<SaveFileDialog>("saveFileDialog");
+                var open = d.Get<OpenFileDialog>("openFileDialog");
+                Bolt(d, 420, 300);
+                Choose(save, file);
+                d.Menu("保存ToolStripMenuItem");
+                byte[] kept = File.ReadAllBytes(file);
+                Bolt(d, 420, 800);
+                Rectangle both = FormDriver.InkBounds(d.Sheet);
+
+                Cancel(open, file);
+                d.Menu("開くToolStripMenuItem");
+                Assert.Equal(both, FormDriver.InkBounds(d.Sheet));
+
+                Cancel(open, file);
+                d.Menu("部品読込ToolStripMenuItem");
+                Assert.False(d.Get<bool>("partsFlag"));
+
+                Cancel(save, file);
+                d.Menu("保存ToolStripMenuItem");
+                Cancel(save, blank);
+                d.Menu("保存ToolStripMenuItem");
+
+                d.Menu("矩形選択ToolStripMenuItem");
+                d.Click(300, 700);
+                Cancel(save, file);
+                d.Click(500, 900);
+
+                var asked = Answer("Yes", () => Cancel(save, file));
+                d.Menu("新規作成ToolStripMenuItem");
+                Assert.Equal("図面が保存されていません。保存しますか。", asked());
+                Assert.Equal(kept, File.ReadAllBytes(file));
+                Assert.False(File.Exists(blank));
+            }
+        }
+
+        [Fact]
         public void PreviewShowsTheSheetAndPrintMakesAPdfOnTheDefaultPrinter()
         {
             Assert.True(new PrinterSettings().IsValid, "既定のプリンターがありません: README の CUPS と cups-pdf の設定を行うこと");
@@ -263,8 +369,10 @@ namespace _3DPartsDraw.Tests
                 FormDriver.OnNextDialog(f =>
                 {
                     var control = ((PrintPreviewDialog)f).PrintPreviewControl;
-                    var pages = (PreviewPageInfo[])control.GetType().GetField("page_infos", Hidden).GetValue(control);
-                    page = pages == null ? null : new Bitmap(pages[0].Image);
+                    // Mono のプレビューは最初の描画でページを作るので、できるまで待つ
+                    Func<PreviewPageInfo[]> pages = () => (PreviewPageInfo[])control.GetType().GetField("page_infos", Hidden).GetValue(control);
+                    FormDriver.WaitFor(() => pages() != null);
+                    page = pages() == null ? null : new Bitmap(pages()[0].Image);
                     f.Close();
                 });
                 d.Menu("印刷プレビューToolStripMenuItem");
@@ -273,7 +381,7 @@ namespace _3DPartsDraw.Tests
 
                 FormDriver.OnNextDialog(f => ((Button)f.AcceptButton).PerformClick());
                 d.Menu("印刷ToolStripMenuItem");
-                for (int i = 0; i < 100 && (!Directory.Exists(pdfDir) || Directory.GetFiles(pdfDir, "*.pdf").Length == before); i++) Thread.Sleep(200);
+                FormDriver.WaitFor(() => Directory.Exists(pdfDir) && Directory.GetFiles(pdfDir, "*.pdf").Length > before);
                 Assert.True(Directory.GetFiles(pdfDir, "*.pdf").Length > before, "印刷した PDF が " + pdfDir + " にできない");
             }
         }

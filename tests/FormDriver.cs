@@ -87,6 +87,17 @@ namespace _3DPartsDraw.Tests
             timer.Start();
         }
 
+        /// <summary>done が成り立つまで（長くても 60 秒）メッセージを処理しながら待つ。</summary>
+        public static void WaitFor(Func<bool> done)
+        {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!done() && watch.Elapsed < TimeSpan.FromSeconds(60))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
         /// <summary>ダイアログ内の文字列 text のボタンを押す（Mono の共通ダイアログは自分のボタンで結果を決める）。</summary>
         public static void Press(Control dialog, string text)
         {

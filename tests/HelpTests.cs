@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -48,7 +47,7 @@ namespace _3DPartsDraw.Tests
                 Environment.CurrentDirectory = dir;
                 using (var d = new FormDriver())
                     d.Menu("取扱説明書ToolStripMenuItem");
-                for (int i = 0; i < 50 && !File.Exists(log); i++) Thread.Sleep(100);
+                FormDriver.WaitFor(() => File.Exists(log));
                 Assert.Equal("テクニカルイラストレーション説明書.pdf", File.ReadAllText(log).Trim());
             }
             finally

@@ -46,6 +46,30 @@ namespace _3DPartsDraw.Tests
             }
         }
 
+        // 数字欄を画像にし、数字のインクがスピンボタンより左に収まること（右寄せでも隠れない）
+        [Theory]
+        [InlineData("ボルト(表)", "nagasa1NumericUpDown", 40)]
+        [InlineData("円錐ころ軸受(表)", "gaikeiNumericUpDown", 60)]
+        public void NumberBoxesShowTheWholeValueLeftOfTheSpinButtons(string part, string box, int value)
+        {
+            using (var d = new FormDriver())
+            {
+                d.Select(part);
+                var numeric = d.Get<NumericUpDown>(box);
+                numeric.Value = value;
+                Application.DoEvents();
+                TextBox text = numeric.Controls.OfType<TextBox>().Single();
+                Control spin = numeric.Controls.Cast<Control>().Single(c => c != text);
+                using (var bmp = new Bitmap(text.Width, text.Height))
+                {
+                    text.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+                    Rectangle ink = FormDriver.Bounds(bmp, c => c.R < 100 && c.G < 100 && c.B < 100);
+                    Assert.False(ink.IsEmpty);
+                    Assert.True(text.Left + ink.Right <= spin.Left, "数字がスピンボタンの下に隠れる");
+                }
+            }
+        }
+
         static int LongestRun(Bitmap bmp, int x)
         {
             int run = 0, best = 0;
