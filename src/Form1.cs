@@ -284,7 +284,7 @@ namespace _3DPartsDraw {
             //描画pictureboxの初期化--------------------------
         }
 
-        //MonoのNumericUpDownは数字欄を先に配置し、スピンボタンの下まで広げて右寄せの数字を隠すため、数字欄を前面に移して残りの幅に収める
+        //MonoのNumericUpDownは数字欄がスピンボタンの下まで広がり右寄せの数字が隠れるため、数字欄を前面に移して残りの幅に収める
         private void NumericLayout(Control parent) {
             foreach (Control c in parent.Controls) {
                 if (c is NumericUpDown) c.Controls.OfType<TextBox>().First().BringToFront();

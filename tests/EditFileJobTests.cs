@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,14 +56,35 @@ namespace _3DPartsDraw.Tests
             d.Move(500, 700);
         }
 
-        // 次のファイルダイアログで file を選んで決定し、then があれば続けて行う
-        static void Choose(FileDialog dialog, string file, Action then = null)
+        // 次のファイルダイアログで file を選んで決定し（ok が false なら取り消し）、then があれば続けて行う
+        static void Choose(FileDialog dialog, string file, Action then = null, bool ok = true)
         {
             dialog.FileName = file;
             FormDriver.OnNextDialog(f =>
             {
-                ((Button)f.AcceptButton).PerformClick();
+                StopThumbnails(dialog);
+                ((Button)(ok ? f.AcceptButton : f.CancelButton)).PerformClick();
                 then?.Invoke();
+            });
+        }
+
+        // 次のファイルダイアログを、前の名前 file のまま取り消す
+        static void Cancel(FileDialog dialog, string file) => Choose(dialog, file, null, false);
+
+        // Mono のファイルダイアログは別スレッドで PNG の縮小表示を作り、ロックを持ったまま Invoke で UI スレッドを待つ。
+        // そのままボタンで閉じると UI スレッドが同じロックを待って止まるので、作成を止め、途中の Invoke を済ませてから押す
+        static void StopThumbnails(FileDialog dialog)
+        {
+            object view = typeof(FileDialog).GetField("mwfFileView", Hidden).GetValue(dialog);
+            FormDriver.WaitFor(() =>
+            {
+                object creator = view.GetType().GetField("thumbCreator", Hidden).GetValue(view);
+                if (creator == null) return true;
+                creator.GetType().GetField("stopped", Hidden).SetValue(creator, true);
+                object lockObject = creator.GetType().GetField("lockobject", Hidden).GetValue(creator);
+                if (!Monitor.TryEnter(lockObject)) return false;
+                Monitor.Exit(lockObject);
+                return true;
             });
         }
 
@@ -304,13 +326,6 @@ namespace _3DPartsDraw.Tests
                 d.Menu("新規作成ToolStripMenuItem");
                 Assert.True(FormDriver.InkBounds(d.Sheet).IsEmpty);
             }
-        }
-
-        // 次のファイルダイアログを、前の名前 file のまま取り消す
-        static void Cancel(FileDialog dialog, string file)
-        {
-            dialog.FileName = file;
-            FormDriver.OnNextDialog(f => ((Button)f.CancelButton).PerformClick());
         }
 
         [Fact]
