@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
+using System.IO;
 using System.Windows.Forms;
 using _3DPartsDraw.Properties;
 
@@ -71,10 +72,11 @@ namespace _3DPartsDraw
                 string openFileName = openFileDialog.FileName;
                 // An unreadable file throws here and ends up in the catch, so the drawing is left
                 // untouched.
-                Bitmap getBitmap = new Bitmap(openFileName);    //図面を取得用(PNG)
+                Bitmap getBitmap = new Bitmap(new MemoryStream(File.ReadAllBytes(openFileName)));    //図面を取得用(PNG)。ファイルを開いたままにしないようメモリーから読む
                 if (getBitmap.Width < drawPicture.Image.Width ||
                    getBitmap.Height < drawPicture.Image.Height)
                 {
+                    getBitmap.Dispose();
                     MessageBox.Show("図面サイズが小さいです。", "警告", MessageBoxButtons.OK);
                     return;
                 }
@@ -88,8 +90,9 @@ namespace _3DPartsDraw
         }
 
         /// <summary>
-        /// Always makes a fresh sheet; the save prompt comes only while saveFlag is set. The new
-        /// bitmap matches the picture box size and copies the old image's DPI.
+        /// Makes a fresh sheet unless the save asked for fails or is cancelled; the save prompt
+        /// comes only while saveFlag is set. The new bitmap matches the picture box size and copies
+        /// the old image's DPI.
         /// </summary>
         private void 新規作成ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -98,9 +101,11 @@ namespace _3DPartsDraw
                 if (MessageBox.Show("図面が保存されていません。保存しますか。", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     saveFlag = Save(saveFlag);
-                    // saveFlag is forced to false even if Save reported a failure, so the new
-                    // sheet starts clean.
-                    saveFlag = false;
+                    // 保存できなかった（取り消した）ときは図面を残す
+                    if (saveFlag)
+                    {
+                        return;
+                    }
                 }
             }
             Bitmap newBitmap = new Bitmap(drawPicture.Width, drawPicture.Height);   //図面用のビットマップ
@@ -179,6 +184,12 @@ namespace _3DPartsDraw
                 if (MessageBox.Show("図面が保存されていません。保存しますか。", "警告", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     saveFlag = Save(saveFlag);
+                    // 保存できなかった（取り消した）ときは閉じずに図面を残す
+                    if (saveFlag)
+                    {
+                        e.Cancel = true;
+                        return;
+                    }
                 }
                 else
                 {
@@ -404,7 +415,7 @@ namespace _3DPartsDraw
                     return;
                 }
                 string openFileName = openFileDialog.FileName;
-                partsBitmap = new Bitmap(openFileName);    //読み込み用(PNG)
+                partsBitmap = new Bitmap(new MemoryStream(File.ReadAllBytes(openFileName)));    //読み込み用(PNG)。ファイルを開いたままにしないようメモリーから読む
                 partsFlag = true;
                 treeView1.SelectedNode = null;
             }

@@ -36,6 +36,7 @@ namespace _3DPartsDraw
             // The undo copy is taken before any drawing on this click, so undoPicture always holds
             // the canvas as it was before the click, including clicks that only set a first point.
             Bitmap undoBmp = new Bitmap(drawPicture.Image, drawPicture.Width, drawPicture.Height); //UNDO用の描画部Clone作成
+            if (undoPicture.Image != drawPicture.Image) undoPicture.Image.Dispose();  //前のUNDO用画像を解放（起動時は図面と同じ画像なので残す）
             undoPicture.Image = (Image)undoBmp;
 
             saveFlag = true;                                                   //保存時の確認不要フラグ解除
@@ -105,19 +106,26 @@ namespace _3DPartsDraw
                     }
                     int w = (int)(copyStart.X - pointFLine.X);
                     int h = (int)(copyStart.Y - pointFLine.Y);
+                    // A selection of zero width or height copies nothing and ends the selection,
+                    // since new Bitmap throws on it. The same applies to the save-area branch below.
+                    if (w == 0 || h == 0)
+                    {
+                        picSelectFlag = false;
+                        g.Dispose();
+                        return;
+                    }
                     // The source rectangle starts 4 pixels left of the selected corner. The inline
                     // note ties 4 px to a 10 mm offset.
                     RectangleF sRect = new RectangleF(pointFLine.X - 4, pointFLine.Y, w, h);//4px＝10mm移動
                     RectangleF dRect = new RectangleF(0, 0, w, h);
-                    // A selection of zero width or height gives w or h equal to 0, and new Bitmap
-                    // then throws. The same applies to the save-area branch below.
                     partsBitmap = new Bitmap(w, h);
                     // Setting 100 dpi fixes the pasted size, because DrawImage(image, x, y) scales
                     // by the bitmap's resolution against the target's.
                     partsBitmap.SetResolution(100f, 100f);
                     // g now points at the copy bitmap rather than the canvas. The Graphics created
-                    // from the canvas is not disposed here, and every later drawing on this click,
+                    // from the canvas is disposed first, and every later drawing on this click,
                     // including the undoCount update and Dispose below, goes to partsBitmap.
+                    g.Dispose();
                     g = Graphics.FromImage(partsBitmap);
                     g.DrawImage(drawPicture.Image, dRect, sRect, GraphicsUnit.Pixel);
 
@@ -134,6 +142,7 @@ namespace _3DPartsDraw
                 partsFlag = false;
                 矩形選択ToolStripMenuItem.Checked = false;
                 Erase(e.X, e.Y);
+                g.Dispose();
             }
             else
             {
@@ -171,6 +180,12 @@ namespace _3DPartsDraw
                         }
                         int w = (int)(copyStart.X - pointFLine.X);
                         int h = (int)(copyStart.Y - pointFLine.Y);
+                        if (w == 0 || h == 0)
+                        {
+                            picSelectFlag = false;
+                            g.Dispose();
+                            return;
+                        }
                         RectangleF sRect = new RectangleF(pointFLine.X, pointFLine.Y, w, h);
                         RectangleF dRect = new RectangleF(0, 0, w, h);
                         Bitmap saveImg = new Bitmap(w, h);
@@ -196,6 +211,7 @@ namespace _3DPartsDraw
                             MessageBox.Show("保存に失敗しました。", "警告", MessageBoxButtons.OK);
                             picSelectFlag = false;
                         }
+                        saveImg.Dispose();
                     }
                 }
                 //=== ペーストフラグが有る場合強制ペースト ===//

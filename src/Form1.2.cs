@@ -740,8 +740,10 @@ namespace _3DPartsDraw
 			// Restores the pen colour saved before the guides, so later drawing outside this
 			// handler keeps its own colour.
 			linePen.Color = color;
+			if (drawPicture.BackgroundImage != undoPicture.BackgroundImage) drawPicture.BackgroundImage.Dispose();  //前のプレビュー画像を解放（グリッドの画像は残す）
 			drawPicture.BackgroundImage = bitmap;
 			graphics.Dispose();
+			pen.Dispose();
 			// The status bar shows 0.25 mm per pixel. For example, a cursor at X=400 shows X=100.
 			float mmX = (float)cursorX * 0.25f;
 			float mmY = (float)cursorY * 0.25f;

@@ -281,6 +281,8 @@ namespace _3DPartsDraw {
             // The same bitmap object is assigned to both boxes, so drawing on one image changes
             // what the other shows.
             undoPicture.Image = myBitmap;//アンドゥ用
+            g.Dispose();
+            tb.Dispose();
             //描画pictureboxの初期化--------------------------
         }
 
@@ -326,6 +328,8 @@ namespace _3DPartsDraw {
             this.undoPicture.Height = this.drawPicture.Height;
             // The bitmap is created again because the first one was made at the old box size,
             // before the resize above.
+            HPG.Dispose();
+            myBitmap.Dispose();
             myBitmap = new Bitmap(this.drawPicture.Size.Width, this.drawPicture.Size.Height);
             myBitmap.SetResolution(100, 100);
             HPG = Graphics.FromImage(myBitmap);
@@ -352,12 +356,14 @@ namespace _3DPartsDraw {
                 // Checked after the 20 test so it overrides it; 40 units is every 10 mm, drawn
                 // pink.
                 if (draw_x % 40 == 0) {
+                    linePen.Dispose();
                     linePen = new Pen(Color.LightPink, 0.1f);
                 }
                 HPG.DrawLine(linePen, draw_x, 0F, draw_x, hp_height);
                 // Horizontal lines share the vertical loop counter, so both directions run up to
                 // the same hp_width limit.
                 HPG.DrawLine(linePen, 0F, draw_y, hp_width, draw_y);
+                linePen.Dispose();
                 draw_y += 4;
             }
             //A4の外枠用矩形の描写
@@ -368,6 +374,9 @@ namespace _3DPartsDraw {
             drawPicture.BackgroundImage = myBitmap;
             undoPicture.BackgroundImage = myBitmap;
             HPG.Dispose();
+            BBtb.Dispose();
+            print_black.Dispose();
+            print_red.Dispose();
         }
     }
 }

@@ -111,6 +111,7 @@ namespace _3DPartsDraw
 
             if (e.Button == MouseButtons.Left)
             {
+                if (eUndoPictureBox.Image != eUndoPictureBox.BackgroundImage) eUndoPictureBox.Image.Dispose();  //前の移動の画像を解放（操作前の画像は残す）
                 eUndoPictureBox.Image = erasePictureBox.Image;
 
                 int x = (int)Math.Floor(e.X / 4.0f + 0.25f);

@@ -135,7 +135,11 @@ namespace _3DPartsDraw.Tests
                 d.Select("直線(位置指定)");
                 d.Click(100, 100);
                 Assert.Equal(Rectangle.Empty, FormDriver.InkBounds(d.Sheet));
+                d.Move(290, 190);
+                Bitmap shown = d.Preview;
                 d.Move(300, 200);
+                // 前のプレビュー画像は次の移動で解放され、グリッドの画像は残る
+                Assert.Throws<ArgumentException>(() => shown.Width);
                 AssertNear(Px(100, 100, 300, 200), FormDriver.Bounds(d.Preview, PreviewInk));
                 d.Click(300, 200);
                 AssertNear(Px(100, 100, 300, 200), FormDriver.InkBounds(d.Sheet));

@@ -246,6 +246,26 @@ namespace _3DPartsDraw.Tests
         }
 
         [Fact]
+        public void ASelectionWithNoWidthOrHeightEndsWithoutCopyingOrSaving()
+        {
+            using (var d = new FormDriver())
+            {
+                Gamma(d);
+                d.Menu("通常ToolStripMenuItem");
+                d.Click(180, 180);
+                d.Move(180, 260);
+                d.Click(180, 260);
+                Assert.False(d.Get<bool>("copyFlag"));
+                Assert.False(d.Get<bool>("picSelectFlag"));
+
+                d.Menu("矩形選択ToolStripMenuItem");
+                d.Click(180, 180);
+                d.Click(280, 180);
+                Assert.False(d.Get<bool>("picSelectFlag"));
+            }
+        }
+
+        [Fact]
         public void LoadedPartFollowsTheCursorAndIsPastedCentredOnTheClick()
         {
             string file = Path.Combine(Dir, "part.png");
@@ -366,6 +386,7 @@ namespace _3DPartsDraw.Tests
                 var asked = Answer("Yes", () => Cancel(save, file));
                 d.Menu("新規作成ToolStripMenuItem");
                 Assert.Equal("図面が保存されていません。保存しますか。", asked());
+                Assert.Equal(both, FormDriver.InkBounds(d.Sheet));
                 Assert.Equal(kept, File.ReadAllBytes(file));
                 Assert.False(File.Exists(blank));
             }
@@ -419,7 +440,12 @@ namespace _3DPartsDraw.Tests
             using (var d = new FormDriver())
             {
                 Bolt(d, 420, 500);
-                var asked = Answer("No");
+                // 保存を取り消すと閉じずに図面を残し、次に閉じるときにまた尋ねる
+                Func<string> asked = null;
+                Answer("Yes", () => Choose(d.Get<SaveFileDialog>("saveFileDialog"), file, () => asked = Answer("No"), false));
+                d.Form.Close();
+                Assert.False(d.Form.IsDisposed);
+                Assert.False(FormDriver.InkBounds(d.Sheet).IsEmpty);
                 d.Form.Close();
                 Application.DoEvents();
                 Assert.Equal("図面が保存されていません。保存しますか。", asked());
