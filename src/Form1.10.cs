@@ -212,7 +212,7 @@ namespace _3DPartsDraw
 			pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
 			ShankTopFactor = 120;
 			EndAngle = 178;
-			arcStart = ShankTopFactor * 0.0174f;
+			arcStart = ShankTopFactor * 0.01745f;
 			arcEnd = EndAngle * 0.01745f;
 			radius = (float)(DeltaLength * 0.5);
 			DrawRadiusArc(partsGr, radius);
@@ -250,6 +250,7 @@ namespace _3DPartsDraw
 			// isometric directions, one DeltaLength from the origin.
 			if (plotDirection == 0) return;
 			System.Drawing.Drawing2D.DashStyle dashStyle = linePen.DashStyle;
+			linePen.Dispose();
 			linePen = new Pen(Color.OrangeRed, 0.1f);
 			float offsetX = (float)(DeltaLength * 0.82f) * 0.87f;
 			float offsetY = (float)(Math.Sqrt(DeltaLength * 0.82f * DeltaLength * 0.82f - DeltaLength * 0.82f * 0.87f * DeltaLength * 0.82f * 0.87f));
@@ -303,6 +304,7 @@ namespace _3DPartsDraw
 					DrawLine(partsGr);
 					break;
 			}
+			linePen.Dispose();
 			linePen = new Pen(lineColor, lineSize);
 			linePen.DashStyle = dashStyle;
 			smoothOff = false;

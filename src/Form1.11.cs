@@ -151,7 +151,7 @@ namespace _3DPartsDraw
                     // A new stroke starts at the top end face, and also wherever the point is
                     // below the centre line and the projected Y lies above the current centre Y.
                     // In those places the rib is broken rather than joined.
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -167,7 +167,7 @@ namespace _3DPartsDraw
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
                     pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
@@ -195,7 +195,7 @@ namespace _3DPartsDraw
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
                     pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
-                    if (pointFxxyy.Y == pointFx0y0.Y + 0.5 * Length * coswanm ||
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) ||
                         (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
@@ -339,7 +339,7 @@ namespace _3DPartsDraw
             // unrounded values.
             double g3 = Math.Round(g, 1);
             makisuNumericUpDown.Text = g3.ToString();
-            g3 = (float)Math.Round(we, 1);
+            g3 = Math.Round(we, 1);
             atusa4NumericUpDown.Text = g3.ToString();
             //＜要素＞
             //スケール　ここから
@@ -849,7 +849,7 @@ namespace _3DPartsDraw
             {
                 ir = (float)(rs * 0.5);
                 pointFxxyy.X = (float)(ip.X + iY * Math.Cos(ij));
-                pointFxxyy.Y = (float)(ip.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211));
+                pointFxxyy.Y = (float)(ip.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
                 arcStart = 0;
                 arcEnd = 6.2829999923706055;
                 DrawRadiusArc(partsGr, ir);

@@ -1074,7 +1074,7 @@ namespace _3DPartsDraw
             }
             else
             {
-                Diameter = 0.6; mojyuruComboBox.SelectedIndex = 0;
+                Diameter = 0.6; yobi1ComboBox.SelectedIndex = 0;
             }
         }
         /// <summary>
@@ -1153,7 +1153,7 @@ namespace _3DPartsDraw
             }
             else
             {
-                Diameter = 0.8; yobi1ComboBox.SelectedIndex = 0;
+                DeltaLength = 0.8; mojyuruComboBox.SelectedIndex = 0;
             }
         }
         public void DrawPixel(Graphics partsGr)
@@ -1348,7 +1348,7 @@ namespace _3DPartsDraw
         {
             float stp = (float)(0.05f + 0.4f / (r1 * scope));
             double khs = arcStart;
-            if (arcStart > arcEnd)
+            if (arcStart >= arcEnd)
             {
                 stp = -1 * stp;
             }
@@ -1377,7 +1377,7 @@ namespace _3DPartsDraw
             }
             else
             {
-                for (khs = arcStart; khs <= arcEnd; khs = khs + stp)
+                for (khs = arcStart; khs >= arcEnd; khs = khs + stp)
                 {
                     if (arcStart > arcEnd && stp < arcEnd - khs)
                     {
@@ -1564,14 +1564,14 @@ namespace _3DPartsDraw
             // Only the dash style is saved. The width is rebuilt from lineSize afterwards, so the
             // pen must be reset to lineSize and the saved style for the outlines that follow.
             System.Drawing.Drawing2D.DashStyle tmpStyle = linePen.DashStyle;
-            linePen = new Pen(linePen.Color, 0.1f);
+            linePen.Width = 0.1f;
             linePen.DashStyle = System.Drawing.Drawing2D.DashStyle.DashDot;
             pointFXY.X = 0;
             pointFXY.Y = -1 * guidL;
             this.DrawPixel(partsGr);
             pointFXY.Y = -1 * guidL * 2;
             this.DrawLine(partsGr);
-            linePen = new Pen(linePen.Color, lineSize);
+            linePen.Width = lineSize;
             linePen.DashStyle = tmpStyle;
         }
 

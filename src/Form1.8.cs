@@ -95,7 +95,6 @@ namespace _3DPartsDraw
                         pointFXY.Y += kz; this.DrawLine(partsGr);
                         pointFXY.Y -= kz; this.DrawPixel(partsGr);
                     }
-                    this.CalcIn(partsGr, kx, ky, k, kz, n);
                 }
                 else
                 {
@@ -125,7 +124,6 @@ namespace _3DPartsDraw
                         pointFXY.Y += kz; this.DrawLine(partsGr);
                         pointFXY.Y -= kz; this.DrawPixel(partsGr);
                     }
-                    this.CalcIn(partsGr, kx, ky, k, kz, n);
                 }
                 else
                 {
@@ -172,7 +170,6 @@ namespace _3DPartsDraw
                         pointFXY.Y += kz; this.DrawLine(partsGr);
                         pointFXY.Y -= kz; this.DrawPixel(partsGr);
                     }
-                    this.CalcOut(partsGr, kx, ky, k, kz, n);
                 }
                 else
                 {
@@ -200,7 +197,6 @@ namespace _3DPartsDraw
                         pointFXY.Y += kz; this.DrawLine(partsGr);
                         pointFXY.Y -= kz; this.DrawPixel(partsGr);
                     }
-                    this.CalcOut(partsGr, kx, ky, k, kz, n);
                 }
                 else
                 {
@@ -454,13 +450,14 @@ namespace _3DPartsDraw
                         (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
                     else { this.DrawLine(partsGr); }
                     pointFxxyy.Y -= step * 0.02f * kc;
-                    // One sweep from arcStart down to arcEnd at 0.1257 rad takes 51 points and
-                    // adds 1.02 to turns. So the limit of 1 stops after exactly one revolution,
-                    // and a limit of Depth = 5 stops after 5 sweeps (5.1). Because turns is not
-                    // reset between sweeps, the limit counts revolutions.
+                    // One sweep from arcStart down to arcEnd at 0.1257 rad takes 50 points and
+                    // adds just under 1 to turns, so turns is rounded before the compare. So the
+                    // limit of 1 stops after exactly one revolution, and a limit of Depth = 5
+                    // stops after 5 sweeps. Because turns is not reset between sweeps, the limit
+                    // counts revolutions.
                     turns += 0.019999999552965164d;
                 }
-            } while (turns <= limit);
+            } while (System.Math.Round(turns) < limit);
             arcEnd = arcStart - 6.2829999923706055d;
             // Middle coils share the length left after the two end turns. Each end turn drops
             // about 2·r2·kc and the middle drops about (SecondaryLength - 4·r2)·kc in total. So
@@ -481,7 +478,7 @@ namespace _3DPartsDraw
                     pointFxxyy.Y -= step * 0.02f * kc;
                     turns += 0.019999999552965164d;
                 }
-            } while (turns <= limit);
+            } while (System.Math.Round(turns) < limit);
             // The closing end turn starts 0.1 rad past the angle where the middle coils stopped,
             // so the helix carries on from that point instead of restarting at -2.35.
             arcStart = angle - 0.10000000149011612d; arcEnd = angle - 6.2829999923706055d;
@@ -499,7 +496,7 @@ namespace _3DPartsDraw
                     pointFxxyy.Y -= step * 0.02f * kc;
                     turns += 0.019999999552965164d;
                 }
-            } while (turns <= limit);
+            } while (System.Math.Round(turns) < limit);
         }
         public void CompressSpring(Graphics partsGr)
         {
