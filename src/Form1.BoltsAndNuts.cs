@@ -511,10 +511,10 @@ namespace _3DPartsDraw
         }
 
         // 六角ナットデータ
-        public void RockNut3(Graphics partsGr)
+        public void LockNut3(Graphics partsGr)
         {
             float e;
-            // This hex nut uses a radius of 0.49 diameters, which makes it thinner than RockNut2
+            // This hex nut uses a radius of 0.49 diameters, which makes it thinner than LockNut2
             // with its 0.82. Its chamfer line and hole lines are shorter to match, at 0.36 and
             // −0.14.
             e = (float)(0.49 * Diameter);
@@ -553,7 +553,7 @@ namespace _3DPartsDraw
         }
 
         // 他の六角ナットデータ
-        public void RockNut2(Graphics partsGr)
+        public void LockNut2(Graphics partsGr)
         {
             float e;
             e = (float)(0.82 * Diameter);
@@ -681,11 +681,11 @@ namespace _3DPartsDraw
             arcEnd = 5.89;
             arcScale = 1;
             DrawRadiusArc(partsGr, e);
-            // arcScale is set to 0.58 before RockNut2 runs, because its arcs read that value. Note
-            // that RockNut2 then checks the selected tree node to choose which guide lines to
+            // arcScale is set to 0.58 before LockNut2 runs, because its arcs read that value. Note
+            // that LockNut2 then checks the selected tree node to choose which guide lines to
             // draw.
             arcScale = 0.58;
-            RockNut2(partsGr);
+            LockNut2(partsGr);
         }
 
         // 丁ナット

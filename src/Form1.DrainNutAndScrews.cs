@@ -210,9 +210,9 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.Y = (float)(-0.2F * Diameter);
             DrawLine(partsGr);
-            // RockNut2 runs after all the strokes above, using whatever pointFxxyy and arcScale
+            // LockNut2 runs after all the strokes above, using whatever pointFxxyy and arcScale
             // were left at this point.
-            RockNut2(partsGr);
+            LockNut2(partsGr);
         }
 
 

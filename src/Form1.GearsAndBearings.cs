@@ -7,10 +7,10 @@ namespace _3DPartsDraw
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Warm draws a worm screw: the axis and end lines, the bore circles on both end faces, the
+        /// Worm draws a worm screw: the axis and end lines, the bore circles on both end faces, the
         /// thread profile on each end face, and four helix ribs per tooth along Length.
         /// </summary>
-        public void Warm(Graphics partsGr)
+        public void Worm(Graphics partsGr)
         {
             // The viewing angle is given in degrees. The factor below converts it to radians.
             double wanm = 35.266998291015625;
@@ -212,7 +212,7 @@ namespace _3DPartsDraw
         /// </summary>
         public void Ratchet(Graphics partsGr)
         {
-            // In radians, 0.6154 is the same angle as the 35.267 degrees used in Warm.
+            // In radians, 0.6154 is the same angle as the 35.267 degrees used in Worm.
             double me = 0.6154090762138367;
             double dl5 = (float)DeltaLength * 0.5f;
             double dn5 = (float)BoreDiameter * 0.5f;
@@ -617,7 +617,7 @@ namespace _3DPartsDraw
             }
         }
 
-        public void Thrustball(Graphics partsGr)
+        public void ThrustBall(Graphics partsGr)
         {
             double me = 0.8165000081062317;
             double r1, rs;

@@ -341,11 +341,11 @@ namespace _3DPartsDraw
                         break;
                     case "ロックナット３種":
                         BoltDSelect();
-                        RockNut3(g);
+                        LockNut3(g);
                         break;
                     case "ロックナット２種":
                         BoltDSelect();
-                        RockNut2(g);
+                        LockNut2(g);
                         break;
                     case "袋ナット(表)":
                         FnutDselect();
@@ -479,7 +479,7 @@ namespace _3DPartsDraw
                     case "Oリング":
                         DeltaLength = (double)naikei2NumericUpDown.Value;
                         Length = (double)hutosa2NumericUpDown.Value;
-                        OLing(g);
+                        ORing(g);
                         break;
                     case "平座金":
                         BoltDSelect();
@@ -511,7 +511,7 @@ namespace _3DPartsDraw
                         break;
                     case "穴用止め輪":
                         AnaDselect();
-                        HallStopRing(g);
+                        HoleStopRing(g);
                         break;
                     case "圧縮コイルばね":
                         DeltaLength = (double)heikinNumericUpDown.Value;
@@ -530,13 +530,13 @@ namespace _3DPartsDraw
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        Timber(g);
+                        PolygonPrism(g);
                         break;
                     case "多角錐":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        Corn(g);
+                        PolygonPyramid(g);
                         break;
                     case "カラー・円柱":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -587,7 +587,7 @@ namespace _3DPartsDraw
                         DeltaLength = (double)naikeiNumericUpDown.Value;
                         Length = (double)nagasa3NumericUpDown.Value;
                         Depth = (double)hutosaNumericUpDown.Value;
-                        RondConerPanelF(g);
+                        RoundCornerPanelFront(g);
                         break;
                     case "直方体":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -607,19 +607,19 @@ namespace _3DPartsDraw
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        CutCorn(g);
+                        CutCone(g);
                         break;
                     case "スロープ(左)":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        PrizmLeft(g);
+                        PrismLeft(g);
                         break;
                     case "スロープ(右)":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        PrizmRight(g);
+                        PrismRight(g);
                         break;
                     case "長穴":
                         Length = (double)nagasa1NumericUpDown.Value;
@@ -670,7 +670,7 @@ namespace _3DPartsDraw
                         HelixAngle = (double)makisuNumericUpDown.Value;
                         BoreDiameter = (double)anakeiNumericUpDown.Value;
                         FaceWidth = (double)tyoukakuNumericUpDown.Value;
-                        WarmWheel(g);
+                        WormWheel(g);
                         break;
                     case "ウォームギヤ":
                         ModuleDselect();
@@ -678,7 +678,7 @@ namespace _3DPartsDraw
                         Depth = (double)pitchNumericUpDown.Value;
                         HelixAngle = (double)makisuNumericUpDown.Value;
                         BoreDiameter = (double)anakeiNumericUpDown.Value;
-                        Warm(g);
+                        Worm(g);
                         break;
                     case "ラチェットホイール":
                         DeltaLength = (double)gaikei2NumericUpDown.Value;
@@ -703,7 +703,7 @@ namespace _3DPartsDraw
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        Thrustball(g);
+                        ThrustBall(g);
                         break;
                     case "ラジアルころ軸受":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;

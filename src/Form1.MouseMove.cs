@@ -264,11 +264,11 @@ namespace _3DPartsDraw
 					break;
 				case "ロックナット３種":
 					BoltDSelect();
-					RockNut3(graphics);
+					LockNut3(graphics);
 					break;
 				case "ロックナット２種":
 					BoltDSelect();
-					RockNut2(graphics);
+					LockNut2(graphics);
 					break;
 				case "袋ナット(表)":
 					FnutDselect();
@@ -402,7 +402,7 @@ namespace _3DPartsDraw
 				case "Oリング":
 					DeltaLength = (double)naikei2NumericUpDown.Value;
 					Length = (double)hutosa2NumericUpDown.Value;
-					OLing(graphics);
+					ORing(graphics);
 					break;
 				case "平座金":
 					BoltDSelect();
@@ -434,7 +434,7 @@ namespace _3DPartsDraw
 					break;
 				case "穴用止め輪":
 					AnaDselect();
-					HallStopRing(graphics);
+					HoleStopRing(graphics);
 					break;
 				case "圧縮コイルばね":
 					DeltaLength = (double)heikinNumericUpDown.Value;
@@ -453,13 +453,13 @@ namespace _3DPartsDraw
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					Timber(graphics);
+					PolygonPrism(graphics);
 					break;
 				case "多角錐":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					Corn(graphics);
+					PolygonPyramid(graphics);
 					break;
 				case "カラー・円柱":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -516,7 +516,7 @@ namespace _3DPartsDraw
 					DeltaLength = (double)naikeiNumericUpDown.Value;
 					Length = (double)nagasa3NumericUpDown.Value;
 					Depth = (double)hutosaNumericUpDown.Value;
-					RondConerPanelF(graphics);
+					RoundCornerPanelFront(graphics);
 					break;
 				case "直方体":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -536,19 +536,19 @@ namespace _3DPartsDraw
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					CutCorn(graphics);
+					CutCone(graphics);
 					break;
 				case "スロープ(左)":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					PrizmLeft(graphics);
+					PrismLeft(graphics);
 					break;
 				case "スロープ(右)":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					PrizmRight(graphics);
+					PrismRight(graphics);
 					break;
 				case "長穴":
 					Length = (double)nagasa1NumericUpDown.Value;
@@ -596,7 +596,7 @@ namespace _3DPartsDraw
 					HelixAngle = (double)makisuNumericUpDown.Value;
 					BoreDiameter = (double)anakeiNumericUpDown.Value;
 					FaceWidth = (double)tyoukakuNumericUpDown.Value;
-					WarmWheel(graphics);
+					WormWheel(graphics);
 					break;
 				case "ウォームギヤ":
 					ModuleDselect();
@@ -604,7 +604,7 @@ namespace _3DPartsDraw
 					Depth = (double)pitchNumericUpDown.Value;
 					HelixAngle = (double)makisuNumericUpDown.Value;
 					BoreDiameter = (double)anakeiNumericUpDown.Value;
-					Warm(graphics);
+					Worm(graphics);
 					break;
 				case "ラチェットホイール":
 					DeltaLength = (double)gaikei2NumericUpDown.Value;
@@ -629,7 +629,7 @@ namespace _3DPartsDraw
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					Thrustball(graphics);
+					ThrustBall(graphics);
 					break;
 				case "ラジアルころ軸受":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;

@@ -57,7 +57,7 @@ namespace _3DPartsDraw
 		/// Like PanelFront, but Depth is added to the length edge, so the far side slopes down into
 		/// a wedge.
 		/// </summary>
-		public void PrizmLeft(Graphics partsGr)
+		public void PrismLeft(Graphics partsGr)
 		{
 			double widthX = DeltaLength * 0.82f * 0.87f;
 			double widthY = Math.Sqrt(DeltaLength * 0.82f * (DeltaLength * 0.82f) - widthX * widthX);
@@ -86,10 +86,10 @@ namespace _3DPartsDraw
 		}
 
 		/// <summary>
-		/// Mirror of PrizmLeft: Depth is taken off the length edge, so the wedge rises the other
+		/// Mirror of PrismLeft: Depth is taken off the length edge, so the wedge rises the other
 		/// way.
 		/// </summary>
-		public void PrizmRight(Graphics partsGr)
+		public void PrismRight(Graphics partsGr)
 		{
 			double widthX = DeltaLength * 0.82f * 0.87f;
 			double widthY = Math.Sqrt(DeltaLength * 0.82f * (DeltaLength * 0.82f) - widthX * widthX);
@@ -220,7 +220,7 @@ namespace _3DPartsDraw
 
 		public void Hole(Graphics partsGr)
 		{
-			// 0.6154 rad is 35.26 degrees, the same tilt WarmWheel writes as isoDegrees; the far
+			// 0.6154 rad is 35.26 degrees, the same tilt WormWheel writes as isoDegrees; the far
 			// rim drops by Length times its cosine.
 			double isoAngle = 0.6154090762138367;
 			float radius = (float)(DeltaLength * 0.5);
@@ -745,7 +745,7 @@ namespace _3DPartsDraw
 			}
 		}
 
-		public void WarmWheel(Graphics partsGr)
+		public void WormWheel(Graphics partsGr)
 		{
 			double isoDegrees = 35.267f;
 			float halfThroat = (float)(SecondaryLength * 0.5);

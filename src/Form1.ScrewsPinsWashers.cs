@@ -540,7 +540,7 @@ namespace _3DPartsDraw
       DrawLine(partsGr);
       GuideLine(partsGr, (float)(Length));
     }
-    public void OLing(Graphics partsGr)
+    public void ORing(Graphics partsGr)
     { //オーリング姿図
 
       // g is the mean ring radius, the average of DeltaLength and Length. h is half of Length, and

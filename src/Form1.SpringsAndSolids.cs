@@ -188,7 +188,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// 角材作成メソッド
         /// </summary>
-        public void Timber(Graphics partsGr)
+        public void PolygonPrism(Graphics partsGr)
         {
             // This tilt is reused below both as a vertical scale and as the argument to Math.Cos
             // when giving the height.
@@ -226,7 +226,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// 円錐作成メソッド
         /// </summary>
-        public void Corn(Graphics partsGr)
+        public void PolygonPyramid(Graphics partsGr)
         {
             arcScale = (float)Math.Sin(0.6154090762138367);
             float height = (float)(Length * Math.Cos(arcScale));
@@ -362,7 +362,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// 円錐(輪切)作成メソッド
         /// </summary>
-        public void CutCorn(Graphics partsGr)
+        public void CutCone(Graphics partsGr)
         {
             arcScale = (float)Math.Sin(0.6154090762138367);
             double height = Depth * Math.Cos(0.6154090762138367);
@@ -608,7 +608,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// ロンドコーナーパネル作成メソッド
         /// </summary>
-        public void RondConerPanelF(Graphics partsGr)
+        public void RoundCornerPanelFront(Graphics partsGr)
         {
             double widthX = DeltaLength * 0.8199999928474426 * 0.8700000047683716;
             double widthY = Math.Sqrt(DeltaLength * 0.8199999928474426 * (DeltaLength * 0.8199999928474426) - widthX * widthX);

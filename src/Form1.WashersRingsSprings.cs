@@ -380,7 +380,7 @@ namespace _3DPartsDraw
             this.GuideLine(partsGr, (float)(Diameter));
             this.GuideLine(partsGr, (float)(-1.0d * Diameter));
         }
-        public void HallStopRing(Graphics partsGr)
+        public void HoleStopRing(Graphics partsGr)
         {
             // Ring thickness, same rule as in SpindleStopRing.
             float kz = (float)(0.699999988079071 / scope + 0.029999999329447746d * Diameter); 
