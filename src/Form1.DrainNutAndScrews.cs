@@ -318,13 +318,13 @@ namespace _3DPartsDraw
         /// </summary>
         public void MinusSaraScrewFront(Graphics partsGr)
         {  // マイナス ＋（下）プラス 皿ネジ　正面
-            float[] PlusSaraFront = {
+            float[] MinusSaraFront = {
 				10, 0.5F,0.18F,  20, 0.6F,0.45F,
 				20, -0.8F,-0.34F,  20, -0.6F,-0.54F,
 				20, -0.44F,-0.64F,   20, -0.6F,-0.45F,
 				20, 0.8F,0.34F
 			};
-            DrawData(partsGr, PlusSaraFront);
+            DrawData(partsGr, MinusSaraFront);
             float radius = (float)Diameter;
             // The head circle is drawn as two arcs, 0.93 to 3.79 and 4.07 to 6.93, leaving gaps of
             // 0.28 rad where the slot crosses the rim.
@@ -371,13 +371,13 @@ namespace _3DPartsDraw
         /// </summary>
         public void MinusSaraScrewRear(Graphics partsGr)
         {  // マイナス ＋（下）プラス 皿ネジ 背面
-            float[] PlusSaraRear = {
+            float[] MinusSaraRear = {
 				10, -0.8F,-0.36F,    20, -0.46F,-0.16F,
 				10, -0.6F,-0.45F,      20, -0.44F,-0.08F,   20, -0.62F,0.02F,   20, -.80F,-0.36F
 			};
-            DrawData(partsGr, PlusSaraRear);
+            DrawData(partsGr, MinusSaraRear);
             float radius = (float)Diameter;
-            // The arc is split at 3.79 to 4.07 so the slot edge drawn from PlusSaraRear meets the
+            // The arc is split at 3.79 to 4.07 so the slot edge drawn from MinusSaraRear meets the
             // rim.
             arcStart = 2.5; arcEnd = 3.79F;
             DrawRadiusArc(partsGr, radius);

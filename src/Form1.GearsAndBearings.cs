@@ -13,10 +13,10 @@ namespace _3DPartsDraw
         public void Worm(Graphics partsGr)
         {
             // The viewing angle is given in degrees. The factor below converts it to radians.
-            double wanm = 35.266998291015625;
+            double isoDegrees = 35.267f;
 
-            double sinwanm = (double)Math.Sin(wanm * 0.01745299994945526);
-            double coswanm = (double)Math.Cos(wanm * 0.01745299994945526);
+            double isoSin = (double)Math.Sin(isoDegrees * 0.017453f);
+            double isoCos = (double)Math.Cos(isoDegrees * 0.017453f);
 
             // Every stroke begins with DrawPixel at its first point, and DrawLine then extends it.
             // Keep that pairing when moving any step.
@@ -25,19 +25,19 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
-            pointFXY.X = (float)0;
+            pointFXY.X = 0;
             pointFXY.Y = (float)(0.5 * Length);
             DrawPixel(partsGr);
             pointFXY.Y = -pointFXY.Y;
             DrawLine(partsGr);
             pointFXY.X = (float)(-10 / scope);
-            pointFXY.Y *= (float)coswanm;
+            pointFXY.Y *= (float)isoCos;
             DrawPixel(partsGr);
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
             // pointFxxyy is the arc centre. Moving its Y by ±0.5·Length·cos places the bore circle
             // on the top or the bottom end face.
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * isoCos);
             pointFXY.X = (float)(-0.5 * Depth);
             pointFXY.Y = 0;
             DrawPixel(partsGr);
@@ -45,28 +45,28 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
             float R = (float)(0.5 * BoreDiameter);
             arcStart = 0;
-            arcEnd = 6.28000020980835;
+            arcEnd = 6.28f;
             DrawRadiusArc(partsGr, R);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.5 * Length * coswanm);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.5 * Length * isoCos);
             DrawRadiusArc(partsGr, R);
             // sr1 is the root radius and sr2 the tip radius of the thread profile, both measured
             // from half of Depth.
-            float sr1 = (float)(0.5 * Depth - 1.2000000476837158 * DeltaLength);
+            float sr1 = (float)(0.5 * Depth - 1.2f * DeltaLength);
             float sr2 = (float)(0.5 * Depth + DeltaLength);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + Length * 0.5 * coswanm);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + Length * 0.5 * isoCos);
             double theta = 0;
             // This steps one tooth per 2π/HelixAngle over one full negative turn. Each step draws
             // an outer arc on sr2, a flank down to sr1, an inner arc on sr1, and a flank back to
             // sr2.
-            for (double j = theta; j >= theta - 6.283999919891357; j -= 6.2829999923706055 / HelixAngle)
+            for (double j = theta; j >= theta - 6.284f; j -= 6.283f / HelixAngle)
             {
                 R = sr2;
                 arcStart = j;
-                arcEnd = j - 2.0899999141693115 / HelixAngle;
-                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                arcEnd = j - 2.09f / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.1f)
                 {
                     pointFXY.X = (float)(R * Math.Cos(i));
-                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    pointFXY.Y = (float)(R * Math.Sin(i) * isoSin);
                     // The exact compare holds only on the first pass, because i starts equal to
                     // arcStart. That first point begins a new polyline and the rest extend it.
                     if (i == arcStart) {
@@ -75,133 +75,133 @@ namespace _3DPartsDraw
                         DrawLine(partsGr);
                     }
                 }
-                pointFXY.X = (float)(sr1 * Math.Cos(j - 3.1419999599456787 / HelixAngle));
-                pointFXY.Y = (float)(sr1 * Math.Sin(j - 3.1419999599456787 / HelixAngle) * sinwanm);
+                pointFXY.X = (float)(sr1 * Math.Cos(j - 3.142f / HelixAngle));
+                pointFXY.Y = (float)(sr1 * Math.Sin(j - 3.142f / HelixAngle) * isoSin);
                 DrawLine(partsGr);
                 R = sr1;
-                arcStart = j - 3.1419999599456787 / HelixAngle;
-                arcEnd = j - 5.239999771118164 / HelixAngle;
-                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                arcStart = j - 3.142f / HelixAngle;
+                arcEnd = j - 5.24f / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.1f)
                 {
                     pointFXY.X = (float)(R * Math.Cos(i));
-                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    pointFXY.Y = (float)(R * Math.Sin(i) * isoSin);
                     if (i == arcStart) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
                 }
-                pointFXY.X = (float)(sr2 * Math.Cos(j - 6.283199787139893 / HelixAngle));
-                pointFXY.Y = (float)(sr2 * Math.Sin(j - 6.283199787139893 / HelixAngle) * sinwanm);
+                pointFXY.X = (float)(sr2 * Math.Cos(j - 6.2832f / HelixAngle));
+                pointFXY.Y = (float)(sr2 * Math.Sin(j - 6.2832f / HelixAngle) * isoSin);
                 DrawLine(partsGr);
             }
             // LKs is π·DeltaLength·HelixAngle and sets the axial length per helix turn. theta
             // carries the phase to the far end so that the end-face profile lines up with the
             // ribs. For example, Length = LKs gives theta = -2π.
-            double LKs = 3.1415998935699463 * DeltaLength * HelixAngle;
-            theta = Length / LKs * -6.283199787139893;
-            pointFxxyy.Y = (float)(pointFx0y0.Y - Length * 0.5 * coswanm);
-            for (double jj = theta; jj >= theta - 6.283999919891357; jj -= 6.2829999923706055 / HelixAngle)
+            double LKs = 3.1416f * DeltaLength * HelixAngle;
+            theta = Length / LKs * -6.2832f;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - Length * 0.5 * isoCos);
+            for (double jj = theta; jj >= theta - 6.284f; jj -= 6.283f / HelixAngle)
             {
                 R = sr2;
                 arcStart = jj;
-                arcEnd = jj - 2.0899999141693115 / HelixAngle;
-                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                arcEnd = jj - 2.09f / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.1f)
                 {
                     pointFXY.X = (float)(R * Math.Cos(i));
-                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    pointFXY.Y = (float)(R * Math.Sin(i) * isoSin);
                     if (i == arcStart) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
                 }
-                pointFXY.X = (float)(sr1 * Math.Cos(jj - 3.1419999599456787 / HelixAngle));
-                pointFXY.Y = (float)(sr1 * Math.Sin(jj - 3.1419999599456787 / HelixAngle) * sinwanm);
+                pointFXY.X = (float)(sr1 * Math.Cos(jj - 3.142f / HelixAngle));
+                pointFXY.Y = (float)(sr1 * Math.Sin(jj - 3.142f / HelixAngle) * isoSin);
                 DrawLine(partsGr);
                 R = sr1;
-                arcStart = jj - 3.1419999599456787 / HelixAngle;
-                arcEnd = jj - 5.239999771118164 / HelixAngle;
-                for (double i = arcStart; i >= arcEnd; i -= 0.10000000149011612)
+                arcStart = jj - 3.142f / HelixAngle;
+                arcEnd = jj - 5.24f / HelixAngle;
+                for (double i = arcStart; i >= arcEnd; i -= 0.1f)
                 {
                     pointFXY.X = (float)(R * Math.Cos(i));
-                    pointFXY.Y = (float)(R * Math.Sin(i) * sinwanm);
+                    pointFXY.Y = (float)(R * Math.Sin(i) * isoSin);
                     if (i == arcStart) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
                 }
-                pointFXY.X = (float)(sr2 * Math.Cos(jj - 6.283199787139893 / HelixAngle));
-                pointFXY.Y = (float)(sr2 * Math.Sin(jj - 6.283199787139893 / HelixAngle) * sinwanm);
+                pointFXY.X = (float)(sr2 * Math.Cos(jj - 6.2832f / HelixAngle));
+                pointFXY.Y = (float)(sr2 * Math.Sin(jj - 6.2832f / HelixAngle) * isoSin);
                 DrawLine(partsGr);
             }
-            for (double jj = 0; jj >= -6.28000020980835; jj -= 6.283199787139893 / HelixAngle)
+            for (double jj = 0; jj >= -6.28f; jj -= 6.2832f / HelixAngle)
             {
                 R = sr2;
                 double jx = jj;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * isoCos);
                 // Each pass draws one helix rib from the top end face down to the bottom one. The
                 // centre Y drops by LKs*cos/50 per step while the angle drops by 0.1257 per step,
                 // so one LKs of length takes 50 steps and about 6.285 rad, roughly one full turn.
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * isoCos; pointFxxyy.Y -= (float)(LKs * isoCos / 50))
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
-                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * isoSin);
                     // A new stroke starts at the top end face, and also wherever the point is
                     // below the centre line and the projected Y lies above the current centre Y.
                     // In those places the rib is broken rather than joined.
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * isoCos) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
-                    jx -= 0.1256999969482422;
+                    jx -= 0.1257f;
                 }
                 // The remaining three ribs start at fixed fractions of the tooth pitch (1.95, 3
                 // and 5.1 over HelixAngle). They match the corners of the end-face profile drawn
                 // above.
-                jx = jj - 1.9500000476837158 / HelixAngle;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                jx = jj - 1.95f / HelixAngle;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * isoCos);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * isoCos; pointFxxyy.Y -= (float)(LKs * isoCos / 50))
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
-                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * isoSin);
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * isoCos) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
-                    jx -= 0.1256999969482422;
+                    jx -= 0.1257f;
                 }
                 // The last two ribs run on the root radius and the first two on the tip radius.
                 R = sr1;
                 jx = jj - 3 / HelixAngle;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * isoCos);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * isoCos; pointFxxyy.Y -= (float)(LKs * isoCos / 50))
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
-                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * isoSin);
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * isoCos) || (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
-                    jx -= 0.1256999969482422;
+                    jx -= 0.1257f;
                 }
-                jx = jj - 5.099999904632568 / HelixAngle;
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * coswanm);
-                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * coswanm; pointFxxyy.Y -= (float)(LKs * coswanm / 50))
+                jx = jj - 5.1f / HelixAngle;
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.5 * Length * isoCos);
+                for (; pointFxxyy.Y >= pointFx0y0.Y - 0.5 * Length * isoCos; pointFxxyy.Y -= (float)(LKs * isoCos / 50))
                 {
                     pointFXY.X = (float)(R * Math.Cos(jx));
-                    pointFXY.Y = (float)(R * Math.Sin(jx) * sinwanm);
-                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * coswanm) ||
+                    pointFXY.Y = (float)(R * Math.Sin(jx) * isoSin);
+                    if (pointFxxyy.Y == (float)(pointFx0y0.Y + 0.5 * Length * isoCos) ||
                         (pointFxxyy.Y < pointFx0y0.Y && pointFXY.Y > pointFxxyy.Y)) {
                         DrawPixel(partsGr);
                     } else {
                         DrawLine(partsGr);
                     }
-                    jx -= 0.1256999969482422;
+                    jx -= 0.1257f;
                 }
             }
         }
@@ -213,15 +213,15 @@ namespace _3DPartsDraw
         public void Ratchet(Graphics partsGr)
         {
             // In radians, 0.6154 is the same angle as the 35.267 degrees used in Worm.
-            double me = 0.6154090762138367;
+            double isoAngle = 0.6154091f;
             double dl5 = (float)DeltaLength * 0.5f;
             double dn5 = (float)BoreDiameter * 0.5f;
-            double sin = Math.Sin(me);
-            double cos = Math.Cos(me);
+            double sin = Math.Sin(isoAngle);
+            double cos = Math.Cos(isoAngle);
             // dls5 is the tooth root radius. The tooth step is 2π/Length, so Length acts as the
             // tooth count here. For Length = 20, the step is 0.314 rad and the root lies
             // 0.52·sin(0.314)≈16% inside dl5.
-            double dls5 = (float)(dl5 - 0.52f * dl5 * Math.Sin(6.2829999923706055 / Length));
+            double dls5 = (float)(dl5 - 0.52f * dl5 * Math.Sin(6.283f / Length));
             //中心基準線
             pointFXY.X = (float)(-10 / scope);
             pointFXY.Y = 0;
@@ -242,73 +242,73 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * cos);
             float Rk = (float)dn5;
             arcStart = 0;
-            arcEnd = 6.2831854820251465;
+            arcEnd = 6.2831855f;
             DrawRadiusArc(partsGr, Rk);
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 0.4000000059604645;
-            arcEnd = 2.740000009536743;
+            arcStart = 0.4f;
+            arcEnd = 2.74f;
             DrawRadiusArc(partsGr, Rk);
-            arcEnd = 9.319999694824219;
+            arcEnd = 9.32f;
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * cos);
             // The front face is swept from 3.04 to 9.32 rad, which is more than one full turn, so
             // its outline closes. The back face at pointFx0y0 is swept only to 2π.
-            for (double sa = 3.0399999618530273; sa <= arcEnd; sa += 6.2829999923706055 / Length)
+            for (double sa = 3.04f; sa <= arcEnd; sa += 6.283f / Length)
             {
                 double br = (float)(dl5 * Math.Cos(sa));
                 double by = (float)(dl5 * Math.Sin(sa) * sin);
-                if (sa == 3.0399999618530273) {
+                if (sa == 3.04f) {
                     pointFXY.X = (float)br;
                     pointFXY.Y = (float)by;
                     DrawPixel(partsGr);
                 } else {
                     DrawLine(partsGr);
                 }
-                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.6299999952316284 / Length)));
-                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.6299999952316284 / Length)) * sin);
+                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.63f / Length)));
+                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.63f / Length)) * sin);
                 DrawLine(partsGr);
-                pointFXY.X = (float)(dls5 * Math.Cos((sa + 6.2829999923706055 / Length)));
-                pointFXY.Y = (float)(dls5 * Math.Sin((sa + 6.2829999923706055 / Length)) * sin);
+                pointFXY.X = (float)(dls5 * Math.Cos((sa + 6.283f / Length)));
+                pointFXY.Y = (float)(dls5 * Math.Sin((sa + 6.283f / Length)) * sin);
                 DrawLine(partsGr);
-                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.2829999923706055 / Length));
-                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.283f / Length));
+                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.283f / Length) * sin);
                 DrawLine(partsGr);
                 // Only the face centred at pointFx0y0 gets the vertical tooth edges joining the
                 // two faces. The first loop sits at a shifted centre, so this test fails there.
                 if (pointFxxyy.Y == pointFx0y0.Y) {
                     pointFXY.Y += (float)(Depth * cos);
                     DrawLine(partsGr);
-                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.283f / Length) * sin);
                     // After the edge, the pen returns to the tooth point so that the next DrawLine
                     // continues the outline.
                     DrawPixel(partsGr);
                 }
             }
             pointFxxyy.Y = pointFx0y0.Y;
-            arcEnd = 6.2831854820251465;
-            for (double sa = 3.0399999618530273; sa <= arcEnd; sa += 6.2829999923706055 / Length)
+            arcEnd = 6.2831855f;
+            for (double sa = 3.04f; sa <= arcEnd; sa += 6.283f / Length)
             {
                 double br = (float)(dl5 * Math.Cos(sa));
                 double by = (float)(dl5 * Math.Sin(sa) * sin);
-                if (sa == 3.0399999618530273) {
+                if (sa == 3.04f) {
                     pointFXY.X = (float)br;
                     pointFXY.Y = (float)by;
                     DrawPixel(partsGr);
                 } else {
                     DrawLine(partsGr);
                 }
-                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.6299999952316284 / Length)));
-                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.6299999952316284 / Length)) * sin);
+                pointFXY.X = (float)(dl5 * Math.Cos((sa + 0.63f / Length)));
+                pointFXY.Y = (float)(dl5 * Math.Sin((sa + 0.63f / Length)) * sin);
                 DrawLine(partsGr);
-                pointFXY.X = (float)(dls5 * Math.Cos(sa + 6.2829999923706055 / Length));
-                pointFXY.Y = (float)(dls5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                pointFXY.X = (float)(dls5 * Math.Cos(sa + 6.283f / Length));
+                pointFXY.Y = (float)(dls5 * Math.Sin(sa + 6.283f / Length) * sin);
                 DrawLine(partsGr);
-                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.2829999923706055 / Length));
-                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                pointFXY.X = (float)(dl5 * Math.Cos(sa + 6.283f / Length));
+                pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.283f / Length) * sin);
                 DrawLine(partsGr);
                 if (pointFxxyy.Y == pointFx0y0.Y) {
                     pointFXY.Y += (float)(Depth * cos);
                     DrawLine(partsGr);
-                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.2829999923706055 / Length) * sin);
+                    pointFXY.Y = (float)(dl5 * Math.Sin(sa + 6.283f / Length) * sin);
                     DrawPixel(partsGr);
                 }
             }
@@ -322,9 +322,9 @@ namespace _3DPartsDraw
         {
             double dl5 = DeltaLength * 0.5;
             double dn5 = BoreDiameter * 0.5;
-            double me = 0.6154090762138367;
-            double sin = Math.Sin(me);
-            double cos = Math.Cos(me);
+            double isoAngle = 0.6154091f;
+            double sin = Math.Sin(isoAngle);
+            double cos = Math.Cos(isoAngle);
             double l10;
             // g is the chord between neighbouring teeth, 2·r·sin(π/N), with N = Length. For
             // example, DeltaLength 100 and Length 20 give dl5 50, g ≈ 15.6 and we ≈ 7.8.
@@ -490,10 +490,10 @@ namespace _3DPartsDraw
         /// </summary>
         public void RadialBearing(Graphics partsGr)
         {
-            double me = 0.8165000081062317;
+            double me = 0.8165f;
             double k, n, r, i, rs;
             float R, ws, gk, we, wg, rp, ro, ri;
-            PointF iW = default(PointF);
+            PointF rowCentre = default(PointF);
 
             ws = (float)(DeltaLength * 0.5);
             gk = (float)(Length * 0.5);
@@ -533,10 +533,10 @@ namespace _3DPartsDraw
             }
             // n is the ball-row height, below the full Depth by 0.6 ball diameters. i is the
             // height of the upper race edge.
-            n = Depth - 0.6000000238418579 * k;
-            ro = (float)(rp + 0.3499999940395355 * k);
-            ri = (float)(rp - 0.3499999940395355 * k);
-            i = n + 0.3499999940395355 * k;
+            n = Depth - 0.6f * k;
+            ro = (float)(rp + 0.35f * k);
+            ri = (float)(rp - 0.35f * k);
+            i = n + 0.35f * k;
 
             //＜　芯　径　＞
             pointFXY.X = -ws;
@@ -549,19 +549,19 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             R = we;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, R);
             // The outer ring's back arc is lowered by the chamfer height so that it meets the
             // chamfer circle.
             pointFxxyy.Y -= (float)(0.06f * gk * me);
             R = ws;
             arcStart = 2;
-            arcEnd = 7.420000076293945;
+            arcEnd = 7.42f;
             DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             R = wg;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, R);
 
             //＜　形状　1.　＞
@@ -569,50 +569,50 @@ namespace _3DPartsDraw
             R = gk;
             // These arcs run slightly past 0 and π so that the visible rims overlap the silhouette
             // lines.
-            arcStart = -0.07000000029802322;
-            arcEnd = 3.8420000076293945;
+            arcStart = -0.07f;
+            arcEnd = 3.842f;
             DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + rs * me);
             R = ws;
-            arcStart = 3.1419999599456787;
-            arcEnd = 6.2829999923706055;
+            arcStart = 3.142f;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, R);
             //＜　形状　2.　＞
             pointFxxyy.Y = pointFx0y0.Y;
             R = gk;
-            arcStart = 0.5199999809265137;
-            arcEnd = 2.619999885559082;
+            arcStart = 0.52f;
+            arcEnd = 2.62f;
             DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             R = ro;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, R);
             R = ri;
             DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + i * me);
-            arcStart = 3.140000104904175;
+            arcStart = 3.14f;
             DrawRadiusArc(partsGr, R);
             R = ro;
             arcStart = 0;
-            arcEnd = 3.140000104904175;
+            arcEnd = 3.14f;
             DrawRadiusArc(partsGr, R);
             //ローネ穴
-            iW.X = pointFx0y0.X;
-            iW.Y = (float)(pointFx0y0.Y + n * me);
+            rowCentre.X = pointFx0y0.X;
+            rowCentre.Y = (float)(pointFx0y0.Y + n * me);
             // The ball circles need arcScale set to 1 before the loop. Later arcs use whatever
             // value is left here.
             arcScale = 1;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             // This runs from π/2 over one turn. The bound 7.85 stops before the start angle plus
             // 2π, so the first ball is not drawn twice. With n1 = 7 the eighth angle, 7.854, fails
             // the test.
-            for (double i1 = 1.5709999799728394; i1 <= 7.849999904632568; i1 += 6.283f / n1)
+            for (double i1 = 1.571f; i1 <= 7.85f; i1 += 6.283f / n1)
             {
                 R = (float)(k * 0.5);
-                pointFxxyy.X = (float)(iW.X + rp * Math.Cos(i1));
-                pointFxxyy.Y = (float)(iW.Y + rp * Math.Sin(i1) * Math.Sin(0.6135419607162476));
+                pointFxxyy.X = (float)(rowCentre.X + rp * Math.Cos(i1));
+                pointFxxyy.Y = (float)(rowCentre.Y + rp * Math.Sin(i1) * Math.Sin(0.61354196f));
                 DrawRadiusArc(partsGr, R);
             }
         }
@@ -623,7 +623,7 @@ namespace _3DPartsDraw
             double r1, rs;
             double r, i, ij, i2;
             float iA, ws, wa, iO, W, rr1, rw, iE;
-            PointF WZ = default(PointF);
+            PointF rowCentre = default(PointF);
             ws = (float)(DeltaLength * 0.5);
             iE = (float)(Length * 0.5);
             wa = (float)(ws - 0.06f * iE);
@@ -720,16 +720,16 @@ namespace _3DPartsDraw
             arcEnd = 6.420000076293945;
             DrawRadiusArc(partsGr, iA);
             //ローネ穴
-            WZ.X = pointFx0y0.X;
-            WZ.Y = (float)(pointFx0y0.Y + i * me);
+            rowCentre.X = pointFx0y0.X;
+            rowCentre.Y = (float)(pointFx0y0.Y + i * me);
             arcStart = 3.0399999618530273;
             arcEnd = 6.380000114440918;
             arcScale = 1;
             for (double i1 = 1.5709999799728394; i1 <= 7.849999904632568; i1 += 6.283f / n0)
             {
                 iA = (float)(r1 * 0.5);
-                pointFxxyy.X = (float)(WZ.X + rr1 * Math.Cos(i1));
-                pointFxxyy.Y = (float)(WZ.Y + rr1 * Math.Sin(i1) * Math.Sin(0.6135419607162476));
+                pointFxxyy.X = (float)(rowCentre.X + rr1 * Math.Cos(i1));
+                pointFxxyy.Y = (float)(rowCentre.Y + rr1 * Math.Sin(i1) * Math.Sin(0.61354196f));
                 DrawRadiusArc(partsGr, iA);
             }
         }
@@ -740,7 +740,7 @@ namespace _3DPartsDraw
             double r, rs, ih;
             float dl5, iT;
             float ir, is1, iO, iY, iU, W;
-            PointF ip = default(PointF);
+            PointF rowCentre = default(PointF);
 
             dl5 = (float)(DeltaLength * 0.5);
             W = (float)(Length * 0.5);
@@ -842,14 +842,14 @@ namespace _3DPartsDraw
             DrawRadiusArc(partsGr, ir);
 
             //ローネ穴
-            ip.X = pointFx0y0.X;
-            ip.Y = (float)(pointFx0y0.Y + g * me);
+            rowCentre.X = pointFx0y0.X;
+            rowCentre.Y = (float)(pointFx0y0.Y + g * me);
 
             for (double ij = 1.5709999799728394; ij <= 7.849999904632568; ij += 6.283f / n)
             {
                 ir = (float)(rs * 0.5);
-                pointFxxyy.X = (float)(ip.X + iY * Math.Cos(ij));
-                pointFxxyy.Y = (float)(ip.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
+                pointFxxyy.X = (float)(rowCentre.X + iY * Math.Cos(ij));
+                pointFxxyy.Y = (float)(rowCentre.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
                 arcStart = 0;
                 arcEnd = 6.2829999923706055;
                 DrawRadiusArc(partsGr, ir);

@@ -201,7 +201,7 @@ namespace _3DPartsDraw
         }
 
         //消去
-        public void Erase(int startX, int startY)
+        public void Erase(int centerX, int centerY)
         {
             Form2 eraseForm = new Form2();
 
@@ -217,7 +217,7 @@ namespace _3DPartsDraw
             // Both Clone calls below need this rectangle to lie inside the drawing and the undo
             // image. A point closer than 40 px horizontally or 25 px vertically to an edge makes
             // Clone throw.
-            RectangleF rect = new RectangleF(startX - 40, startY - 25, 80, 50);
+            RectangleF rect = new RectangleF(centerX - 40, centerY - 25, 80, 50);
 
             eraseForm.pixelLabel.BackColor = lineColor;
             // The dialog gets the current region as its foreground and the same region of the undo
@@ -232,9 +232,9 @@ namespace _3DPartsDraw
                 eraseBitmap = eraseForm.eraseBitmap;
                 // The region is cleared to transparent first, so transparent pixels in the dialog
                 // result really erase instead of blending over old lines.
-                for (int y = startY - 25; y < startY + 25; y++)
+                for (int y = centerY - 25; y < centerY + 25; y++)
                 {
-                    for (int x = startX - 40; x < startX + 40; x++)
+                    for (int x = centerX - 40; x < centerX + 40; x++)
                     {
                         drawBitmap.SetPixel(x, y, Color.Transparent);
                     }

@@ -37,23 +37,23 @@ namespace _3DPartsDraw
             // the canvas as it was before the click, including clicks that only set a first point.
             Bitmap undoBmp = new Bitmap(drawPicture.Image, drawPicture.Width, drawPicture.Height); //UNDO用の描画部Clone作成
             if (undoPicture.Image != drawPicture.Image) undoPicture.Image.Dispose();  //前のUNDO用画像を解放（起動時は図面と同じ画像なので残す）
-            undoPicture.Image = (Image)undoBmp;
+            undoPicture.Image = undoBmp;
 
             saveFlag = true;                                                   //保存時の確認不要フラグ解除
             // 0.01745 is pi/180 rounded, and the sign is flipped so that a positive entered angle
             // turns the other way on screen. For example, 90 degrees gives -1.5705 rad.
             rotary = (double)rotaryNumeric.Value * 0.01745 * -1;                    //度からラジアンに変換
-            string stringObject;
-            PointF copyStart = new PointF();
+            string partName;
+            PointF copyEnd = new PointF();
             try
             {
-                stringObject = treeView1.SelectedNode.Text;
+                partName = treeView1.SelectedNode.Text;
             }
             catch (NullReferenceException)
             {
                 // With no tree node selected the click falls back to drawing a plain bolt. No case
                 // in the switch below matches this text, so in practice nothing is drawn.
-                stringObject = "ボルト";
+                partName = "ボルト";
             }
 
             pointSize.X = drawPicture.Size.Width;
@@ -80,32 +80,32 @@ namespace _3DPartsDraw
                     // The second copy corner comes from cursorX/cursorY, the last tracked cursor
                     // position, not from this click's e.X/e.Y. The save-area branch below uses
                     // e.X/e.Y instead.
-                    copyStart.X = (float)cursorX;
-                    copyStart.Y = (float)cursorY;
-                    // The three swaps leave pointFLine as the top-left corner and copyStart as the
+                    copyEnd.X = (float)cursorX;
+                    copyEnd.Y = (float)cursorY;
+                    // The three swaps leave pointFLine as the top-left corner and copyEnd as the
                     // bottom-right, whatever order the two corners were clicked in, so w and h
                     // come out non-negative.
-                    if (pointFLine.X > copyStart.X && pointFLine.Y > copyStart.Y) //始点:終点を逆
+                    if (pointFLine.X > copyEnd.X && pointFLine.Y > copyEnd.Y) //始点:終点を逆
                     {
-                        copyStart.X = pointFLine.X;
-                        copyStart.Y = pointFLine.Y;
+                        copyEnd.X = pointFLine.X;
+                        copyEnd.Y = pointFLine.Y;
                         pointFLine.X = (float)e.X;
                         pointFLine.Y = (float)e.Y;
                     }
                     // When only X is reversed, the X values are swapped. Because the block above
                     // has already run, this reads the values it may have rewritten.
-                    if (pointFLine.X > copyStart.X)
+                    if (pointFLine.X > copyEnd.X)
                     {
-                        copyStart.X = pointFLine.X;
+                        copyEnd.X = pointFLine.X;
                         pointFLine.X = (float)e.X;
                     }
-                    if (pointFLine.Y > copyStart.Y)
+                    if (pointFLine.Y > copyEnd.Y)
                     {
-                        copyStart.Y = pointFLine.Y;
+                        copyEnd.Y = pointFLine.Y;
                         pointFLine.Y = (float)e.Y;
                     }
-                    int w = (int)(copyStart.X - pointFLine.X);
-                    int h = (int)(copyStart.Y - pointFLine.Y);
+                    int w = (int)(copyEnd.X - pointFLine.X);
+                    int h = (int)(copyEnd.Y - pointFLine.Y);
                     // A selection of zero width or height copies nothing and ends the selection,
                     // since new Bitmap throws on it. The same applies to the save-area branch below.
                     if (w == 0 || h == 0)
@@ -159,27 +159,27 @@ namespace _3DPartsDraw
                     {
                         // The save-area corner is taken from this click, unlike the copy branch
                         // above, which uses the tracked cursor.
-                        copyStart.X = (float)e.X;
-                        copyStart.Y = (float)e.Y;
-                        if (pointFLine.X > copyStart.X && pointFLine.Y > copyStart.Y)
+                        copyEnd.X = (float)e.X;
+                        copyEnd.Y = (float)e.Y;
+                        if (pointFLine.X > copyEnd.X && pointFLine.Y > copyEnd.Y)
                         {
-                            copyStart.X = pointFLine.X;
-                            copyStart.Y = pointFLine.Y;
+                            copyEnd.X = pointFLine.X;
+                            copyEnd.Y = pointFLine.Y;
                             pointFLine.X = (float)e.X;
                             pointFLine.Y = (float)e.Y;
                         }
-                        if (pointFLine.X > copyStart.X)
+                        if (pointFLine.X > copyEnd.X)
                         {
-                            copyStart.X = pointFLine.X;
+                            copyEnd.X = pointFLine.X;
                             pointFLine.X = (float)e.X;
                         }
-                        if (pointFLine.Y > copyStart.Y)
+                        if (pointFLine.Y > copyEnd.Y)
                         {
-                            copyStart.Y = pointFLine.Y;
+                            copyEnd.Y = pointFLine.Y;
                             pointFLine.Y = (float)e.Y;
                         }
-                        int w = (int)(copyStart.X - pointFLine.X);
-                        int h = (int)(copyStart.Y - pointFLine.Y);
+                        int w = (int)(copyEnd.X - pointFLine.X);
+                        int h = (int)(copyEnd.Y - pointFLine.Y);
                         if (w == 0 || h == 0)
                         {
                             picSelectFlag = false;
@@ -273,7 +273,7 @@ namespace _3DPartsDraw
                 pointFxxyy.Y = pointSize.Y - pointFx0y0.Y; //キャンパスのy軸の深さ取得
                 pointFx0y0.Y = pointSize.Y - pointFx0y0.Y; //グローバルなy軸の値
 
-                switch (stringObject)
+                switch (partName)
                 {
                     case "ボルト(表)":
                         BoltDSelect();
@@ -797,8 +797,8 @@ namespace _3DPartsDraw
                         // radians. For example, 90 gives 1.5705.
                         arcStart = ShankTopFactor * 0.017450f;
                         arcEnd = EndAngle * 0.017450f;
-                        float w = (float)DeltaLength;
-                        DrawRadiusArc(g, w);
+                        float radius = (float)DeltaLength;
+                        DrawRadiusArc(g, radius);
                         break;
                     case "枠線":
                         if (frameFlag == true)

@@ -16,11 +16,11 @@ namespace _3DPartsDraw
 		/// </summary>
 		private void DrawPicture_MouseMove(object sender, MouseEventArgs e)
 		{
-			double offsetX = 4.351739883422852;
-			// The guide step (offsetX, offsetY) always has length sqrt(25.020002365112305), about
+			double offsetX = 4.35174f;
+			// The guide step (offsetX, offsetY) always has length sqrt(25.020002), about
 			// 5.0, whatever offsetX is. offsetX must stay below that length or the square root
 			// gives NaN.
-			double offsetY = Math.Sqrt(25.020002365112305 - offsetX * offsetX);
+			double offsetY = Math.Sqrt(25.020002f - offsetX * offsetX);
 			string partName;
 			// With no tree node selected, SelectedNode is null and the name falls back to "ボルト".
 			// No case in the switch below matches that name, so no part preview is drawn then.

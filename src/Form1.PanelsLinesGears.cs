@@ -222,7 +222,7 @@ namespace _3DPartsDraw
 		{
 			// 0.6154 rad is 35.26 degrees, the same tilt WormWheel writes as isoDegrees; the far
 			// rim drops by Length times its cosine.
-			double isoAngle = 0.6154090762138367;
+			double isoAngle = 0.6154091f;
 			float radius = (float)(DeltaLength * 0.5);
 			arcStart = 0;
 			arcEnd = 2 * (float)Math.PI;
@@ -404,11 +404,11 @@ namespace _3DPartsDraw
 			float boreRadius = (float)(BoreDiameter * 0.5);
 			// One tooth spans 2π / Length radians, so Length 20 gives about 0.314 rad per tooth.
 			double pitchAngle = 2 * Math.PI / Length;
-			double faceHeight = Depth * Math.Cos(0.6154090762138367);
+			double faceHeight = Depth * Math.Cos(0.6154091f);
 			double pitchRadius = DeltaLength * Length * 0.5;
 			double angle;
 			float savedX, savedY;
-			double isoAngle = 0.6154090762138367;
+			double isoAngle = 0.6154091f;
 			// Turns the HelixAngle field from degrees into radians in place, so the field holds
 			// radians after this call and the later sign tests read radians.
 			HelixAngle *= 0.01745f;
@@ -581,7 +581,7 @@ namespace _3DPartsDraw
 
 		public void ShadeGear(Graphics partsGr)
 		{
-			double isoAngle = 0.6154090762138367;
+			double isoAngle = 0.6154091f;
 			double isoSin = Math.Sin(isoAngle);
 			double isoCos = Math.Cos(isoAngle);
 			// Depth is read here as the cone angle in degrees. At 0 degrees coneTan is zero and

@@ -29,13 +29,13 @@ namespace _3DPartsDraw
       pointFxxyy.Y = (float)(pointFx0y0.Y + 0.64 * Diameter);
       DrawData(partsGr, data); //truss
       pointFXY.X = (float)(-1.0 * Diameter);
-      pointFXY.Y = (float)(0);
+      pointFXY.Y = 0;
       DrawPixel(partsGr);
       pointFXY.Y = (float)(-0.64 * Diameter);
       DrawLine(partsGr);
       pointFXY.X = (float)(Diameter);
       DrawPixel(partsGr);
-      pointFXY.Y = (float)(0);
+      pointFXY.Y = 0;
       DrawLine(partsGr); //線
 
       float g = (float)Diameter;
@@ -100,16 +100,16 @@ namespace _3DPartsDraw
 
       arcStart = 3.1415926535898;
       arcEnd = 6.28318530717958;
-      // Thread crests are stacked from near the tip toward the top in steps of lmin. For example,
-      // with Diameter 10, Length 30 and origin Y 0: lmin = 1.64, start = -21.73, and lmax = -4.1.
+      // Thread crests are stacked from near the tip toward the top in steps of crestStep. For example,
+      // with Diameter 10, Length 30 and origin Y 0: crestStep = 1.64, start = -21.73, and threadEnd = -4.1.
       // Arcs are drawn while Y <= -0.82, which gives about 13 crests.
-      float lmax = (float)(pointFx0y0.Y - (Length - Depth) * 0.82);
-      float lmin = (float)(0.2 * Diameter * 0.82);
+      float threadEnd = (float)(pointFx0y0.Y - (Length - Depth) * 0.82);
+      float crestStep = (float)(0.2 * Diameter * 0.82);
       pointFxxyy.Y = (float)(pointFx0y0.Y - (Length - 0.35 * Diameter) * 0.82);
 
-      // The limit is lmax + 2 * lmin, so the loop stops two steps before lmax.
-      for (; pointFxxyy.Y <= lmax + 2 * lmin;
-        pointFxxyy.Y += lmin)
+      // The limit is threadEnd + 2 * crestStep, so the loop stops two steps before threadEnd.
+      for (; pointFxxyy.Y <= threadEnd + 2 * crestStep;
+        pointFxxyy.Y += crestStep)
         DrawRadiusArc(partsGr, g);
       pointFxxyy.Y = pointFx0y0.Y;
 
@@ -129,13 +129,13 @@ namespace _3DPartsDraw
       // The head is drawn below the origin in the rear view, the mirror of line 29.
       pointFxxyy.Y = (float)(pointFx0y0.Y - 0.64 * Diameter);
       pointFXY.X = (float)(-Diameter);
-      pointFXY.Y = (float)0;
+      pointFXY.Y = 0;
       DrawPixel(partsGr);
       pointFXY.Y = pointFx0y0.Y - pointFxxyy.Y;
       DrawLine(partsGr);
       pointFXY.X = (float)(Diameter);
       DrawPixel(partsGr);
-      pointFXY.Y = (float)0;
+      pointFXY.Y = 0;
       DrawLine(partsGr);
 
       pointFXY.X = (float)(-0.8 * Diameter);
@@ -197,13 +197,13 @@ namespace _3DPartsDraw
       pointFxxyy.Y = (float)(pointFx0y0.Y + 0.45 * Diameter);
       DrawData(partsGr, data); //truss
       pointFXY.X = (float)(-Diameter);
-      pointFXY.Y = (float)(0);
+      pointFXY.Y = 0;
       DrawPixel(partsGr);
       pointFXY.Y = (float)(-0.45 * Diameter);
       DrawLine(partsGr);
       pointFXY.X = (float)(Diameter);
       DrawPixel(partsGr);
-      pointFXY.Y = (float)(0);
+      pointFXY.Y = 0;
       DrawLine(partsGr); //線
 
       float g = (float)Diameter;
@@ -220,7 +220,7 @@ namespace _3DPartsDraw
       g = (float)Diameter;
 
       arcStart = 3.0;
-      arcEnd = 6.400000095367432;
+      arcEnd = 6.4f;
       DrawRadiusArc(partsGr, g); //胴円
       Depth = Length - 0.5 * Diameter;
 
@@ -278,19 +278,19 @@ namespace _3DPartsDraw
       DrawRadiusArc(partsGr, g);
 
       // Here Y decreases. The loop starts 0.2 * Diameter below the origin and steps by -0.163 *
-      // Diameter while Y stays at or above lmax. If Length is 0.3 * Diameter or less, lmax lies
+      // Diameter while Y stays at or above threadEnd. If Length is 0.3 * Diameter or less, threadEnd lies
       // above the start and no crest is drawn.
-      float lmax = (float)(pointFx0y0.Y - (Length - 0.3 * Diameter) * 0.82);
-      float lmin = (float)(-0.163 * Diameter);
+      float threadEnd = (float)(pointFx0y0.Y - (Length - 0.3 * Diameter) * 0.82);
+      float crestStep = (float)(-0.163 * Diameter);
       pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2 * Diameter);
-      for (; pointFxxyy.Y >= lmax; pointFxxyy.Y += lmin)
+      for (; pointFxxyy.Y >= threadEnd; pointFxxyy.Y += crestStep)
       {
         arcStart = 3.1415926535898;
         arcEnd = 6.28318530717958;
         DrawRadiusArc(partsGr, g);
       }
 
-      // This final crest is drawn exactly at lmax, so the thread always ends on the boundary even
+      // This final crest is drawn exactly at threadEnd, so the thread always ends on the boundary even
       // when the step does not land on it.
       pointFxxyy.Y = (float)(pointFx0y0.Y - (Length - 0.3 * Diameter) * 0.82);
       DrawRadiusArc(partsGr, g); //Screw
@@ -341,13 +341,13 @@ namespace _3DPartsDraw
       arcEnd = 2 * 3.14;
       DrawRadiusArc(partsGr, g); //木口SCREW底
       // In the rear view the Y axis is reversed compared with the front view. Offsets are added,
-      // and the loop counts upward to lmax.
-      float lmax = (float)(pointFx0y0.Y + (Length - 0.3 * Diameter) * 0.82);
-      float lmin = (float)(0.163 * Diameter);
+      // and the loop counts upward to threadEnd.
+      float threadEnd = (float)(pointFx0y0.Y + (Length - 0.3 * Diameter) * 0.82);
+      float crestStep = (float)(0.163 * Diameter);
       pointFxxyy.Y = (float)(pointFx0y0.Y + 0.04 * Diameter);
       // Only arcStart is set inside the loop. arcEnd keeps 2 * 3.14 from line 313, so each crest
       // runs from pi to 6.28.
-      for (; pointFxxyy.Y <= lmax; pointFxxyy.Y += lmin)
+      for (; pointFxxyy.Y <= threadEnd; pointFxxyy.Y += crestStep)
       {
         g = (float)(0.5 * Diameter);
         arcStart = 3.1415926535898;
@@ -415,10 +415,10 @@ namespace _3DPartsDraw
       g = (float)(0.5 * Diameter);
       DrawRadiusArc(partsGr, g);
 
-      float lmax = (float)(pointFx0y0.Y - (Length - 0.3 * Diameter) * 0.82);
-      float lmin = (float)(-0.163 * Diameter);
+      float threadEnd = (float)(pointFx0y0.Y - (Length - 0.3 * Diameter) * 0.82);
+      float crestStep = (float)(-0.163 * Diameter);
       pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2 * Diameter);
-      for (; pointFxxyy.Y >= lmax; pointFxxyy.Y += lmin)
+      for (; pointFxxyy.Y >= threadEnd; pointFxxyy.Y += crestStep)
       {
         arcStart = 3.1415926535898;
         arcEnd = 6.28318530717958;
@@ -591,7 +591,7 @@ namespace _3DPartsDraw
           {
             mRadio.Checked = true;
             lRadio.Checked = false;
-            lmax = (float)2;
+            lmax = 2;
             lmin = (float)0.85;
             s1 = 0.3F;
           }
@@ -635,7 +635,7 @@ namespace _3DPartsDraw
           {
             mRadio.Checked = true;
             lRadio.Checked = false;
-            lmax = (float)3;
+            lmax = 3;
             lmin = (float)1.35;
             s1 = 0.5F;
           }
@@ -735,9 +735,9 @@ namespace _3DPartsDraw
           }
           if (lRadio.Checked)
           {
-            lmax = (float)12;
+            lmax = 12;
             lmin = (float)4.2;
-            s1 = (float)2;
+            s1 = 2;
           }
           break;
         case 10.0:
@@ -751,11 +751,11 @@ namespace _3DPartsDraw
           {
             lmax = 10.5F;
             lmin = (float)5.25;
-            s1 = (float)2;
+            s1 = 2;
           }
           if (lRadio.Checked)
           {
-            lmax = (float)15;
+            lmax = 15;
             lmin = (float)5.25;
             s1 = (float)2.5;
           }
@@ -763,13 +763,13 @@ namespace _3DPartsDraw
         case 12.0:
           if (sRadio.Checked)
           {
-            lmax = (float)10;
+            lmax = 10;
             lmin = (float)6.5;
-            s1 = (float)2;
+            s1 = 2;
           }
           if (mRadio.Checked)
           {
-            lmax = (float)12;
+            lmax = 12;
             lmin = (float)6.5;
             s1 = (float)2.5;
           }
@@ -783,41 +783,41 @@ namespace _3DPartsDraw
         case 16.0:
           if (sRadio.Checked)
           {
-            lmax = (float)14;
+            lmax = 14;
             lmin = (float)8.5;
             s1 = (float)2.5;
           }
           if (mRadio.Checked)
           {
-            lmax = (float)15;
+            lmax = 15;
             lmin = (float)8.5;
             s1 = 3F;
           }
           if (lRadio.Checked)
           {
-            lmax = (float)25;
+            lmax = 25;
             lmin = (float)8.5;
-            s1 = (float)3;
+            s1 = 3;
           }
           break;
         case 20.0:
           if (sRadio.Checked)
           {
-            lmax = (float)17;
+            lmax = 17;
             lmin = (float)10.5;
-            s1 = (float)3;
+            s1 = 3;
           }
           if (mRadio.Checked)
           {
             lmax = 18.5F;
             lmin = (float)10.5;
-            s1 = (float)3;
+            s1 = 3;
           }
           if (lRadio.Checked)
           {
             lmax = 30F;
             lmin = (float)10.5;
-            s1 = (float)4;
+            s1 = 4;
           }
           break;
         case 24.0:
@@ -825,13 +825,13 @@ namespace _3DPartsDraw
           {
             lmax = (float)19.5;
             lmin = (float)12.5;
-            s1 = (float)4;
+            s1 = 4;
           }
           if (mRadio.Checked)
           {
             lmax = 22;
             lmin = (float)12.5;
-            s1 = (float)4;
+            s1 = 4;
           }
           if (lRadio.Checked)
           {
@@ -843,41 +843,41 @@ namespace _3DPartsDraw
         case 30.0:
           if (sRadio.Checked)
           {
-            lmax = (float)25;
+            lmax = 25;
             lmin = (float)15.5;
-            s1 = (float)4;
+            s1 = 4;
           }
           if (mRadio.Checked)
           {
-            lmax = (float)28;
+            lmax = 28;
             lmin = (float)15.5;
-            s1 = (float)4;
+            s1 = 4;
           }
           if (lRadio.Checked)
           {
-            lmax = (float)46;
+            lmax = 46;
             lmin = (float)16.5;
-            s1 = (float)6;
+            s1 = 6;
           }
           break;
         case 36.0:
           if (sRadio.Checked)
           {
-            lmax = (float)30;
+            lmax = 30;
             lmin = (float)18.5;
-            s1 = (float)5;
+            s1 = 5;
           }
           if (mRadio.Checked)
           {
-            lmax = (float)33;
+            lmax = 33;
             lmin = (float)18.5;
-            s1 = (float)5;
+            s1 = 5;
           }
           if (lRadio.Checked)
           {
-            lmax = (float)55;
+            lmax = 55;
             lmin = (float)19.5;
-            s1 = (float)8;
+            s1 = 8;
           }
           break;
         // The default case scales from Diameter. For example, Diameter 7 gives lmax 7.35, lmin

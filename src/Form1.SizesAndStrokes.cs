@@ -1254,12 +1254,12 @@ namespace _3DPartsDraw
         /// </summary>
         public void DrawData(Graphics partsGr, float[] data)
         {
-            int pix;
+            int code;
             float x, y;
 
             for (int i = 0; i < data.Length; i += 3)
             {
-                pix = (int)(data[i]);
+                code = (int)(data[i]);
                 x = data[i + 1];
                 y = data[i + 2];
                 // Coordinates are in units of Diameter. sign mirrors X, so one table serves both
@@ -1267,11 +1267,11 @@ namespace _3DPartsDraw
                 // (4·sign, -4).
                 pointFXY.X = (float)(x * Diameter * sign);
                 pointFXY.Y = (float)(y * Diameter);
-                if (pix == 10)
+                if (code == 10)
                 {
                     DrawPixel(partsGr);
                 }
-                if (pix == 20)
+                if (code == 20)
                 {
                     DrawLine(partsGr);
                 }
@@ -1293,29 +1293,29 @@ namespace _3DPartsDraw
             // r = 5 and scope 2, stp = 0.05 + 0.4/10.05 ≈ 0.09 rad, so a full circle takes about
             // 70 segments. The + 0.05 keeps the division finite when r is 0.
             double stp = 0.05f + 0.4f / (r * scope + 0.05f);
-            double khs = arcStart;
+            double angle = arcStart;
             // For a reversed range the step is made negative so the loop walks downward.
             if (arcStart >= arcEnd)
             {
                 stp = -1 * stp;
             }
-            if (arcEnd > khs)
+            if (arcEnd > angle)
             {
-                for (khs = arcStart; khs <= arcEnd; khs = khs + stp)
+                for (angle = arcStart; angle <= arcEnd; angle = angle + stp)
                 {
                     // Near the end the angle is clamped to arcEnd so the last segment lands
                     // exactly on the requested end point instead of falling short by part of a
                     // step.
-                    if (arcStart > arcEnd && stp < arcEnd - khs)
+                    if (arcStart > arcEnd && stp < arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    if (arcStart < arcEnd && stp > arcEnd - khs)
+                    if (arcStart < arcEnd && stp > arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    pointFXY.X = (float)(r * Math.Cos(khs));
-                    pointFXY.Y = (float)(r * Math.Sin(khs) * arcScale);
+                    pointFXY.X = (float)(r * Math.Cos(angle));
+                    pointFXY.Y = (float)(r * Math.Sin(angle) * arcScale);
                     DrawLine(partsGr);
                 }
             }
@@ -1323,18 +1323,18 @@ namespace _3DPartsDraw
             {
                 // This branch walks downward while the angle stays at or above arcEnd. It pairs
                 // with the negative step set above.
-                for (khs = arcStart; khs >= arcEnd; khs = khs + stp)
+                for (angle = arcStart; angle >= arcEnd; angle = angle + stp)
                 {
-                    if (arcStart > arcEnd && stp < arcEnd - khs)
+                    if (arcStart > arcEnd && stp < arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    if (arcStart < arcEnd && stp > arcEnd - khs)
+                    if (arcStart < arcEnd && stp > arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    pointFXY.X = (float)(r * Math.Cos(khs));
-                    pointFXY.Y = (float)(r * Math.Sin(khs) * arcScale);
+                    pointFXY.X = (float)(r * Math.Cos(angle));
+                    pointFXY.Y = (float)(r * Math.Sin(angle) * arcScale);
                     DrawLine(partsGr);
                 }
             }
@@ -1347,28 +1347,28 @@ namespace _3DPartsDraw
         public void Enkan(Graphics partsGr, float r1, float r2)
         {
             float stp = (float)(0.05f + 0.4f / (r1 * scope));
-            double khs = arcStart;
+            double angle = arcStart;
             if (arcStart >= arcEnd)
             {
                 stp = -1 * stp;
             }
-            if (arcEnd > khs)
+            if (arcEnd > angle)
             {
-                for (khs = arcStart; khs <= arcEnd; khs = khs + stp)
+                for (angle = arcStart; angle <= arcEnd; angle = angle + stp)
                 {
-                    if (arcStart > arcEnd && stp < arcEnd - khs)
+                    if (arcStart > arcEnd && stp < arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    if (arcStart < arcEnd && stp > arcEnd - khs)
+                    if (arcStart < arcEnd && stp > arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    pointFXY.X = (float)((r1 + r2) * Math.Cos(khs));
-                    pointFXY.Y = (float)(r1 * Math.Sin(khs) * arcScale + r2 * Math.Sin(khs));
+                    pointFXY.X = (float)((r1 + r2) * Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * Math.Sin(angle) * arcScale + r2 * Math.Sin(angle));
                     // The exact comparison with arcStart holds only on the first pass, before any
                     // step is added. It places the pen at the start point.
-                    if (khs == arcStart)
+                    if (angle == arcStart)
                     {
                         DrawPixel(partsGr);
                     }
@@ -1377,19 +1377,19 @@ namespace _3DPartsDraw
             }
             else
             {
-                for (khs = arcStart; khs >= arcEnd; khs = khs + stp)
+                for (angle = arcStart; angle >= arcEnd; angle = angle + stp)
                 {
-                    if (arcStart > arcEnd && stp < arcEnd - khs)
+                    if (arcStart > arcEnd && stp < arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    if (arcStart < arcEnd && stp > arcEnd - khs)
+                    if (arcStart < arcEnd && stp > arcEnd - angle)
                     {
-                        khs = arcEnd;
+                        angle = arcEnd;
                     }
-                    pointFXY.X = (float)((r1 + r2) * Math.Cos(khs));
-                    pointFXY.Y = (float)(r1 * Math.Sin(khs) * arcScale + r2 * Math.Sin(khs));
-                    if (khs == arcStart)
+                    pointFXY.X = (float)((r1 + r2) * Math.Cos(angle));
+                    pointFXY.Y = (float)(r1 * Math.Sin(angle) * arcScale + r2 * Math.Sin(angle));
+                    if (angle == arcStart)
                     {
                         DrawPixel(partsGr);
                     }
@@ -1590,8 +1590,8 @@ namespace _3DPartsDraw
                 10,0.5f,-0.07f,20,0.5f,-0.5f
             };
             this.FrontScrew(partsGr);
-            float rSize = (float)(0.49f * Diameter);
-            this.BoltHead(partsGr, rSize);
+            float headHeight = (float)(0.49f * Diameter);
+            this.BoltHead(partsGr, headHeight);
             // The offset is returned to the anchor because BoltHead leaves it raised by hl.
             pointFxxyy.Y = pointFx0y0.Y;
             this.DrawData(partsGr, DrawData1);

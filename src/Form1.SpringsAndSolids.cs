@@ -13,8 +13,8 @@ namespace _3DPartsDraw
         /// </summary>
         public void PullSpring(Graphics partsGr)
         {
-            arcScale = (float)Math.Sin(0.6150000095367432);
-            float cosTilt = (float)Math.Cos(0.6150000095367432);
+            arcScale = (float)Math.Sin(0.615f);
+            float cosTilt = (float)Math.Cos(0.615f);
             float halfDelta = (float)(DeltaLength * 0.5);
             float halfLength = (float)(Length * 0.5);
             // Whole turns that fit in the body once the hook allowance (1.79 × DeltaLength /
@@ -22,13 +22,13 @@ namespace _3DPartsDraw
             // adding 0.5 before Floor. For example, Depth 100, DeltaLength 10 and Length 5 give
             // about (100 − 21.9 − 2.5) / 5 + 0.5 = 15.6, so 15 turns. A Length of zero divides by
             // zero, and a small Depth gives a negative count.
-            float turns = (float)Math.Floor((Depth - 1.7899999618530273 * DeltaLength / cosTilt - 0.5 * Length) / Length + 0.5);
+            float turns = (float)Math.Floor((Depth - 1.79f * DeltaLength / cosTilt - 0.5 * Length) / Length + 0.5);
             // The main coil is drawn a quarter turn short of the computed count.
             float coilTurns = turns - 0.25f;
             // Depth is overwritten with the length implied by the whole turn count, so the drawing
             // matches the turns shown. In the example above it becomes about 21.9 + 15 × 5 = 96.9.
             // The field keeps this value after the method returns.
-            Depth = 1.7899999618530273 * DeltaLength / cosTilt + turns * Length;
+            Depth = 1.79f * DeltaLength / cosTilt + turns * Length;
             double roundedTurns = Math.Round((double)turns, 1);
             // turns is already whole, so rounding to one decimal only fixes the text format shown
             // on the form.
@@ -38,19 +38,19 @@ namespace _3DPartsDraw
             // The marks are 10 pixels wide on screen whatever the zoom, because they are given as
             // ±5 / scope.
             pointFXY.X = (float)(-5.0 / scope);
-            pointFXY.Y = (float)(-0.4099999964237213 * DeltaLength);
+            pointFXY.Y = (float)(-0.41f * DeltaLength);
             DrawPixel(partsGr);
             pointFXY.X = (float)(5.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float)(-Depth * cosTilt + 0.4099999964237213 * DeltaLength);
+            pointFXY.Y = (float)(-Depth * cosTilt + 0.41f * DeltaLength);
             DrawPixel(partsGr);
             pointFXY.X = (float)(-5.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float)(-Depth * cosTilt + 0.8949999809265137 * DeltaLength);
+            pointFXY.Y = (float)(-Depth * cosTilt + 0.895f * DeltaLength);
             DrawPixel(partsGr);
             pointFXY.X = (float)(5.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float)(-0.8949999809265137 * DeltaLength);
+            pointFXY.Y = (float)(-0.895f * DeltaLength);
             DrawPixel(partsGr);
             pointFXY.X = (float)(-5.0 / scope);
             DrawLine(partsGr);
@@ -60,45 +60,45 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             // The centre line runs 30% beyond the spring's projected length, and from 20 above the
             // start.
-            pointFXY.Y = (float)(-Depth * cosTilt * 1.2999999523162842);
+            pointFXY.Y = (float)(-Depth * cosTilt * 1.3f);
             DrawLine(partsGr);
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.33000001311302185 * DeltaLength);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.7400000095367432 * DeltaLength);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.33f * DeltaLength);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.74f * DeltaLength);
             float radius = halfLength;
-            arcStart = 3.4000000953674316;
-            arcEnd = 6.800000190734863;
-            TiltAngle = -0.7850000262260437;
-            arcScale = 0.7070000171661377;
+            arcStart = 3.4f;
+            arcEnd = 6.8f;
+            TiltAngle = -0.785f;
+            arcScale = 0.707f;
             DrawRadiusArc(partsGr, radius);
             pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.4099999964237213 * DeltaLength);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.41f * DeltaLength);
             // The negative half length sends Enkan to the opposite side of the coil axis. It is
             // restored right after the call, because the later arcs and the coil loop read it as
             // positive.
             halfLength = -halfLength;
-            arcStart = 0.3499999940395355;
+            arcStart = 0.35f;
             arcEnd = 5.5;
             // TiltAngle stays set until it is cleared to zero. Every arc drawn before the reset
             // uses this tilt.
-            TiltAngle = -1.0470000505447388;
-            arcScale = 0.5770000219345093;
+            TiltAngle = -1.047f;
+            arcScale = 0.577f;
             Enkan(partsGr, halfDelta, halfLength);
             halfLength = (float)(Length * 0.5);
             // Reset so the hook arc below is drawn without tilt.
             TiltAngle = 0.0;
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 1.0299999713897705 * DeltaLength);
-            radius = (float)(0.1550000011920929 * DeltaLength + halfLength);
-            arcStart = 0.7850000262260437;
-            arcEnd = -1.5709999799728394;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 1.03f * DeltaLength);
+            radius = (float)(0.155f * DeltaLength + halfLength);
+            arcStart = 0.785f;
+            arcEnd = -1.571f;
             arcScale = 1.0;
             // The straight line ends where the following arc begins, at 0.785 rad on the same
             // radius, so the two join without a gap.
-            pointFXY.X = (float)(radius * Math.Cos(0.7850000262260437));
-            pointFXY.Y = (float)(radius * Math.Sin(0.7850000262260437));
+            pointFXY.X = (float)(radius * Math.Cos(0.785f));
+            pointFXY.Y = (float)(radius * Math.Sin(0.785f));
             DrawLine(partsGr);
             DrawRadiusArc(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.8899999856948853 * DeltaLength);
-            arcScale = 0.5770000219345093;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.89f * DeltaLength);
+            arcScale = 0.577f;
             halfLength = (float)(Length * 0.5);
             // Each step is −0.12566 rad, about 50 steps per turn, and every step lowers the centre
             // by 0.02 × Length × cosTilt, so one turn advances one pitch of Length × cosTilt. If
@@ -111,7 +111,7 @@ namespace _3DPartsDraw
                 // Once the centre has moved more than one pitch below the first coil, points with
                 // Y above 0.15 × halfDelta only move the pen instead of joining, so the far side
                 // of later turns is left open.
-                if (pointFxxyy.Y < pointFx0y0.Y - 0.8899999856948853 * DeltaLength - Length && pointFXY.Y > 0.15f * halfDelta)
+                if (pointFxxyy.Y < pointFx0y0.Y - 0.89f * DeltaLength - Length && pointFXY.Y > 0.15f * halfDelta)
                 {
                     DrawPixel(partsGr);
                 }
@@ -121,27 +121,27 @@ namespace _3DPartsDraw
                 }
                 // The centre is moved after each point, so the next segment is drawn one step
                 // lower.
-                pointFxxyy.Y -= (float)(0.019999999552965164 * Length * cosTilt);
+                pointFxxyy.Y -= (float)(0.02f * Length * cosTilt);
             }
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.4099999964237213 * DeltaLength);
-            arcStart = 0.38999998569488525;
-            arcEnd = 5.599999904632568;
-            TiltAngle = -1.0470000505447388;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.41f * DeltaLength);
+            arcStart = 0.39f;
+            arcEnd = 5.6f;
+            TiltAngle = -1.047f;
             Enkan(partsGr, halfDelta, halfLength);
             TiltAngle = 0.0;
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 1.0299999713897705 * DeltaLength);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 1.03f * DeltaLength);
             // Here the radius is taken on the other side of the axis (0.155 × DeltaLength − Length
             // / 2) to draw the matching hook arc.
-            radius = (float)(0.1550000011920929 * DeltaLength - Length * 0.5);
-            arcStart = 0.7850000262260437;
-            arcEnd = -1.5709999799728394;
+            radius = (float)(0.155f * DeltaLength - Length * 0.5);
+            arcStart = 0.785f;
+            arcEnd = -1.571f;
             arcScale = 1.0;
-            pointFXY.X = (float)(radius * Math.Cos(0.7850000262260437));
-            pointFXY.Y = (float)(radius * Math.Sin(0.7850000262260437));
+            pointFXY.X = (float)(radius * Math.Cos(0.785f));
+            pointFXY.Y = (float)(radius * Math.Sin(0.785f));
             DrawLine(partsGr);
             DrawRadiusArc(partsGr, radius);
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.8899999856948853 * DeltaLength);
-            arcScale = 0.5770000219345093;
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.89f * DeltaLength);
+            arcScale = 0.577f;
             // The second helix is drawn in two loops. The first loop, down to −7.7 rad, is always
             // drawn solid.
             for (float angle = -1.571f; angle >= -7.7f; angle += -0.12566f)
@@ -149,7 +149,7 @@ namespace _3DPartsDraw
                 pointFXY.X = (float)((halfDelta - halfLength) * Math.Cos(angle));
                 pointFXY.Y = (float)(halfDelta * Math.Sin(angle) * arcScale - halfLength * Math.Sin(angle));
                 DrawLine(partsGr);
-                pointFxxyy.Y -= (float)(0.019999999552965164 * Length * cosTilt);
+                pointFxxyy.Y -= (float)(0.02f * Length * cosTilt);
             }
             // From −7.7 rad onward, points with Y below 0.6 × Length only move the pen, so this
             // part of the helix is partly hidden. The end angle is a fixed −26 rad and does not
@@ -166,17 +166,17 @@ namespace _3DPartsDraw
                 {
                     DrawLine(partsGr);
                 }
-                pointFxxyy.Y -= (float)(0.019999999552965164 * Length * cosTilt);
+                pointFxxyy.Y -= (float)(0.02f * Length * cosTilt);
             }
             pointFxxyy.X = pointFx0y0.X;
             // This moves to the far end using the adjusted Depth from the start of the method, so
             // the end loops line up with the snapped length.
-            pointFxxyy.Y = (float)(pointFx0y0.Y - Depth * cosTilt + 0.4099999964237213 * DeltaLength);
+            pointFxxyy.Y = (float)(pointFx0y0.Y - Depth * cosTilt + 0.41f * DeltaLength);
             halfLength = (float)(Length * 0.5);
-            arcStart = 3.700000047683716;
-            arcEnd = 8.149999618530273;
-            arcScale = 0.5770000219345093;
-            TiltAngle = -1.0470000505447388;
+            arcStart = 3.7f;
+            arcEnd = 8.15f;
+            arcScale = 0.577f;
+            TiltAngle = -1.047f;
             Enkan(partsGr, halfDelta, halfLength);
             // Drawn a second time with the sign flipped, so the end loop appears on both sides of
             // the axis.
@@ -197,7 +197,7 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             // Depth sets the number of segments: a step of 2π / Depth over half a circle gives
             // Depth / 2 segments. For example, Depth 60 gives 30 segments.
-            for (double angle = 0.0; angle >= -3.1419999599456787; angle += -6.2829999923706055 / Depth)
+            for (double angle = 0.0; angle >= -3.142f; angle += -6.283f / Depth)
             {
                 pointFXY.X = (float)(DeltaLength * Math.Cos(angle));
                 pointFXY.Y = (float)(DeltaLength * Math.Sin(angle) * arcScale);
@@ -213,7 +213,7 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Length * Math.Cos(arcScale));
             pointFXY.X = (float)DeltaLength;
             DrawPixel(partsGr);
-            for (double angle = 0.0; angle <= 6.283185307179586; angle += 6.28000020980835 / Depth)
+            for (double angle = 0.0; angle <= 6.283185307179586; angle += 6.28f / Depth)
             {
                 pointFXY.X = (float)(DeltaLength * Math.Cos(angle));
                 pointFXY.Y = (float)(DeltaLength * Math.Sin(angle) * arcScale);
@@ -232,7 +232,7 @@ namespace _3DPartsDraw
             float height = (float)(Length * Math.Cos(arcScale));
             // The loop sweeps two full turns. Only the first turn starts a new stroke at the apex,
             // so the first turn draws the generator lines and the second traces the base ellipse.
-            for (float angle = 0f; angle <= 12.57f; angle += (float)(6.2829999923706055 / Depth))
+            for (float angle = 0f; angle <= 12.57f; angle += (float)(6.283f / Depth))
             {
                 if (angle < 6.283f)
                 {
@@ -256,18 +256,18 @@ namespace _3DPartsDraw
             double cosTilt = (float)Math.Cos(0.6154090762138367);
             double height = Length * cosTilt;
             smoothOff = true;
-            pointFXY.X = (float)(-0.20000000298023224 * DeltaLength);
+            pointFXY.X = (float)(-0.2f * DeltaLength);
             pointFXY.Y = (float)height;
             DrawPixel(partsGr);
-            pointFXY.X = (float)(0.20000000298023224 * DeltaLength);
+            pointFXY.X = (float)(0.2f * DeltaLength);
             DrawLine(partsGr);
             pointFXY.X = 0f;
             DrawPixel(partsGr);
             pointFXY.Y = 0f;
             DrawLine(partsGr);
-            pointFXY.X = (float)(0.20000000298023224 * DeltaLength);
+            pointFXY.X = (float)(0.2f * DeltaLength);
             DrawPixel(partsGr);
-            pointFXY.X = (float)(-0.20000000298023224 * DeltaLength);
+            pointFXY.X = (float)(-0.2f * DeltaLength);
             DrawLine(partsGr);
             smoothOff = false;
             pointFXY.X = (float)(-1.0 * DeltaLength * 0.5);
@@ -279,7 +279,7 @@ namespace _3DPartsDraw
             // The angle step shrinks as the on-screen radius grows, so large arcs stay smooth. For
             // example, radius × scope = 10 gives 0.05 + 0.4 / 10.05 ≈ 0.09 rad. A tiny radius
             // gives up to 0.05 + 0.4 / 0.05 = 8.05 rad, so only a few points are drawn.
-            double step = 0.05000000074505806 + 0.4000000059604645 / (radius * scope + 0.05000000074505806);
+            double step = 0.05f + 0.4f / (radius * scope + 0.05f);
             double angle = arcStart;
             if (arcStart > arcEnd)
             {
@@ -326,7 +326,7 @@ namespace _3DPartsDraw
             pointFxxyy.Y = pointFx0y0.Y + (float)height;
             // arcEnd is still 2π from the lower arc, so this draws a full ellipse at the top face.
             arcStart = 0.0;
-            step = 0.05000000074505806 + 0.4000000059604645 / (radius * scope + 0.05000000074505806);
+            step = 0.05f + 0.4f / (radius * scope + 0.05f);
             DrawPixel(partsGr);
             if (arcStart > arcEnd)
             {
@@ -410,7 +410,7 @@ namespace _3DPartsDraw
             // Because arcEnd is below arcStart, the step becomes negative and the backward loop
             // draws the lower half of the ellipse.
             arcEnd = -3.141592653589793;
-            double step = 0.05000000074505806 + 0.4000000059604645 / (radius * scope + 0.05000000074505806);
+            double step = 0.05f + 0.4f / (radius * scope + 0.05f);
             double angle = arcStart;
             if (arcStart > arcEnd)
             {
@@ -458,7 +458,7 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFxxyy.Y = pointFx0y0.Y;
             radius = halfDelta;
-            step = 0.05000000074505806 + 0.4000000059604645 / (radius * scope + 0.05000000074505806);
+            step = 0.05f + 0.4f / (radius * scope + 0.05f);
             angle = arcStart;
             if (arcStart > arcEnd)
             {
@@ -522,7 +522,7 @@ namespace _3DPartsDraw
             pointFxxyy.Y = pointFx0y0.Y;
             float radius = (float)DeltaLength;
             arcStart = 0.0;
-            arcEnd = 6.28000020980835;
+            arcEnd = 6.28f;
             arcScale = 1.0;
             DrawRadiusArc(partsGr, radius);
         }
@@ -535,12 +535,12 @@ namespace _3DPartsDraw
             pointFxxyy.Y = pointFx0y0.Y;
             float radius = (float)DeltaLength;
             arcStart = 0.0;
-            arcEnd = 3.140000104904175;
+            arcEnd = 3.14f;
             arcScale = 1.0;
             DrawRadiusArc(partsGr, radius);
-            arcStart = 3.140000104904175;
-            arcEnd = 6.28000020980835;
-            arcScale = 0.5799999833106995;
+            arcStart = 3.14f;
+            arcEnd = 6.28f;
+            arcScale = 0.58f;
             DrawRadiusArc(partsGr, radius);
         }
 
@@ -552,11 +552,11 @@ namespace _3DPartsDraw
             pointFxxyy.Y = pointFx0y0.Y;
             float radius = (float)DeltaLength;
             arcStart = 0.0;
-            arcEnd = 6.28000020980835;
-            arcScale = 0.5799999833106995;
+            arcEnd = 6.28f;
+            arcScale = 0.58f;
             DrawRadiusArc(partsGr, radius);
-            arcStart = 3.140000104904175;
-            arcEnd = 6.28000020980835;
+            arcStart = 3.14f;
+            arcEnd = 6.28f;
             arcScale = 1.0;
             DrawRadiusArc(partsGr, radius);
         }
@@ -569,10 +569,10 @@ namespace _3DPartsDraw
             // Each edge is projected with a fixed direction: X = 0.82 × 0.87 × size, and Y = 0.82
             // × size × √(1 − 0.87²), so the projected edge stays 0.82 × size long. For example,
             // DeltaLength 100 gives X ≈ 71.3 and Y ≈ 40.4.
-            double widthX = DeltaLength * 0.8199999928474426 * 0.8700000047683716;
-            double widthY = Math.Sqrt(DeltaLength * 0.8199999928474426 * (DeltaLength * 0.8199999928474426) - widthX * widthX);
-            double lengthX = Length * 0.8199999928474426 * 0.8700000047683716;
-            double lengthY = Math.Sqrt(Length * 0.8199999928474426 * (Length * 0.8199999928474426) - lengthX * lengthX);
+            double widthX = DeltaLength * 0.82f * 0.87f;
+            double widthY = Math.Sqrt(DeltaLength * 0.82f * (DeltaLength * 0.82f) - widthX * widthX);
+            double lengthX = Length * 0.82f * 0.87f;
+            double lengthY = Math.Sqrt(Length * 0.82f * (Length * 0.82f) - lengthX * lengthX);
             pointFXY.X = 0f;
             pointFXY.Y = 0f;
             DrawPixel(partsGr);
@@ -592,13 +592,13 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(lengthX - widthX);
             pointFXY.Y = (float)(lengthY + widthY);
             DrawPixel(partsGr);
-            pointFXY.Y -= (float)(Depth * 0.8199999928474426);
+            pointFXY.Y -= (float)(Depth * 0.82f);
             DrawLine(partsGr);
             pointFXY.X += (float)widthX;
             pointFXY.Y -= (float)widthY;
             DrawLine(partsGr);
             pointFXY.X = (float)(lengthX - widthX);
-            pointFXY.Y = (float)(lengthY + widthY - Depth * 0.8199999928474426);
+            pointFXY.Y = (float)(lengthY + widthY - Depth * 0.82f);
             DrawPixel(partsGr);
             pointFXY.X -= (float)lengthX;
             pointFXY.Y -= (float)lengthY;
@@ -610,14 +610,14 @@ namespace _3DPartsDraw
         /// </summary>
         public void RoundCornerPanelFront(Graphics partsGr)
         {
-            double widthX = DeltaLength * 0.8199999928474426 * 0.8700000047683716;
-            double widthY = Math.Sqrt(DeltaLength * 0.8199999928474426 * (DeltaLength * 0.8199999928474426) - widthX * widthX);
-            double lengthX = Length * 0.8199999928474426 * 0.8700000047683716;
-            double lengthY = Math.Sqrt(Length * 0.8199999928474426 * (Length * 0.8199999928474426) - lengthX * lengthX);
+            double widthX = DeltaLength * 0.82f * 0.87f;
+            double widthY = Math.Sqrt(DeltaLength * 0.82f * (DeltaLength * 0.82f) - widthX * widthX);
+            double lengthX = Length * 0.82f * 0.87f;
+            double lengthY = Math.Sqrt(Length * 0.82f * (Length * 0.82f) - lengthX * lengthX);
             // Corner offsets use the same projection as the edges, so each rounded corner removes
             // 2 × cornerX and 2 × cornerY from every straight edge.
-            double cornerX = SecondaryLength * 0.8199999928474426 * 0.8700000047683716;
-            double cornerY = Math.Sqrt(SecondaryLength * 0.8199999928474426 * (SecondaryLength * 0.8199999928474426) - cornerX * cornerX);
+            double cornerX = SecondaryLength * 0.82f * 0.87f;
+            double cornerY = Math.Sqrt(SecondaryLength * 0.82f * (SecondaryLength * 0.82f) - cornerX * cornerX);
             PointF cornerA = default(PointF);
             PointF cornerB = default(PointF);
             PointF cornerC = default(PointF);
@@ -726,7 +726,7 @@ namespace _3DPartsDraw
             pointFXY.X -= (float)cornerX;
             // The lower outline is the top outline moved down by the projected depth, 0.82 ×
             // Depth.
-            pointFXY.Y -= (float)(Depth * 0.8199999928474426 - cornerY);
+            pointFXY.Y -= (float)(Depth * 0.82f - cornerY);
             DrawPixel(partsGr);
             pointFXY.X -= (float)(widthX - cornerX * 2.0);
             pointFXY.Y += (float)(widthY - cornerY * 2.0);
@@ -734,10 +734,10 @@ namespace _3DPartsDraw
             pointFXY.X -= (float)SecondaryLength * 0.29f;
             pointFXY.Y += (float)cornerY;
             DrawPixel(partsGr);
-            pointFXY.Y += (float)(Depth * 0.8199999928474426);
+            pointFXY.Y += (float)(Depth * 0.82f);
             DrawLine(partsGr);
             pointFXY.X = (float)cornerX;
-            pointFXY.Y = (float)(-Depth * 0.8199999928474426 + cornerY);
+            pointFXY.Y = (float)(-Depth * 0.82f + cornerY);
             DrawPixel(partsGr);
             pointFXY.X += (float)(lengthX - cornerX * 2.0);
             pointFXY.Y += (float)(lengthY - cornerY * 2.0);
@@ -745,10 +745,10 @@ namespace _3DPartsDraw
             pointFXY.X += (float)SecondaryLength * 0.28f;
             pointFXY.Y += (float)cornerY;
             DrawPixel(partsGr);
-            pointFXY.Y += (float)(Depth * 0.8199999928474426);
+            pointFXY.Y += (float)(Depth * 0.82f);
             DrawLine(partsGr);
             pointFXY.X = cornerA.X;
-            pointFXY.Y = (float)(cornerA.Y - Depth * 0.8199999928474426);
+            pointFXY.Y = (float)(cornerA.Y - Depth * 0.82f);
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
             pointFxxyy.X = pointFx0y0.X;
@@ -782,7 +782,7 @@ namespace _3DPartsDraw
             pointFXY.Y = (float)cornerY;
             DrawPixel(partsGr);
             pointFXY.X = (float)(cornerA.X + lengthX - cornerX * 2.0);
-            pointFXY.Y = (float)(cornerA.Y + lengthY - cornerY * 2.0 - Depth * 0.8199999928474426);
+            pointFXY.Y = (float)(cornerA.Y + lengthY - cornerY * 2.0 - Depth * 0.82f);
             DrawPixel(partsGr);
             pointFx0y0 = pointFStart;
             pointFxxyy.X = pointFx0y0.X;
@@ -806,22 +806,22 @@ namespace _3DPartsDraw
             PointF topHalfWidth = default(PointF);
             PointF topLength = default(PointF);
             PointF topHalfLength = default(PointF);
-            bottomWidth.X = (float)(DeltaLength * 0.8199999928474426 * 0.8700000047683716);
-            bottomWidth.Y = (float)Math.Sqrt(DeltaLength * 0.8199999928474426 * (DeltaLength * 0.8199999928474426) - bottomWidth.X * bottomWidth.X);
+            bottomWidth.X = (float)(DeltaLength * 0.82f * 0.87f);
+            bottomWidth.Y = (float)Math.Sqrt(DeltaLength * 0.82f * (DeltaLength * 0.82f) - bottomWidth.X * bottomWidth.X);
             bottomHalfWidth.X = bottomWidth.X / 2f;
             bottomHalfWidth.Y = bottomWidth.Y / 2f;
-            bottomLength.X = (float)(Length * 0.8199999928474426) * 0.87f;
-            bottomLength.Y = (float)Math.Sqrt(Length * 0.8199999928474426 * (Length * 0.8199999928474426) - bottomLength.X * bottomLength.X);
+            bottomLength.X = (float)(Length * 0.82f) * 0.87f;
+            bottomLength.Y = (float)Math.Sqrt(Length * 0.82f * (Length * 0.82f) - bottomLength.X * bottomLength.X);
             bottomHalfLength.X = bottomLength.X / 2f;
             bottomHalfLength.Y = bottomLength.Y / 2f;
             // The top face uses DeltaTop and LengthTop with the same projection as the bottom.
             // Different sizes give a tapered block.
-            topWidth.X = (float)(DeltaTop * 0.8199999928474426 * 0.8700000047683716);
-            topWidth.Y = (float)Math.Sqrt(DeltaTop * 0.8199999928474426 * (DeltaTop * 0.8199999928474426) - topWidth.X * topWidth.X);
+            topWidth.X = (float)(DeltaTop * 0.82f * 0.87f);
+            topWidth.Y = (float)Math.Sqrt(DeltaTop * 0.82f * (DeltaTop * 0.82f) - topWidth.X * topWidth.X);
             topHalfWidth.X = topWidth.X / 2f;
             topHalfWidth.Y = topWidth.Y / 2f;
-            topLength.X = (float)(LengthTop * 0.8199999928474426) * 0.87f;
-            topLength.Y = (float)Math.Sqrt(LengthTop * 0.8199999928474426 * (LengthTop * 0.8199999928474426) - topLength.X * topLength.X);
+            topLength.X = (float)(LengthTop * 0.82f) * 0.87f;
+            topLength.Y = (float)Math.Sqrt(LengthTop * 0.82f * (LengthTop * 0.82f) - topLength.X * topLength.X);
             topHalfLength.X = topLength.X / 2f;
             topHalfLength.Y = topLength.Y / 2f;
             pointFXY.X = 0f;
@@ -856,7 +856,7 @@ namespace _3DPartsDraw
             pointFXY.X = 0f;
             pointFXY.Y = 0f;
             DrawPixel(partsGr);
-            pointFXY.Y += (float)(Depth * 0.8199999928474426);
+            pointFXY.Y += (float)(Depth * 0.82f);
             DrawPixel(partsGr);
             pointFXY.X -= topHalfLength.X;
             pointFXY.Y -= topHalfLength.Y;
@@ -905,12 +905,12 @@ namespace _3DPartsDraw
             DrawPixel(partsGr);
             pointFXY.X = (float)(-10.0 / scope);
             DrawLine(partsGr);
-            pointFXY.Y = (float)(Depth * 0.8199999928474426);
+            pointFXY.Y = (float)(Depth * 0.82f);
             DrawPixel(partsGr);
             pointFXY.X = (float)(10.0 / scope);
             DrawLine(partsGr);
             pointFXY.X = 0f;
-            pointFXY.Y = (float)(Depth * 0.8199999928474426);
+            pointFXY.Y = (float)(Depth * 0.82f);
             DrawPixel(partsGr);
             pointFXY.Y = 0f;
             DrawLine(partsGr);

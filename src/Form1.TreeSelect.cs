@@ -31,8 +31,8 @@ namespace _3DPartsDraw
             // match the tree node text character for character, including full-width symbols such
             // as ＋, －, ３ and ２. A node whose text matches no case only gets the flag clearing, the
             // minimum resets and the combo box clearing above it.
-            string selectNode = treeView1.SelectedNode.Text;
-            partsNameText.Text = selectNode;
+            string partName = treeView1.SelectedNode.Text;
+            partsNameText.Text = partName;
             // These minimums are reset before the switch because several cases raise them: heikin
             // to 5, hakazu to 8, pitch to 50 and anakei to 10, with nagasa3 at 3, and gaikei,
             // naikei and nagasa3 for the needle bearing. Without this reset, a higher limit from
@@ -53,7 +53,7 @@ namespace _3DPartsDraw
             // on its own controls and set limits, lists and label texts. The Visible settings come
             // after the reset, so they are applied last. Cases that share a body differ only in
             // the part name, which is in partsNameText.
-            switch (selectNode)
+            switch (partName)
             {
 
                 //ボルト、ナット等(TAB１)

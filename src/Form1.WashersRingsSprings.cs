@@ -62,20 +62,20 @@ namespace _3DPartsDraw
         /// </summary>
         public void CogInWasher(Graphics partsGr)
         {
-            int n = (int)System.Math.Floor(6.0 + 0.03999999910593033d * Diameter);
-            float kx = (float)(0.5199999809265137d * Diameter), ky = (float)(0.75d * Diameter), 
-                kz = (float)(0.07999999821186066d * Diameter), kT = (float)(Diameter);
+            int n = (int)System.Math.Floor(6.0 + 0.04f * Diameter);
+            float kx = (float)(0.52f * Diameter), ky = (float)(0.75d * Diameter), 
+                kz = (float)(0.08f * Diameter), kT = (float)(Diameter);
             // arcScale 0.58 squashes circles into ellipses for the tilted view. Every later point
             // in this method depends on it.
-            arcStart = 0d; arcEnd = 6.2831854820251465d; arcScale = 0.5799999833106995f;
+            arcStart = 0d; arcEnd = 6.2831855f; arcScale = 0.58f;
             pointFxxyy.Y = pointFx0y0.Y + kz;
             this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y;
             // Only the half from π onward of the base circle is drawn. The other half would lie
             // behind the part.
-            arcStart = 3.1415927410125732d;this.DrawRadiusArc(partsGr, kT);
+            arcStart = 3.1415927f;this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y + kz;
-            arcEnd = 5.699999809265137d;
+            arcEnd = 5.7f;
             // The bound 5.7 stays below -0.52 + 2π (about 5.76), so the start tooth is not drawn a
             // second time at the end of the turn. Because k is a float that keeps adding 6.28/n,
             // the last step may land slightly off. Moving this bound closer to 5.76 can add or
@@ -111,7 +111,7 @@ namespace _3DPartsDraw
             // only on the visible half.
             calcFlag = true;
             pointFxxyy.Y = pointFx0y0.Y;
-            arcEnd = 3.200000047683716d;
+            arcEnd = 3.2f;
             for (float k = -0.52f; k <= arcEnd; k += 6.28f / n)
             {
                 pointFXY.X = (float)(kx * System.Math.Cos((double)k));
@@ -146,18 +146,18 @@ namespace _3DPartsDraw
         /// </summary>
         public void CogOutWasher(Graphics partsGr)
         {
-            int n = (int)System.Math.Floor(8.0 + 0.03999999910593033d * Diameter);
-            float kx = (float)(0.699999988079071d * Diameter), ky = (float)(0.8999999761581421d * Diameter),
-                kz = (float)(0.07999999821186066d * Diameter), kT = (float)(0.5199999809265137d * Diameter);
-            arcStart = 0d; arcEnd = 6.289999961853027d; arcScale = 0.5799999833106995f;
+            int n = (int)System.Math.Floor(8.0 + 0.04f * Diameter);
+            float kx = (float)(0.7f * Diameter), ky = (float)(0.9f * Diameter),
+                kz = (float)(0.08f * Diameter), kT = (float)(0.52f * Diameter);
+            arcStart = 0d; arcEnd = 6.29f; arcScale = 0.58f;
             pointFxxyy.Y = pointFx0y0.Y + kz;
             this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 0.14000000059604645d; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 0.14f; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y + kz;
             // 8.8 stays below 2.6 + 6.28 = 8.88, so the first tooth is not repeated. The second
             // pass stops at 6.8, which covers only the near side.
-            arcEnd = 8.800000190734863d;
+            arcEnd = 8.8f;
             for (float k = 2.6f; k <= arcEnd; k += 6.28f / n)
             {
                 pointFXY.X = (float)(kx * System.Math.Cos((double)k));
@@ -184,7 +184,7 @@ namespace _3DPartsDraw
             }
             calcFlag = true;
             pointFxxyy.Y = pointFx0y0.Y;
-            arcEnd = 6.800000190734863d;
+            arcEnd = 6.8f;
             for (float k = 2.6f; k <= arcEnd; k += 6.28f / n)
             {
                 pointFXY.X = (float)(kx * System.Math.Cos((double)k));
@@ -220,76 +220,76 @@ namespace _3DPartsDraw
         public void EstopRing(Graphics partsGr)
         {
             float kT = (float)(Diameter);
-            arcStart = -0.10000000149011612d; arcEnd = 4.630000114440918d; this.DrawRadiusArc(partsGr, kT);
-            kT = (float)(0.800000011920929d * Diameter);
-            arcStart = 0.7799999713897705d; arcEnd = 2d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = 2.7699999809265137d; arcEnd = 3.930000066757202d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = -0.1f; arcEnd = 4.63f; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.8f * Diameter);
+            arcStart = 0.78f; arcEnd = 2d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2.77f; arcEnd = 3.93f; this.DrawRadiusArc(partsGr, kT);
             kT = (float)(0.5d * Diameter);
-            arcStart = 0d; arcEnd = 0.7799999713897705d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = 2d; arcEnd = 2.7699999809265137d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = 3.930000066757202d; arcEnd = 4.400000095367432d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 0d; arcEnd = 0.78f; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2d; arcEnd = 2.77f; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 3.93f; arcEnd = 4.4f; this.DrawRadiusArc(partsGr, kT);
             // Ring thickness is a fixed 0.8 screen units divided by scope, plus 3% of the
             // diameter, so thin rings stay visible at any zoom. For example, with scope 1 and
             // Diameter 20, the thickness is 0.8 + 0.6 = 1.4.
-            float kx = (float)(0.800000011920929 / scope + 0.029999999329447746d * Diameter); 
+            float kx = (float)(0.8f / scope + 0.03f * Diameter); 
             // The arcs below are the same ring outline lowered by the thickness. Their angle
             // ranges are narrower because the upper face hides part of it.
             pointFxxyy.Y = pointFx0y0.Y - kx;
             kT = (float)(Diameter);
-            arcStart = 3.0999999046325684d; arcEnd = 4.630000114440918d; this.DrawRadiusArc(partsGr, kT);
-            kT = (float)(0.800000011920929d * Diameter);
-            arcStart = 0.8299999833106995d; arcEnd = 1.9299999475479126d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = 2.7699999809265137d; arcEnd = 3.141592653589793d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 3.1f; arcEnd = 4.63f; this.DrawRadiusArc(partsGr, kT);
+            kT = (float)(0.8f * Diameter);
+            arcStart = 0.83f; arcEnd = 1.93f; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2.77f; arcEnd = System.Math.PI; this.DrawRadiusArc(partsGr, kT);
             kT = (float)(0.5d * Diameter);
-            arcStart = 0d; arcEnd = 0.7799999713897705d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = 2d; arcEnd = 2.7699999809265137d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 0d; arcEnd = 0.78f; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 2d; arcEnd = 2.77f; this.DrawRadiusArc(partsGr, kT);
             // The center is put back before the straight edges, because pointFXY offsets are taken
             // from pointFxxyy.
             pointFxxyy.Y = pointFx0y0.Y;
-            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(-0.07999999821186066d * Diameter); this.DrawPixel(partsGr);
+            pointFXY.X = (float)(0.94f * Diameter); pointFXY.Y = (float)(-0.08f * Diameter); this.DrawPixel(partsGr);
             pointFXY.Y -= kx; this.DrawLine(partsGr);
-            pointFXY.X = (float)(1.0d * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.029999999329447746d * Diameter); this.DrawLine(partsGr);
-            pointFXY.Y = (float)(-0.05000000074505806d * Diameter); this.DrawLine(partsGr);
-            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(-0.07999999821186066d * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(1.0d * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.03f * Diameter); this.DrawLine(partsGr);
+            pointFXY.Y = (float)(-0.05f * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(0.94f * Diameter); pointFXY.Y = (float)(-0.08f * Diameter); this.DrawLine(partsGr);
             pointFXY.X = (float)(0.5d * Diameter); pointFXY.Y = 0.0f; this.DrawLine(partsGr); pointFXY.Y -= kx; this.DrawLine(partsGr);
-            pointFXY.X = (float)(0.9399999976158142d * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.07999999821186066d * Diameter); 
+            pointFXY.X = (float)(0.94f * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.08f * Diameter); 
             this.DrawLine(partsGr);
-            pointFXY.X = (float)(0.5699999928474426d * Diameter); pointFXY.Y = (float)(0.3199999928474426d * Diameter); 
+            pointFXY.X = (float)(0.57f * Diameter); pointFXY.Y = (float)(0.32f * Diameter); 
             this.DrawPixel(partsGr);
-            pointFXY.X = (float)(0.36000001430511475d * Diameter); pointFXY.Y = (float)(0.20000000298023224d * Diameter); 
+            pointFXY.X = (float)(0.36f * Diameter); pointFXY.Y = (float)(0.2f * Diameter); 
             this.DrawLine(partsGr);
             pointFXY.Y -= kx;
             this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.33000001311302185d * Diameter); pointFXY.Y = (float)(0.41999998688697815d * Diameter); 
+            pointFXY.X = (float)(-0.33f * Diameter); pointFXY.Y = (float)(0.42f * Diameter); 
             this.DrawPixel(partsGr);
-            pointFXY.X = (float)(-0.20000000298023224d * Diameter); pointFXY.Y = (float)(0.25999999046325684d * Diameter); 
+            pointFXY.X = (float)(-0.2f * Diameter); pointFXY.Y = (float)(0.26f * Diameter); 
             this.DrawLine(partsGr);
             pointFXY.Y -= kx;
             this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.46000000834465027d * Diameter); pointFXY.Y = (float)(0.10999999940395355d * Diameter); this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.46f * Diameter); pointFXY.Y = (float)(0.11f * Diameter); this.DrawPixel(partsGr);
             pointFXY.Y -= kx; this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.7400000095367432d * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.05999999865889549d * Diameter); 
+            pointFXY.X = (float)(-0.74f * Diameter); pointFXY.Y = (float)(pointFXY.Y + 0.06f * Diameter); 
             this.DrawLine(partsGr);
             pointFXY.Y += kx; this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.46000000834465027d * Diameter); pointFXY.Y = (float)(0.10999999940395355d * Diameter); this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.36000001430511475d * Diameter); pointFXY.Y = (float)(-0.20000000298023224d * Diameter); 
+            pointFXY.X = (float)(-0.46f * Diameter); pointFXY.Y = (float)(0.11f * Diameter); this.DrawLine(partsGr);
+            pointFXY.X = (float)(-0.36f * Diameter); pointFXY.Y = (float)(-0.2f * Diameter); 
             this.DrawPixel(partsGr);
-            pointFXY.X = (float)(-0.5600000023841858d * Diameter); pointFXY.Y = (float)(-0.3199999928474426d * Diameter);
+            pointFXY.X = (float)(-0.56f * Diameter); pointFXY.Y = (float)(-0.32f * Diameter);
             this.DrawPixel(partsGr);
-            pointFXY.X = (float)(-0.3499999940395355d * Diameter); pointFXY.Y = (float)(-0.20000000298023224d * Diameter); 
+            pointFXY.X = (float)(-0.35f * Diameter); pointFXY.Y = (float)(-0.2f * Diameter); 
             this.DrawLine(partsGr);
 
-            pointFXY.X = (float)(-0.15000000596046448d * Diameter); pointFXY.Y = (float)(-0.27000001072883606d * Diameter); 
+            pointFXY.X = (float)(-0.15f * Diameter); pointFXY.Y = (float)(-0.27f * Diameter); 
             this.DrawPixel(partsGr);
-            pointFXY.X = (float)(-0.05000000074505806d * Diameter); pointFXY.Y = (float)(-0.5199999809265137d * Diameter);
+            pointFXY.X = (float)(-0.05f * Diameter); pointFXY.Y = (float)(-0.52f * Diameter);
             this.DrawLine(partsGr);
             pointFXY.Y -= kx;
             this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.07999999821186066d * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.05999999865889549d * Diameter);
+            pointFXY.X = (float)(-0.08f * Diameter); pointFXY.Y = (float)(pointFXY.Y - 0.06f * Diameter);
             this.DrawLine(partsGr);
             pointFXY.Y += kx;
             this.DrawLine(partsGr);
-            pointFXY.X = (float)(-0.05000000074505806d * Diameter); pointFXY.Y = (float)(-0.5199999809265137d * Diameter); 
+            pointFXY.X = (float)(-0.05f * Diameter); pointFXY.Y = (float)(-0.52f * Diameter); 
             this.DrawLine(partsGr);
             this.GuideLine(partsGr, (float)(Diameter));
             this.GuideLine(partsGr, (float)(-Diameter));
@@ -383,43 +383,43 @@ namespace _3DPartsDraw
         public void HoleStopRing(Graphics partsGr)
         {
             // Ring thickness, same rule as in SpindleStopRing.
-            float kz = (float)(0.699999988079071 / scope + 0.029999999329447746d * Diameter); 
+            float kz = (float)(0.7f / scope + 0.03f * Diameter); 
             pointFxxyy.Y = pointFx0y0.Y + kz;
             float k0 = (float)(0.5d * Diameter);
-            arcStart = -0.4699999988079071d; arcEnd = 5.150000095367432d; arcScale = 0.5770000219345093f;
+            arcStart = -0.47f; arcEnd = 5.15f; arcScale = 0.577f;
             this.DrawRadiusArc(partsGr, k0);
-            pointFxxyy.Y = pointFx0y0.Y; arcStart = -0.4699999988079071d; arcEnd = 0.10000000149011612d; this.DrawRadiusArc(partsGr, k0);
-            arcStart = 3.141592653589793d; arcEnd = 5.150000095367432d; this.DrawRadiusArc(partsGr, k0);
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.019999999552965164d * Diameter);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.012199999764561653d * Diameter);
-            k0 = (float)(0.42500001192092896d * Diameter);
-            arcStart = -0.25999999046325684d; arcEnd = 4.869999885559082d; this.DrawRadiusArc(partsGr, k0);
-            pointFxxyy.Y -= kz; arcStart = -0.009999999776482582d; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.Y = pointFx0y0.Y; arcStart = -0.47f; arcEnd = 0.1f; this.DrawRadiusArc(partsGr, k0);
+            arcStart = System.Math.PI; arcEnd = 5.15f; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.02f * Diameter);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.0122f * Diameter);
+            k0 = (float)(0.425f * Diameter);
+            arcStart = -0.26f; arcEnd = 4.87f; this.DrawRadiusArc(partsGr, k0);
+            pointFxxyy.Y -= kz; arcStart = -0.01f; arcEnd = 3.0d; this.DrawRadiusArc(partsGr, k0);
             pointFxxyy.Y = pointFx0y0.Y + kz;
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.44999998807907104d * Diameter * System.Math.Cos(0.3199999928474426d));
-            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.20000000298023224d * Diameter * System.Math.Sin(0.3199999928474426d));
-            k0 = (float)(0.029999999329447746d * Diameter);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.45f * Diameter * System.Math.Cos(0.32f));
+            pointFxxyy.Y = (float)(pointFx0y0.Y - 0.2f * Diameter * System.Math.Sin(0.32f));
+            k0 = (float)(0.03f * Diameter);
             // Hole radius is clamped to the range 0.6 to 1.5, as in SpindleStopRing.
             if (k0 < 0.6f) { k0 = 0.6f; } else if (k0 > 1.5f) { k0 = 1.5f; }
-            arcStart = 0.0d; arcEnd = 6.283185307179586d; this.DrawRadiusArc(partsGr, k0);
-            k0 = (float)(0.05000000074505806d * Diameter);
-            arcStart = 1.5d; arcEnd = 4.28000020980835d; this.DrawRadiusArc(partsGr, k0);
-            pointFXY.X = (float)(0.019999999552965164d * Diameter); pointFXY.Y = (float)(-0.029999999329447746d * Diameter); this.DrawLine(partsGr);
+            arcStart = 0.0d; arcEnd = 2 * System.Math.PI; this.DrawRadiusArc(partsGr, k0);
+            k0 = (float)(0.05f * Diameter);
+            arcStart = 1.5d; arcEnd = 4.28f; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.02f * Diameter); pointFXY.Y = (float)(-0.03f * Diameter); this.DrawLine(partsGr);
             pointFXY.Y -= kz; this.DrawLine(partsGr);
             pointFxxyy.Y -= kz;
-            arcStart = 3.141592653589793d; arcEnd = 4.28000020980835d; this.DrawRadiusArc(partsGr, k0);
-            pointFXY.X = (float)(0.019999999552965164d * Diameter); pointFXY.Y = (float)(-0.029999999329447746d * Diameter); this.DrawLine(partsGr);
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.44999998807907104d * Diameter * System.Math.Cos(1.25d));
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.25999999046325684d * Diameter * System.Math.Sin(1.25d));
-            arcStart = 3.141592653589793d; arcEnd = 0.4399999976158142d; this.DrawRadiusArc(partsGr, k0);
-            pointFXY.X = (float)(0.07000000029802322d * Diameter); pointFXY.Y = (float)(-0.009999999776482582d * Diameter);
+            arcStart = System.Math.PI; arcEnd = 4.28f; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.02f * Diameter); pointFXY.Y = (float)(-0.03f * Diameter); this.DrawLine(partsGr);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.45f * Diameter * System.Math.Cos(1.25d));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kz - 0.26f * Diameter * System.Math.Sin(1.25d));
+            arcStart = System.Math.PI; arcEnd = 0.44f; this.DrawRadiusArc(partsGr, k0);
+            pointFXY.X = (float)(0.07f * Diameter); pointFXY.Y = (float)(-0.01f * Diameter);
             this.DrawLine(partsGr);
             // The line is drawn on the lower face, then the center is raised again so the hole
             // after it sits on the upper face.
             pointFxxyy.Y -= kz; this.DrawLine(partsGr); pointFxxyy.Y += kz;
-            k0 = (float)(0.029999999329447746d * Diameter);
+            k0 = (float)(0.03f * Diameter);
             if (k0 < 0.6f) { k0 = 0.6f; } else if (k0 > 1.5f) { k0 = 1.5f; }
-            arcStart = 0.0d; arcEnd = 6.283185307179586d; this.DrawRadiusArc(partsGr, k0);
+            arcStart = 0.0d; arcEnd = 2 * System.Math.PI; this.DrawRadiusArc(partsGr, k0);
             pointFxxyy.X = pointFx0y0.X; pointFxxyy.Y = pointFx0y0.Y;
             this.GuideLine(partsGr, (float)(Diameter));
             this.GuideLine(partsGr, (float)(-1.0d * Diameter));
@@ -432,12 +432,12 @@ namespace _3DPartsDraw
         /// </summary>
         public void CalcSpring(Graphics partsGr, float r1, float r2, float r3, float kc)
         {
-            arcStart = -2.3499999046325684d; arcEnd = arcStart - 6.2829999923706055d;
+            arcStart = -2.35f; arcEnd = arcStart - 6.283f;
             float step = r2 * 2f;
             double limit = 1d, turns = 0d, angle;
             do
             {
-                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1257f)
                 {
                     pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
                     pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
@@ -446,7 +446,7 @@ namespace _3DPartsDraw
                     // line from wherever the last shape ended. On the second call (r3 < 0), points
                     // past -π that are still above the top turn also use DrawPixel, so that
                     // stretch gets no connecting lines.
-                    if ((r3 < 0f && angle > -3.141592653589793d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                    if ((r3 < 0f && angle > -System.Math.PI && pointFxxyy.Y > pointFx0y0.Y - r2) ||
                         (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
                     else { this.DrawLine(partsGr); }
                     pointFxxyy.Y -= step * 0.02f * kc;
@@ -455,10 +455,10 @@ namespace _3DPartsDraw
                     // limit of 1 stops after exactly one revolution, and a limit of Depth = 5
                     // stops after 5 sweeps. Because turns is not reset between sweeps, the limit
                     // counts revolutions.
-                    turns += 0.019999999552965164d;
+                    turns += 0.02f;
                 }
             } while (System.Math.Round(turns) < limit);
-            arcEnd = arcStart - 6.2829999923706055d;
+            arcEnd = arcStart - 6.283f;
             // Middle coils share the length left after the two end turns. Each end turn drops
             // about 2·r2·kc and the middle drops about (SecondaryLength - 4·r2)·kc in total. So
             // the whole helix spans about SecondaryLength·kc, which matches the frame bottom drawn
@@ -468,33 +468,33 @@ namespace _3DPartsDraw
             turns = 0d; limit = Depth;
             do
             {
-                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1257f)
                 {
                     pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
                     pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
-                    if ((r3 < 0f && angle > -3.141592653589793d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                    if ((r3 < 0f && angle > -System.Math.PI && pointFxxyy.Y > pointFx0y0.Y - r2) ||
                         (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
                     else { this.DrawLine(partsGr); }
                     pointFxxyy.Y -= step * 0.02f * kc;
-                    turns += 0.019999999552965164d;
+                    turns += 0.02f;
                 }
             } while (System.Math.Round(turns) < limit);
             // The closing end turn starts 0.1 rad past the angle where the middle coils stopped,
             // so the helix carries on from that point instead of restarting at -2.35.
-            arcStart = angle - 0.10000000149011612d; arcEnd = angle - 6.2829999923706055d;
+            arcStart = angle - 0.1f; arcEnd = angle - 6.283f;
             step = r2 * 2f;
             turns = 0d; limit = 1d;
             do
             {
-                for (angle = arcStart; angle >= arcEnd; angle -= 0.1256999969482422d)
+                for (angle = arcStart; angle >= arcEnd; angle -= 0.1257f)
                 {
                     pointFXY.X = (float)((r1 + r3) * System.Math.Cos(angle));
                     pointFXY.Y = (float)(r1 * System.Math.Sin(angle) * arcScale + r3 * System.Math.Sin(angle));
-                    if ((r3 < 0f && angle > -3.1415927410125732d && pointFxxyy.Y > pointFx0y0.Y - r2) ||
+                    if ((r3 < 0f && angle > -3.1415927f && pointFxxyy.Y > pointFx0y0.Y - r2) ||
                         (pointFxxyy.Y == pointFx0y0.Y && angle == arcStart)) { this.DrawPixel(partsGr); }
                     else { this.DrawLine(partsGr); }
                     pointFxxyy.Y -= step * 0.02f * kc;
-                    turns += 0.019999999552965164d;
+                    turns += 0.02f;
                 }
             } while (System.Math.Round(turns) < limit);
         }
@@ -505,7 +505,7 @@ namespace _3DPartsDraw
             float kx = (float)(0.5d * DeltaLength), ky = (float)(0.5d * Length);
             // 0.5774 and 0.8165 are the isometric factors. kz also scales SecondaryLength down to
             // drawn height.
-            arcScale = 0.5774000287055969d;
+            arcScale = 0.5774f;
             float kz = 0.8165f;
             // Smoothing is turned off only for the two straight frame lines and turned back on
             // before the curves. The frame half-width is 10/scope, so it keeps the same screen
@@ -517,18 +517,18 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(-10.0d / scope); this.DrawLine(partsGr);
             smoothOff = false;
             pointFXY.X = 0.0f; pointFXY.Y = (float)(-1.0d * SecondaryLength * 1.5d * kz); this.DrawPixel(partsGr); pointFXY.Y = 20.0f; this.DrawLine(partsGr);
-            pointFXY.X = (float)((kx + ky) * System.Math.Cos(-2.359999895095825d));
-            pointFXY.Y = (float)((kx + ky) * System.Math.Sin(-2.359999895095825d) * (double)(arcScale)); this.DrawPixel(partsGr);
-            pointFXY.X = (float)((kx - ky) * System.Math.Cos(-2.359999895095825d));
-            pointFXY.Y = (float)((kx - ky) * System.Math.Sin(-2.359999895095825d) * (double)(arcScale)); this.DrawLine(partsGr);
-            pointFxxyy.X = (float)(pointFx0y0.X + kx * System.Math.Cos(-2.359999895095825d));
-            pointFxxyy.Y = (float)(pointFxxyy.Y + kx * System.Math.Sin(-2.359999895095825d) * (double)(arcScale));
+            pointFXY.X = (float)((kx + ky) * System.Math.Cos(-2.36f));
+            pointFXY.Y = (float)((kx + ky) * System.Math.Sin(-2.36f) * (double)(arcScale)); this.DrawPixel(partsGr);
+            pointFXY.X = (float)((kx - ky) * System.Math.Cos(-2.36f));
+            pointFXY.Y = (float)((kx - ky) * System.Math.Sin(-2.36f) * (double)(arcScale)); this.DrawLine(partsGr);
+            pointFxxyy.X = (float)(pointFx0y0.X + kx * System.Math.Cos(-2.36f));
+            pointFxxyy.Y = (float)(pointFxxyy.Y + kx * System.Math.Sin(-2.36f) * (double)(arcScale));
             // DrawRadiusArc reads TiltAngle from the field, so it is set for this one call and put
             // back to 0 right after. Otherwise every later arc would be tilted.
-            float kDXYZ = ky; arcStart = 2.359999895095825d; arcEnd = 5.5d; TiltAngle = 1.0499999523162842d; this.DrawRadiusArc(partsGr, kDXYZ); TiltAngle = 0.0d;
+            float radius = ky; arcStart = 2.36f; arcEnd = 5.5d; TiltAngle = 1.05f; this.DrawRadiusArc(partsGr, radius); TiltAngle = 0.0d;
             pointFxxyy.X = pointFx0y0.X + ky * 0.5f; pointFxxyy.Y = pointFx0y0.Y;
-            kDXYZ = kx - ky * 0.5f; arcStart = 0.0d; arcEnd = 3.9000000953674316d; this.DrawRadiusArc(partsGr, kDXYZ);
-            pointFxxyy.X = pointFx0y0.X - ky * 0.5f; kDXYZ = kx + ky * 0.5f; arcEnd = 3.9600000381469727d; this.DrawRadiusArc(partsGr, kDXYZ);
+            radius = kx - ky * 0.5f; arcStart = 0.0d; arcEnd = 3.9f; this.DrawRadiusArc(partsGr, radius);
+            pointFxxyy.X = pointFx0y0.X - ky * 0.5f; radius = kx + ky * 0.5f; arcEnd = 3.96f; this.DrawRadiusArc(partsGr, radius);
             // The center must be back at the origin before CalcSpring. Its first-point test
             // compares Y against pointFx0y0.Y.
             pointFxxyy = pointFx0y0;
@@ -540,11 +540,11 @@ namespace _3DPartsDraw
             // After CalcSpring, arcEnd holds the end angle of the last end turn. The final tilted
             // ellipse is placed there so it meets the end of the drawn helix. pointFxxyy has been
             // lowered by the helix, so this ellipse sits at the bottom.
-            double ki = arcEnd; pointFXY.X = (float)(kx * System.Math.Cos(ki));
-            pointFXY.Y = (float)(kx * System.Math.Sin(ki) * (double)(arcScale)); this.DrawPixel(partsGr);
+            pointFXY.X = (float)(kx * System.Math.Cos(arcEnd));
+            pointFXY.Y = (float)(kx * System.Math.Sin(arcEnd) * (double)(arcScale)); this.DrawPixel(partsGr);
             pointFxxyy.X += pointFXY.X; pointFxxyy.Y += pointFXY.Y;
-            kDXYZ = ky; arcStart = 0.0d; arcEnd = 6.289999961853027d; TiltAngle = 1.0499999523162842d;
-            this.DrawRadiusArc(partsGr, kDXYZ); TiltAngle = 0.0d;
+            radius = ky; arcStart = 0.0d; arcEnd = 6.29f; TiltAngle = 1.05f;
+            this.DrawRadiusArc(partsGr, radius); TiltAngle = 0.0d;
         }
         #endregion
     }

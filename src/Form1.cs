@@ -311,37 +311,37 @@ namespace _3DPartsDraw {
             int _size_x = 210;
             int _size_y = 297;
             Bitmap myBitmap = new Bitmap(this.drawPicture.Size.Width, this.drawPicture.Size.Height);
-            Pen linePen;
+            Pen gridPen;
             myBitmap.SetResolution(100, 100);
-            Brush BBtb = new SolidBrush(Color.White);
-            Pen print_black = new Pen(Color.RoyalBlue, 0.1f);
-            print_black.DashStyle = DashStyle.DashDot;
+            Brush whiteBrush = new SolidBrush(Color.White);
+            Pen print_blue = new Pen(Color.RoyalBlue, 0.1f);
+            print_blue.DashStyle = DashStyle.DashDot;
             Pen print_red = new Pen(Color.Red, 0.1f);
-            Graphics HPG = Graphics.FromImage(myBitmap);
+            Graphics g = Graphics.FromImage(myBitmap);
             // Size in pixels is (210 + 5) mm times dpi over 25.4; at 100 dpi the width is 846 and
             // the height (297 + 5) gives 1188.
-            this.drawPicture.Width = (Int32)((_size_x + 5) * HPG.DpiX / 25.4F);
-            this.drawPicture.Height = (Int32)((_size_y + 5) * HPG.DpiY / 25.4F);
+            this.drawPicture.Width = (Int32)((_size_x + 5) * g.DpiX / 25.4F);
+            this.drawPicture.Height = (Int32)((_size_y + 5) * g.DpiY / 25.4F);
             // undoPicture must keep the same size as drawPicture so both images line up pixel for
             // pixel.
             this.undoPicture.Width = this.drawPicture.Width;
             this.undoPicture.Height = this.drawPicture.Height;
             // The bitmap is created again because the first one was made at the old box size,
             // before the resize above.
-            HPG.Dispose();
+            g.Dispose();
             myBitmap.Dispose();
             myBitmap = new Bitmap(this.drawPicture.Size.Width, this.drawPicture.Size.Height);
             myBitmap.SetResolution(100, 100);
-            HPG = Graphics.FromImage(myBitmap);
+            g = Graphics.FromImage(myBitmap);
             // Despite the names this is the pixel width times dpi over 25.4, giving a limit of
             // 3330 for an 846 pixel box; it only bounds the fill and the grid loop and is larger
             // than the visible sheet.
-            float hp_width = (int)(myBitmap.Width * HPG.DpiX / 25.4F);
-            float hp_height = (int)(myBitmap.Height * HPG.DpiY / 25.4F);
-            HPG.FillRectangle(BBtb, 0, 0, hp_width, hp_height);
-            HPG.PageUnit = GraphicsUnit.Millimeter;
-            HPG.PageScale = 0.25F;
-            if (onMono) HPG.ScaleTransform(0.25F, 0.25F);  //MonoはPageScaleを反映しないため
+            float hp_width = (int)(myBitmap.Width * g.DpiX / 25.4F);
+            float hp_height = (int)(myBitmap.Height * g.DpiY / 25.4F);
+            g.FillRectangle(whiteBrush, 0, 0, hp_width, hp_height);
+            g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageScale = 0.25F;
+            if (onMono) g.ScaleTransform(0.25F, 0.25F);  //MonoはPageScaleを反映しないため
 
             //グリッドを描く
             int draw_y = 0;
@@ -349,33 +349,33 @@ namespace _3DPartsDraw {
             for (int draw_x = 0; draw_x <= hp_width; draw_x += 4) {
                 //20mmごとに線の色を変える
                 if (draw_x % 20 == 0) {
-                    linePen = new Pen(Color.LightSkyBlue, 0.1f);
+                    gridPen = new Pen(Color.LightSkyBlue, 0.1f);
                 } else {
-                    linePen = new Pen(Color.Lavender, 0.1f);
+                    gridPen = new Pen(Color.Lavender, 0.1f);
                 }
                 // Checked after the 20 test so it overrides it; 40 units is every 10 mm, drawn
                 // pink.
                 if (draw_x % 40 == 0) {
-                    linePen.Dispose();
-                    linePen = new Pen(Color.LightPink, 0.1f);
+                    gridPen.Dispose();
+                    gridPen = new Pen(Color.LightPink, 0.1f);
                 }
-                HPG.DrawLine(linePen, draw_x, 0F, draw_x, hp_height);
+                g.DrawLine(gridPen, draw_x, 0F, draw_x, hp_height);
                 // Horizontal lines share the vertical loop counter, so both directions run up to
                 // the same hp_width limit.
-                HPG.DrawLine(linePen, 0F, draw_y, hp_width, draw_y);
-                linePen.Dispose();
+                g.DrawLine(gridPen, 0F, draw_y, hp_width, draw_y);
+                gridPen.Dispose();
                 draw_y += 4;
             }
             //A4の外枠用矩形の描写
-            HPG.DrawRectangle(print_black, 0, 0, _size_x * 4, _size_y * 4);
+            g.DrawRectangle(print_blue, 0, 0, _size_x * 4, _size_y * 4);
             // PrintableArea is in hundredths of an inch and is drawn as is with these page units,
             // so the red rectangle follows the printer's margin values only in proportion.
-            HPG.DrawRectangles(print_red, new[] { printDocument.DefaultPageSettings.PrintableArea });
+            g.DrawRectangles(print_red, new[] { printDocument.DefaultPageSettings.PrintableArea });
             drawPicture.BackgroundImage = myBitmap;
             undoPicture.BackgroundImage = myBitmap;
-            HPG.Dispose();
-            BBtb.Dispose();
-            print_black.Dispose();
+            g.Dispose();
+            whiteBrush.Dispose();
+            print_blue.Dispose();
             print_red.Dispose();
         }
     }

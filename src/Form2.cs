@@ -72,10 +72,9 @@ namespace _3DPartsDraw
             // point to a pixel; the +0.25 shifts the cut-off, e.g. e.X = 11 gives 2.75 + 0.25 = 3.
             int x = (int)Math.Floor(e.X / 4.0f + 0.25f);
             int y = (int)Math.Floor(e.Y / 4.0f + 0.25f);
-            Image bg = erasePictureBox.Image;
             // SetPixel works on a fresh copy, so the image stored for undo stays untouched by this
             // stroke.
-            Bitmap bmp = new Bitmap(bg);
+            Bitmap bmp = new Bitmap(erasePictureBox.Image);
 
             // A point outside the bitmap makes SetPixel throw; it is ignored, and eraseCount only
             // grows for a point that was really set.
@@ -116,8 +115,7 @@ namespace _3DPartsDraw
 
                 int x = (int)Math.Floor(e.X / 4.0f + 0.25f);
                 int y = (int)Math.Floor(e.Y / 4.0f + 0.25f);
-                Image bg = erasePictureBox.Image;
-                Bitmap bmp = new Bitmap(bg);
+                Bitmap bmp = new Bitmap(erasePictureBox.Image);
 
                 try
                 {
