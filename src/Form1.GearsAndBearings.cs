@@ -328,13 +328,13 @@ namespace _3DPartsDraw
             double l10;
             // g is the chord between neighbouring teeth, 2·r·sin(π/N), with N = Length. For
             // example, DeltaLength 100 and Length 20 give dl5 50, g ≈ 15.6 and we ≈ 7.8.
-            double g = dl5 * Math.Sin(3.1419999599456787 / Length) * 2;
+            double g = dl5 * Math.Sin(3.142f / Length) * 2;
             double we = 0.5 * g;
             // r1 and r2 are the two radii of the tooth outline, 20% and 7% of the pitch beyond the
             // pitch radius. rw is the roller seat radius, 30% of the pitch.
-            double r1 = dl5 + 0.20000000298023224 * g;
-            double r2 = dl5 + 0.07000000029802322 * g;
-            double rw = 0.30000001192092896 * g;
+            double r1 = dl5 + 0.2f * g;
+            double r2 = dl5 + 0.07f * g;
+            double rw = 0.3f * g;
             // The pitch and width are shown rounded to one decimal. The drawing keeps the
             // unrounded values.
             double g3 = Math.Round(g, 1);
@@ -350,8 +350,8 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
             float R = (float)dn5;
-            arcStart = 0.30000001192092896;
-            arcEnd = 2.8399999141693115;
+            arcStart = 0.3f;
+            arcEnd = 2.84f;
             DrawRadiusArc(partsGr, R);
             pointFXY.X = 0;
             pointFXY.Y = (float)dl5;
@@ -359,7 +359,7 @@ namespace _3DPartsDraw
             pointFXY.Y = 0;
             DrawLine(partsGr);
             pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
-            arcEnd = 6.583000183105469;
+            arcEnd = 6.583f;
             DrawRadiusArc(partsGr, R);
             pointFXY.X = (float)(-10 / scope);
             pointFXY.Y = 0;
@@ -372,11 +372,11 @@ namespace _3DPartsDraw
             pointFxxyy = pointFx0y0;
             // This draws one tooth per 2π/Length. It sweeps from 0.7 rad down to -3.64 rad, which
             // covers only the front-visible part of the rim.
-            for (double j = 0.699999988079071; j >= -3.640000104904175; j += -6.2829999923706055 / Length)
+            for (double j = 0.7f; j >= -3.64f; j += -6.283f / Length)
             {
                 R = (float)r2;
-                l10 = -2.200000047683716 / Length;
-                if (j == 0.699999988079071) {
+                l10 = -2.2f / Length;
+                if (j == 0.7f) {
                     pointFXY.X = (float)(R * Math.Cos(j + l10));
                     pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                     DrawPixel(partsGr);
@@ -387,28 +387,28 @@ namespace _3DPartsDraw
                 }
                 // The tooth tip corners are drawn raised by 20% of the width, so the tooth shows a
                 // bevel toward the face.
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * we * cos);
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * we * cos);
                 R = (float)r1;
-                l10 = -2.8299999237060547 / Length;
+                l10 = -2.83f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
-                l10 = -3.4600000381469727 / Length;
+                l10 = -3.46f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
                 pointFxxyy.Y = pointFx0y0.Y;
                 R = (float)r2;
-                l10 = -4.079999923706055 / Length;
+                l10 = -4.08f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
                 // The centre moves onto the pitch circle between teeth, so that the roller seat
                 // arc is drawn about that point.
-                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.2829999923706055 / Length)));
-                pointFxxyy.Y = (float)(pointFx0y0.Y + dl5 * Math.Sin((j - 6.2829999923706055 / Length)) * sin);
+                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.283f / Length)));
+                pointFxxyy.Y = (float)(pointFx0y0.Y + dl5 * Math.Sin((j - 6.283f / Length)) * sin);
                 // ＜　ローラー径　＞
-                for (double i = 2.200000047683716 + j; i <= 3.8499999046325684 + j; i += 0.10000000149011612 + 0.5 / rw / scope)
+                for (double i = 2.2f + j; i <= 3.85f + j; i += 0.1f + 0.5 / rw / scope)
                 {
                     pointFXY.X = (float)(rw * Math.Cos(i));
                     pointFXY.Y = (float)(rw * Math.Sin(i) * sin);
@@ -421,12 +421,12 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
             // ＜　歯先径　＞
-            for (double j = 0.699999988079071; j >= -5.599999904632568; j += -6.2829999923706055 / Length)
+            for (double j = 0.7f; j >= -5.6f; j += -6.283f / Length)
             {
                 pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
                 R = (float)r2;
-                l10 = -2.200000047683716 / Length;
-                if (j == 0.699999988079071) {
+                l10 = -2.2f / Length;
+                if (j == 0.7f) {
                     pointFXY.X = (float)(R * Math.Cos(j + l10));
                     pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                     DrawPixel(partsGr);
@@ -435,26 +435,26 @@ namespace _3DPartsDraw
                     pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                     DrawLine(partsGr);
                 }
-                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.800000011920929 * we * cos);
+                pointFxxyy.Y = (float)(pointFx0y0.Y + 0.8f * we * cos);
                 R = (float)r1;
-                l10 = -2.8299999237060547 / Length;
+                l10 = -2.83f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
-                l10 = -3.4600000381469727 / Length;
+                l10 = -3.46f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
                 pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos);
                 R = (float)r2;
-                l10 = -4.079999923706055 / Length;
+                l10 = -4.08f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawLine(partsGr);
-                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.2829999923706055 / Length)));
-                pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos + dl5 * Math.Sin((j - 6.2829999923706055 / Length)) * sin);
+                pointFxxyy.X = (float)(pointFx0y0.X + dl5 * Math.Cos((j - 6.283f / Length)));
+                pointFxxyy.Y = (float)(pointFx0y0.Y + we * cos + dl5 * Math.Sin((j - 6.283f / Length)) * sin);
                 // ＜　ローラー径　＞
-                for (double i = 2.200000047683716 + j; i <= 3.8499999046325684 + j; i += 0.10000000149011612 + 0.5 / rw / scope)
+                for (double i = 2.2f + j; i <= 3.85f + j; i += 0.1f + 0.5 / rw / scope)
                 {
                     pointFXY.X = (float)(rw * Math.Cos(i));
                     pointFXY.Y = (float)(rw * Math.Sin(i) * sin);
@@ -463,23 +463,23 @@ namespace _3DPartsDraw
                 pointFxxyy = pointFx0y0;
             }
             pointFxxyy.X = pointFx0y0.X;
-            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.20000000298023224 * we * cos);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + 0.2f * we * cos);
             R = (float)r1;
             // These are the vertical edges at both tip corners of each visible tooth. Each spans
             // 60% of the width, from the 20% bevel to the 80% bevel.
-            for (double j = 0.699999988079071; j >= -3.640000104904175; j += -6.2829999923706055 / Length)
+            for (double j = 0.7f; j >= -3.64f; j += -6.283f / Length)
             {
-                l10 = -2.8299999237060547 / Length;
+                l10 = -2.83f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawPixel(partsGr);
-                pointFXY.Y += (float)(0.6000000238418579 * we * cos);
+                pointFXY.Y += (float)(0.6f * we * cos);
                 DrawLine(partsGr);
-                l10 = -3.4600000381469727 / Length;
+                l10 = -3.46f / Length;
                 pointFXY.X = (float)(R * Math.Cos(j + l10));
                 pointFXY.Y = (float)(R * Math.Sin(j + l10) * sin);
                 DrawPixel(partsGr);
-                pointFXY.Y += (float)(0.6000000238418579 * we * cos);
+                pointFXY.Y += (float)(0.6f * we * cos);
                 DrawLine(partsGr);
             }
         }
@@ -619,7 +619,7 @@ namespace _3DPartsDraw
 
         public void ThrustBall(Graphics partsGr)
         {
-            double me = 0.8165000081062317;
+            double me = 0.8165f;
             double r1, rs;
             double r, i, ij, i2;
             float iA, ws, wa, iO, W, rr1, rw, iE;
@@ -660,72 +660,72 @@ namespace _3DPartsDraw
                 n0 = 15;
             }
             i = Depth * 0.5;
-            i2 = i + 0.3499999940395355 * r1;
-            ij = i - 0.3499999940395355 * r1;
+            i2 = i + 0.35f * r1;
+            ij = i - 0.35f * r1;
 
             //＜　芯　径　＞
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             iA = wa;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, iA);
             pointFxxyy.Y -= (float)(0.06f * iE * me);
             iA = ws;
             arcStart = 2;
-            arcEnd = 7.420000076293945;
+            arcEnd = 7.42f;
             DrawRadiusArc(partsGr, iA);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             iA = rw;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, iA);
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
             iA = iE;
-            arcStart = -0.07000000029802322;
-            arcEnd = 3.8420000076293945;
+            arcStart = -0.07f;
+            arcEnd = 3.842f;
             DrawRadiusArc(partsGr, iA);
             pointFxxyy.Y = (float)(pointFx0y0.Y + rs * me);
             iA = ws;
-            arcStart = 3.1419999599456787;
-            arcEnd = 6.2829999923706055;
+            arcStart = 3.142f;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, iA);
             pointFxxyy.Y = pointFx0y0.Y;
             iA = iE;
-            arcStart = 0.5199999809265137;
-            arcEnd = 2.619999885559082;
+            arcStart = 0.52f;
+            arcEnd = 2.62f;
             DrawRadiusArc(partsGr, iA);
             //ベアリング部
             iO = (float)(rr1 + 0.35 * r1);
             W = (float)(rr1 - 0.35 * r1);
             pointFxxyy.Y = (float)(pointFx0y0.Y + i2 * me);
             iA = ws;
-            arcStart = 3.0399999618530273;
-            arcEnd = 6.293000221252441;
+            arcStart = 3.04f;
+            arcEnd = 6.293f;
             DrawRadiusArc(partsGr, iA);
             iA = iE;
-            arcStart = 0.2199999988079071;
-            arcEnd = 2.9200000762939453;
+            arcStart = 0.22f;
+            arcEnd = 2.92f;
             DrawRadiusArc(partsGr, iA);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ij * me);
             DrawRadiusArc(partsGr, iA);
             iA = W;
             DrawRadiusArc(partsGr, iA);
             iA = iO;
-            arcStart = 3.3399999141693115;
-            arcEnd = 6.079999923706055;
+            arcStart = 3.34f;
+            arcEnd = 6.08f;
             DrawRadiusArc(partsGr, iA);
             iA = ws;
             arcStart = 3;
-            arcEnd = 6.420000076293945;
+            arcEnd = 6.42f;
             DrawRadiusArc(partsGr, iA);
             //ローネ穴
             rowCentre.X = pointFx0y0.X;
             rowCentre.Y = (float)(pointFx0y0.Y + i * me);
-            arcStart = 3.0399999618530273;
-            arcEnd = 6.380000114440918;
+            arcStart = 3.04f;
+            arcEnd = 6.38f;
             arcScale = 1;
-            for (double i1 = 1.5709999799728394; i1 <= 7.849999904632568; i1 += 6.283f / n0)
+            for (double i1 = 1.571f; i1 <= 7.85f; i1 += 6.283f / n0)
             {
                 iA = (float)(r1 * 0.5);
                 pointFxxyy.X = (float)(rowCentre.X + rr1 * Math.Cos(i1));
@@ -736,7 +736,7 @@ namespace _3DPartsDraw
 
         public void RadialRoller(Graphics partsGr)
         {
-            double me = 0.8165000081062317;
+            double me = 0.8165f;
             double r, rs, ih;
             float dl5, iT;
             float ir, is1, iO, iY, iU, W;
@@ -776,42 +776,42 @@ namespace _3DPartsDraw
             }
             // The roller row sits at 85% of Depth. iO and is1 bound the race at 0.4 roller
             // diameters either side of iY.
-            double g = Depth * 0.8500000238418579;
-            iO = (float)(iY + 0.4000000059604645 * rs);
-            is1 = (float)(iY - 0.4000000059604645 * rs);
+            double g = Depth * 0.85f;
+            iO = (float)(iY + 0.4f * rs);
+            is1 = (float)(iY - 0.4f * rs);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             ir = iT;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, ir);
             pointFxxyy.Y -= (float)(0.06f * W * me);
             ir = dl5;
             arcStart = 2;
-            arcEnd = 7.420000076293945;
+            arcEnd = 7.42f;
             DrawRadiusArc(partsGr, ir);
 
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             ir = iU;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, ir);
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
             ir = W;
-            arcStart = -0.07000000029802322;
-            arcEnd = 3.8420000076293945;
+            arcStart = -0.07f;
+            arcEnd = 3.842f;
             DrawRadiusArc(partsGr, ir);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
             ir = dl5;
-            arcStart = 3.1419999599456787;
-            arcEnd = 6.2829999923706055;
+            arcStart = 3.142f;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, ir);
 
             pointFxxyy.Y = pointFx0y0.Y;
             ir = W;
-            arcStart = 0.5199999809265137;
-            arcEnd = 2.619999885559082;
+            arcStart = 0.52f;
+            arcEnd = 2.62f;
             DrawRadiusArc(partsGr, ir);
 
             // Each side silhouette is drawn as one vertical line at ±dl5 between the lower and the
@@ -828,30 +828,30 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             ir = iO;
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, ir);
             ir = is1;
             DrawRadiusArc(partsGr, ir);
             pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
             ir = is1;
-            arcStart = 3.1419999599456787;
+            arcStart = 3.142f;
             DrawRadiusArc(partsGr, ir);
             ir = iO;
             arcStart = 0;
-            arcEnd = 3.140000104904175;
+            arcEnd = 3.14f;
             DrawRadiusArc(partsGr, ir);
 
             //ローネ穴
             rowCentre.X = pointFx0y0.X;
             rowCentre.Y = (float)(pointFx0y0.Y + g * me);
 
-            for (double ij = 1.5709999799728394; ij <= 7.849999904632568; ij += 6.283f / n)
+            for (double ij = 1.571f; ij <= 7.85f; ij += 6.283f / n)
             {
                 ir = (float)(rs * 0.5);
                 pointFxxyy.X = (float)(rowCentre.X + iY * Math.Cos(ij));
                 pointFxxyy.Y = (float)(rowCentre.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
                 arcStart = 0;
-                arcEnd = 6.2829999923706055;
+                arcEnd = 6.283f;
                 DrawRadiusArc(partsGr, ir);
                 pointFXY.Y -= (float)(rs * 0.5);
                 DrawLine(partsGr);
@@ -908,13 +908,13 @@ namespace _3DPartsDraw
         // iP:ころ列半径 ir:上面のころ半径 n:ころ数 dr:下端での細り sl:ころ側線の長さ
         private void RollerBody(Graphics partsGr, float iP, float ir, int n, float dr, float sl)
         {
-            double me = 0.8165000081062317;
+            double me = 0.8165f;
             float dl5 = (float)(DeltaLength * 0.5);
             float W = (float)(Length * 0.5);
             double r = (double)(Depth - W * 0.06f);
             double ih = W * 0.06f;
-            double g = Depth * 0.8500000238418579;
-            arcScale = (float)Math.Sin(0.6154090762138367);
+            double g = Depth * 0.85f;
+            arcScale = (float)Math.Sin(0.6154091f);
             //基本寸法
             pointFXY.X = (float)(10 / scope);
             pointFXY.Y = 0;
@@ -933,27 +933,27 @@ namespace _3DPartsDraw
             //外輪・内輪
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, dl5 - 0.06f * W);
             pointFxxyy.Y -= (float)(0.06f * W * me);
             arcStart = 2;
-            arcEnd = 7.420000076293945;
+            arcEnd = 7.42f;
             DrawRadiusArc(partsGr, dl5);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, W * 1.06f);
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
-            arcStart = -0.07000000029802322;
-            arcEnd = 3.8420000076293945;
+            arcStart = -0.07f;
+            arcEnd = 3.842f;
             DrawRadiusArc(partsGr, W);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
-            arcStart = 3.1419999599456787;
-            arcEnd = 6.2829999923706055;
+            arcStart = 3.142f;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, dl5);
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 0.5199999809265137;
-            arcEnd = 2.619999885559082;
+            arcStart = 0.52f;
+            arcEnd = 2.62f;
             DrawRadiusArc(partsGr, W);
             pointFXY.X = -dl5;
             pointFXY.Y = (float)(ih * me);
@@ -967,23 +967,23 @@ namespace _3DPartsDraw
             //ころ列の溝
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
-            arcEnd = 6.2829999923706055;
+            arcEnd = 6.283f;
             DrawRadiusArc(partsGr, iP + 0.8f * ir);
             DrawRadiusArc(partsGr, iP - 0.8f * ir);
             pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
-            arcStart = 3.1419999599456787;
+            arcStart = 3.142f;
             DrawRadiusArc(partsGr, iP - 0.8f * ir);
             arcStart = 0;
-            arcEnd = 3.140000104904175;
+            arcEnd = 3.14f;
             DrawRadiusArc(partsGr, iP + 0.8f * ir);
             //ころ
             float gY = pointFxxyy.Y;
-            for (double ij = 1.5709999799728394; ij <= 7.849999904632568; ij += 6.283f / n)
+            for (double ij = 1.571f; ij <= 7.85f; ij += 6.283f / n)
             {
                 pointFxxyy.X = (float)(pointFx0y0.X + iP * Math.Cos(ij));
                 pointFxxyy.Y = (float)(gY + iP * Math.Sin(ij) * arcScale);
                 arcStart = 0;
-                arcEnd = 6.2829999923706055;
+                arcEnd = 6.283f;
                 DrawRadiusArc(partsGr, ir);
                 pointFXY.X = ir - dr;
                 pointFXY.Y = -sl;

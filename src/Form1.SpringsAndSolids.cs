@@ -192,7 +192,7 @@ namespace _3DPartsDraw
         {
             // This tilt is reused below both as a vertical scale and as the argument to Math.Cos
             // when giving the height.
-            arcScale = Math.Sin(0.6154090762138367);
+            arcScale = Math.Sin(0.6154091f);
             pointFXY.X = (float)DeltaLength;
             DrawPixel(partsGr);
             // Depth sets the number of segments: a step of 2π / Depth over half a circle gives
@@ -213,7 +213,7 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Length * Math.Cos(arcScale));
             pointFXY.X = (float)DeltaLength;
             DrawPixel(partsGr);
-            for (double angle = 0.0; angle <= 6.283185307179586; angle += 6.28f / Depth)
+            for (double angle = 0.0; angle <= 2 * Math.PI; angle += 6.28f / Depth)
             {
                 pointFXY.X = (float)(DeltaLength * Math.Cos(angle));
                 pointFXY.Y = (float)(DeltaLength * Math.Sin(angle) * arcScale);
@@ -228,7 +228,7 @@ namespace _3DPartsDraw
         /// </summary>
         public void PolygonPyramid(Graphics partsGr)
         {
-            arcScale = (float)Math.Sin(0.6154090762138367);
+            arcScale = (float)Math.Sin(0.6154091f);
             float height = (float)(Length * Math.Cos(arcScale));
             // The loop sweeps two full turns. Only the first turn starts a new stroke at the apex,
             // so the first turn draws the generator lines and the second traces the base ellipse.
@@ -252,8 +252,8 @@ namespace _3DPartsDraw
         /// </summary>
         public void Collar(Graphics partsGr)
         {
-            arcScale = (float)Math.Sin(0.6154090762138367);
-            double cosTilt = (float)Math.Cos(0.6154090762138367);
+            arcScale = (float)Math.Sin(0.6154091f);
+            double cosTilt = (float)Math.Cos(0.6154091f);
             double height = Length * cosTilt;
             smoothOff = true;
             pointFXY.X = (float)(-0.2f * DeltaLength);
@@ -274,8 +274,8 @@ namespace _3DPartsDraw
             pointFXY.Y = (float)height;
             DrawPixel(partsGr);
             float radius = (float)(DeltaLength * 0.5);
-            arcStart = 3.141592653589793;
-            arcEnd = 6.283185307179586;
+            arcStart = Math.PI;
+            arcEnd = 2 * Math.PI;
             // The angle step shrinks as the on-screen radius grows, so large arcs stay smooth. For
             // example, radius × scope = 10 gives 0.05 + 0.4 / 10.05 ≈ 0.09 rad. A tiny radius
             // gives up to 0.05 + 0.4 / 0.05 = 8.05 rad, so only a few points are drawn.
@@ -364,12 +364,12 @@ namespace _3DPartsDraw
         /// </summary>
         public void CutCone(Graphics partsGr)
         {
-            arcScale = (float)Math.Sin(0.6154090762138367);
-            double height = Depth * Math.Cos(0.6154090762138367);
+            arcScale = (float)Math.Sin(0.6154091f);
+            double height = Depth * Math.Cos(0.6154091f);
             // 底面（手前半分）
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 3.141592653589793;
-            arcEnd = 6.283185307179586;
+            arcStart = Math.PI;
+            arcEnd = 2 * Math.PI;
             DrawRadiusArc(partsGr, (float)DeltaLength);
             // 右の稜線
             pointFXY.X = (float)Length;
@@ -398,18 +398,18 @@ namespace _3DPartsDraw
         {
             float halfDelta = (float)(DeltaLength * 0.5);
             float halfLength = (float)(Length * 0.5);
-            double tilt = 0.6154090762138367;
+            double tilt = 0.6154091f;
             double depthHeight = Depth * Math.Cos(tilt);
             double secondaryHeight = SecondaryLength * Math.Cos(tilt);
             pointFxxyy.Y = pointFx0y0.Y + (float)depthHeight;
             float radius = halfLength;
             arcStart = 0.0;
-            arcEnd = 6.283185307179586;
+            arcEnd = 2 * Math.PI;
             DrawRadiusArc(partsGr, radius);
             pointFxxyy.Y = (float)(pointFx0y0.Y + secondaryHeight);
             // Because arcEnd is below arcStart, the step becomes negative and the backward loop
             // draws the lower half of the ellipse.
-            arcEnd = -3.141592653589793;
+            arcEnd = -Math.PI;
             double step = 0.05f + 0.4f / (radius * scope + 0.05f);
             double angle = arcStart;
             if (arcStart > arcEnd)
@@ -679,8 +679,8 @@ namespace _3DPartsDraw
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
             // Each corner arc covers its own angle range, so the four arcs together close the
             // rounded outline.
-            arcStart = 3.6644997596740723;
-            arcEnd = 5.758499622344971;
+            arcStart = 3.6644998f;
+            arcEnd = 5.7584996f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             pointFXY.X = cornerB.X;
             pointFXY.Y = cornerB.Y;
@@ -689,8 +689,8 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-            arcStart = 2.0939998626708984;
-            arcEnd = 4.187999725341797;
+            arcStart = 2.0939999f;
+            arcEnd = 4.1879997f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             pointFXY.X = cornerC.X;
             pointFXY.Y = cornerC.Y;
@@ -699,8 +699,8 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-            arcStart = 0.5234999656677246;
-            arcEnd = 2.617499828338623;
+            arcStart = 0.52349997f;
+            arcEnd = 2.6174998f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             pointFXY.X += (float)(widthX - cornerX * 0.82);
             pointFXY.Y -= (float)(widthY - cornerY / 0.82);
@@ -709,8 +709,8 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-            arcStart = -1.0469999313354492;
-            arcEnd = 1.0469999313354492;
+            arcStart = -1.0469999f;
+            arcEnd = 1.0469999f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             // The origin is reset to the cursor before the lower outline is drawn, so the offsets
             // below are measured from the part's anchor again.
@@ -754,8 +754,8 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-            arcStart = 3.6644997596740723;
-            arcEnd = 5.758499622344971;
+            arcStart = 3.6644998f;
+            arcEnd = 5.7584996f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             pointFXY.X = cornerB.X;
             pointFXY.Y = cornerB.Y;
@@ -766,8 +766,8 @@ namespace _3DPartsDraw
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
             // Only a partial arc is drawn at the lower corners, since the rest of the curve is on
             // the hidden side.
-            arcStart = 3.1409997940063477;
-            arcEnd = 4.187999725341797;
+            arcStart = 3.1409998f;
+            arcEnd = 4.1879997f;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
             pointFx0y0.X = (float)cursorX;
             pointFx0y0.Y = (float)cursorY;
@@ -788,7 +788,7 @@ namespace _3DPartsDraw
             pointFxxyy.X = pointFx0y0.X;
             pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
             pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-            arcStart = -1.0469999313354492;
+            arcStart = -1.0469999f;
             arcEnd = 0.0;
             DrawRadiusArc(partsGr, (float)SecondaryLength);
         }

@@ -297,80 +297,80 @@ namespace _3DPartsDraw
         public void SpindleStopRing(Graphics partsGr)
         {
             // Ring thickness, same rule as in EstopRing with a 0.7 base.
-            float kx = (float)(0.699999988079071 / scope + 0.029999999329447746d * Diameter); pointFxxyy.Y = pointFx0y0.Y + kx;
-            float kT = (float)(0.5d * Diameter); arcStart = -0.699999988079071d;arcEnd = 5.409999847412109d; arcScale = 0.5770000219345093f;
+            float kx = (float)(0.7f / scope + 0.03f * Diameter); pointFxxyy.Y = pointFx0y0.Y + kx;
+            float kT = (float)(0.5d * Diameter); arcStart = -0.7f;arcEnd = 5.41f; arcScale = 0.577f;
             this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 0.05000000074505806d; arcEnd = 3.0999999046325684d; this.DrawRadiusArc(partsGr, kT);
+            arcStart = 0.05f; arcEnd = 3.1f; this.DrawRadiusArc(partsGr, kT);
             // The outer circle's center is moved slightly left and down, which makes the ring
             // wider on one side.
-            pointFxxyy.X = (float)(pointFx0y0.X - 0.024700000882148743d * Diameter);
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kx + 0.014299999922513962d * Diameter);
-            kT = (float)(0.574999988079071 * Diameter);
-            arcStart = -0.3799999952316284d; arcEnd = 5.099999904632568d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.X = (float)(pointFx0y0.X - 0.0247f * Diameter);
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx + 0.0143f * Diameter);
+            kT = (float)(0.575f * Diameter);
+            arcStart = -0.38f; arcEnd = 5.1f; this.DrawRadiusArc(partsGr, kT);
             pointFxxyy.Y = pointFx0y0.Y;
-            arcStart = 3.141592653589793d; this.DrawRadiusArc(partsGr, kT);
-            arcStart = -0.20000000298023224d; arcEnd = 0d; this.DrawRadiusArc(partsGr, kT);
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(0.550000011920929d));
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter * 
-                System.Math.Sin(0.550000011920929d) * (double)(arcScale));
-            kT = (float)(0.029999999329447746d * Diameter);
+            arcStart = System.Math.PI; this.DrawRadiusArc(partsGr, kT);
+            arcStart = -0.2f; arcEnd = 0d; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6f * Diameter * System.Math.Cos(0.55f));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6f * Diameter * 
+                System.Math.Sin(0.55f) * (double)(arcScale));
+            kT = (float)(0.03f * Diameter);
             // The hole radius follows 3% of the diameter but stays within 0.6 to 1.5. A diameter
             // of 10 gives 0.6 and a diameter of 100 gives 1.5.
             if (kT < 0.6f) { kT = 0.6f; } else if (kT > 1.5f) { kT = 1.5f; }
-            arcStart = 0d; arcEnd = 6.2831854820251465d; this.DrawRadiusArc(partsGr, kT);
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(1.0099999904632568d));
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter *
-                System.Math.Sin(1.0099999904632568d) * (double)(arcScale));
+            arcStart = 0d; arcEnd = 6.2831855f; this.DrawRadiusArc(partsGr, kT);
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6f * Diameter * System.Math.Cos(1.01f));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6f * Diameter *
+                System.Math.Sin(1.01f) * (double)(arcScale));
             this.DrawRadiusArc(partsGr, kT);
-            pointFXY.X = (float)(-0.11999999731779099d * Diameter); pointFXY.Y = 0.01f; this.DrawPixel(partsGr);
+            pointFXY.X = (float)(-0.12f * Diameter); pointFXY.Y = 0.01f; this.DrawPixel(partsGr);
             // Radius of the lug curve, capped at 5 so large rings do not get oversized lugs.
-            kT = (float)(0.09000000357627869d * Diameter); if (kT > 5.0f) { kT = 5.0f; }
-            arcStart = 4.099999904632568d; arcEnd = 6.889999866485596d;
-            for (double k = arcStart; k <= arcEnd; k += 0.30000001192092896d)
+            kT = (float)(0.09f * Diameter); if (kT > 5.0f) { kT = 5.0f; }
+            arcStart = 4.1f; arcEnd = 6.89f;
+            for (double k = arcStart; k <= arcEnd; k += 0.3f)
             {
                 // Snaps the last step onto arcEnd so the curve ends exactly there. The next += 0.3
                 // then passes arcEnd and ends the loop.
-                if (arcEnd - k < 0.30000001192092896d) { k = arcEnd; }
+                if (arcEnd - k < 0.3f) { k = arcEnd; }
                 pointFXY.X = (float)(kT * System.Math.Cos(k));
                 pointFXY.Y = (float)(kT * System.Math.Sin(k) * arcScale);
                 this.DrawLine(partsGr);
             }
-            pointFXY.X = 0.0f; pointFXY.Y = (float)(0.11999999731779099d * Diameter * (double)(arcScale)); this.DrawLine(partsGr);
+            pointFXY.X = 0.0f; pointFXY.Y = (float)(0.12f * Diameter * (double)(arcScale)); this.DrawLine(partsGr);
             // The same curve is repeated one thickness lower for the underside of the lug. Its
             // shorter arcEnd hides the back part.
-            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.11999999731779099d * Diameter); pointFXY.Y = 0.01f;
+            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.12f * Diameter); pointFXY.Y = 0.01f;
             this.DrawPixel(partsGr);
-            arcStart = 4.099999904632568d; arcEnd = 6.300000190734863d;
-            for (double s = arcStart; s <= arcEnd; s += 0.30000001192092896d)
+            arcStart = 4.1f; arcEnd = 6.3f;
+            for (double s = arcStart; s <= arcEnd; s += 0.3f)
             {
-                if (arcEnd - s < 0.30000001192092896d) { s = arcEnd; }
+                if (arcEnd - s < 0.3f) { s = arcEnd; }
                 pointFXY.X = (float)(kT * System.Math.Cos(s));
                 pointFXY.Y = (float)(kT * System.Math.Sin(s) * arcScale);
                 this.DrawLine(partsGr);
             }
 
-            pointFxxyy.X = (float)(pointFx0y0.X + 0.6000000238418579d * Diameter * System.Math.Cos(0.550000011920929d));
-            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6000000238418579d * Diameter * 
-                System.Math.Sin(0.550000011920929d) * (double)(arcScale));
-            pointFXY.X = (float)(-0.12999999523162842d * Diameter); pointFXY.Y = 0.0f; this.DrawPixel(partsGr);
-            arcStart = 4.099999904632568d;arcEnd = 6.889999866485596d;
-            for (double a = arcStart; a <= arcEnd; a += 0.30000001192092896d)
+            pointFxxyy.X = (float)(pointFx0y0.X + 0.6f * Diameter * System.Math.Cos(0.55f));
+            pointFxxyy.Y = (float)(pointFx0y0.Y + kx - 0.6f * Diameter * 
+                System.Math.Sin(0.55f) * (double)(arcScale));
+            pointFXY.X = (float)(-0.13f * Diameter); pointFXY.Y = 0.0f; this.DrawPixel(partsGr);
+            arcStart = 4.1f;arcEnd = 6.89f;
+            for (double a = arcStart; a <= arcEnd; a += 0.3f)
             {
-                if (arcEnd - a < 0.30000001192092896d) { a = arcEnd; }
+                if (arcEnd - a < 0.3f) { a = arcEnd; }
                 pointFXY.X = (float)(kT * System.Math.Cos(a));
                 pointFXY.Y = (float)(kT * System.Math.Sin(a) * arcScale);
                 this.DrawLine(partsGr);
             }
-            pointFXY.X = (float)(-0.004999999888241291d * Diameter); 
-            pointFXY.Y = (float)(0.12999999523162842d * Diameter * arcScale);
+            pointFXY.X = (float)(-0.005f * Diameter); 
+            pointFXY.Y = (float)(0.13f * Diameter * arcScale);
             this.DrawLine(partsGr);
-            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.12999999523162842d * Diameter); pointFXY.Y = 0.0f;
+            pointFxxyy.Y -= kx; pointFXY.X = (float)(-0.13f * Diameter); pointFXY.Y = 0.0f;
             this.DrawPixel(partsGr);
-            arcStart = 4.099999904632568d;arcEnd = 6.2831854820251465d;
-            for (double b = arcStart; b <= arcEnd; b += 0.30000001192092896d)
+            arcStart = 4.1f;arcEnd = 6.2831855f;
+            for (double b = arcStart; b <= arcEnd; b += 0.3f)
             {
-                if (arcEnd - b < 0.30000001192092896d) { b = arcEnd; }
+                if (arcEnd - b < 0.3f) { b = arcEnd; }
                 pointFXY.X = (float)(kT * System.Math.Cos(b));
                 pointFXY.Y = (float)(kT * System.Math.Sin(b) * arcScale);
                 this.DrawLine(partsGr);
