@@ -865,7 +865,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// 円錐ころ軸受（表）：ころの大端側を上にする
         /// </summary>
-        public void ThrustRollerO(Graphics partsGr)
+        public void TaperRollerFront(Graphics partsGr)
         {
             TaperRoller(partsGr, 1f);
         }
@@ -873,7 +873,7 @@ namespace _3DPartsDraw
         /// <summary>
         /// 円錐ころ軸受（裏）：ころの小端側を上にする
         /// </summary>
-        public void ThrustRollerU(Graphics partsGr)
+        public void TaperRollerRear(Graphics partsGr)
         {
             TaperRoller(partsGr, -1f);
         }

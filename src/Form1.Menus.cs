@@ -486,7 +486,7 @@ namespace _3DPartsDraw
             TiltAngle = 0;
             arcStart = 0;
             arcEnd = 0;
-            ShankTopFactor = 0;
+            StartAngle = 0;
             EndAngle = 0;
             sign = 1;
             calcFlag = false;

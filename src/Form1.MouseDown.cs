@@ -715,13 +715,13 @@ namespace _3DPartsDraw
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        ThrustRollerO(g);
+                        TaperRollerFront(g);
                         break;
                     case "円錐ころ軸受(裏)":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
                         Length = (double)naikeiNumericUpDown.Value;
                         Depth = (double)nagasa3NumericUpDown.Value;
-                        ThrustRollerU(g);
+                        TaperRollerRear(g);
                         break;
                     case "針状ころ軸受":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -773,11 +773,11 @@ namespace _3DPartsDraw
                         break;
                     case "曲線":
                         DeltaLength = (double)gaikeiNumericUpDown.Value;
-                        ShankTopFactor = (double)arcStartNumeric.Value;
+                        StartAngle = (double)arcStartNumeric.Value;
                         EndAngle = (double)arcEndNumeric.Value;
                         // Equal start and end angles would give an empty arc, so the end angle is
                         // moved one degree forward.
-                        if (ShankTopFactor == EndAngle)
+                        if (StartAngle == EndAngle)
                         {
                             EndAngle += 1;
                         }
@@ -787,15 +787,15 @@ namespace _3DPartsDraw
                         if (EndAngle > 360)
                         {
                             EndAngle -= 1;
-                            ShankTopFactor -= 1;
+                            StartAngle -= 1;
                         }
                         // The adjusted angles are written back to the controls so the user sees
                         // the values actually used.
-                        arcStartNumeric.Value = (decimal)ShankTopFactor;
+                        arcStartNumeric.Value = (decimal)StartAngle;
                         arcEndNumeric.Value = (decimal)EndAngle;
                         // 0.017450 is an approximation of pi/180 used to convert degrees to
                         // radians. For example, 90 gives 1.5705.
-                        arcStart = ShankTopFactor * 0.017450f;
+                        arcStart = StartAngle * 0.017450f;
                         arcEnd = EndAngle * 0.017450f;
                         float radius = (float)DeltaLength;
                         DrawRadiusArc(g, radius);

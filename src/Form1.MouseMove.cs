@@ -69,7 +69,7 @@ namespace _3DPartsDraw
 			graphics.DrawLine(cursorPen, cursorX, 0, cursorX, bitmap.Height);
 			// The four guide passes share one pattern: a dot one step from the cursor, then a line
 			// after a second step, once for each diagonal quadrant.
-			linePen.Color = guidColor;
+			linePen.Color = guideColor;
 			pointFXY.X = (float)offsetX;
 			pointFXY.Y = (float)offsetY;
 			DrawPixel(graphics);
@@ -641,13 +641,13 @@ namespace _3DPartsDraw
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					ThrustRollerO(graphics);
+					TaperRollerFront(graphics);
 					break;
 				case "円錐ころ軸受(裏)":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
 					Length = (double)naikeiNumericUpDown.Value;
 					Depth = (double)nagasa3NumericUpDown.Value;
-					ThrustRollerU(graphics);
+					TaperRollerRear(graphics);
 					break;
 				case "針状ころ軸受":
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
@@ -677,11 +677,11 @@ namespace _3DPartsDraw
 					pointFxxyy.Y = (float)pointSize.Y - pointFx0y0.Y;
 					pointFx0y0.Y = pointFxxyy.Y;
 					DeltaLength = (double)gaikeiNumericUpDown.Value;
-					ShankTopFactor = (double)arcStartNumeric.Value;
+					StartAngle = (double)arcStartNumeric.Value;
 					EndAngle = (double)arcEndNumeric.Value;
 					// Equal start and end angles would give an empty arc, so the end is pushed one
 					// degree further.
-					if (ShankTopFactor == EndAngle)
+					if (StartAngle == EndAngle)
 					{
 						EndAngle += 1.0;
 					}
@@ -691,12 +691,12 @@ namespace _3DPartsDraw
 					if (EndAngle > 360.0)
 					{
 						EndAngle -= 1.0;
-						ShankTopFactor -= 1.0;
+						StartAngle -= 1.0;
 					}
 					// Writes the corrected angles back so the boxes show what is actually drawn.
-					arcStartNumeric.Value = (decimal)ShankTopFactor;
+					arcStartNumeric.Value = (decimal)StartAngle;
 					arcEndNumeric.Value = (decimal)EndAngle;
-					arcStart = ShankTopFactor * 0.01745f;
+					arcStart = StartAngle * 0.01745f;
 					arcEnd = EndAngle * 0.01745f;
 					rotary = (double)rotaryNumeric.Value * -0.01745f;
 					float radius = (float)DeltaLength;

@@ -144,10 +144,10 @@ namespace _3DPartsDraw
 			pointFxxyy.X -= halfLength.X;
 			pointFxxyy.Y -= halfLength.Y;
 			DrawPixel(partsGr);
-			ShankTopFactor = 120;
+			StartAngle = 120;
 			EndAngle = 330;
 			// 0.01745 turns degrees into radians for the arc limits.
-			arcStart = ShankTopFactor * 0.01745f;
+			arcStart = StartAngle * 0.01745f;
 			arcEnd = EndAngle * 0.01745f;
 			float radius = (float)(DeltaLength * 0.5);
 			DrawRadiusArc(partsGr, radius);
@@ -169,9 +169,9 @@ namespace _3DPartsDraw
 			pointFxxyy.X = pointFx0y0.X;
 			pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
 			pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-			ShankTopFactor = -60.0f;
+			StartAngle = -60.0f;
 			EndAngle = 150.0f;
-			arcStart = ShankTopFactor * 0.01745f;
+			arcStart = StartAngle * 0.01745f;
 			arcEnd = EndAngle * 0.01745f;
 			radius = (float)(DeltaLength * 0.5);
 			DrawRadiusArc(partsGr, radius);
@@ -194,9 +194,9 @@ namespace _3DPartsDraw
 			pointFxxyy.X = pointFx0y0.X;
 			pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
 			pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-			ShankTopFactor = 0;
+			StartAngle = 0;
 			EndAngle = 136;
-			arcStart = ShankTopFactor * 0.01745f;
+			arcStart = StartAngle * 0.01745f;
 			arcEnd = EndAngle * 0.01745f;
 			radius = (float)(DeltaLength * 0.5);
 			DrawRadiusArc(partsGr, radius);
@@ -210,9 +210,9 @@ namespace _3DPartsDraw
 			pointFxxyy.X = pointFx0y0.X;
 			pointFxxyy.Y = pointSize.Y - pointFx0y0.Y;
 			pointFx0y0.Y = pointSize.Y - pointFx0y0.Y;
-			ShankTopFactor = 120;
+			StartAngle = 120;
 			EndAngle = 178;
-			arcStart = ShankTopFactor * 0.01745f;
+			arcStart = StartAngle * 0.01745f;
 			arcEnd = EndAngle * 0.01745f;
 			radius = (float)(DeltaLength * 0.5);
 			DrawRadiusArc(partsGr, radius);

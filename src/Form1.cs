@@ -10,7 +10,7 @@ using System.Media;
 namespace _3DPartsDraw {
     public partial class Form1 : Form {
         private Color lineColor = Color.Black;               //線色の初期値は黒
-        private readonly Color guidColor = Color.Green;      //補助線の線色
+        private readonly Color guideColor = Color.Green;      //補助線の線色
         private Pen linePen = new Pen(Color.Black, 0.1f);      //線色の初期値は黒
         private readonly Pen cursorPen = new Pen(Color.DarkSlateBlue, 0.1f);
 
@@ -43,16 +43,15 @@ namespace _3DPartsDraw {
         /// 0.577 rather than exactly 0.577.
         /// </summary>
         double arcScale = 0.577f;
-        double ShankTopFactor = 0;
+        double StartAngle = 0;
         double EndAngle = 0;
         //部品の初期化終わり
 
         private float lineSize = 0.1f;    //線太さの初期化
         /// <summary>
-        /// Page orientation flag; 1 means A4 and 2 means A5, and no other value is assigned in this
-        /// code.
+        /// Mirror factor for X in DrawData; 1 draws a table as given and -1 draws it mirrored.
         /// </summary>
-        private int sign = 1;             //ページの方向(1:A4 2:A5)
+        private int sign = 1;             //X の向き(1:そのまま -1:左右反転)
 
         /// <summary>
         /// Counts the undo steps taken; it begins at zero with undoPicture holding the starting
