@@ -622,15 +622,15 @@ namespace _3DPartsDraw
             double me = 0.8165f;
             double r1, rs;
             double r, i, ij, i2;
-            float iA, ws, wa, iO, W, rr1, rw, iE;
+            float R, ws, we, ro, ri, rp, wg, gk;
             PointF rowCentre = default(PointF);
             ws = (float)(DeltaLength * 0.5);
-            iE = (float)(Length * 0.5);
-            wa = (float)(ws - 0.06f * iE);
-            rr1 = (float)(ws + iE) * 0.5f;
-            rw = (float)(iE * 1.06f);
-            r = (double)(Depth - iE * 0.06f);
-            rs = iE * 0.06f;
+            gk = (float)(Length * 0.5);
+            we = (float)(ws - 0.06f * gk);
+            rp = (float)(ws + gk) * 0.5f;
+            wg = (float)(gk * 1.06f);
+            r = (double)(Depth - gk * 0.06f);
+            rs = gk * 0.06f;
             //＜　本　体　＞
             //＜　Ｙ　軸　＞
             pointFXY.X = (float)(10 / scope);
@@ -651,8 +651,8 @@ namespace _3DPartsDraw
 
             // n= ローネ穴数
 
-            r1 = (ws - iE) * 0.8f;
-            int n0 = (int)(rr1 * 4.19f / r1);
+            r1 = (ws - gk) * 0.8f;
+            int n0 = (int)(rp * 4.19f / r1);
             if (n0 < 7) {
                 n0 = 7;
             }
@@ -665,60 +665,60 @@ namespace _3DPartsDraw
 
             //＜　芯　径　＞
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
-            iA = wa;
+            R = we;
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, iA);
-            pointFxxyy.Y -= (float)(0.06f * iE * me);
-            iA = ws;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y -= (float)(0.06f * gk * me);
+            R = ws;
             arcStart = 2;
             arcEnd = 7.42f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
-            iA = rw;
+            R = wg;
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
-            iA = iE;
+            R = gk;
             arcStart = -0.07f;
             arcEnd = 3.842f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + rs * me);
-            iA = ws;
+            R = ws;
             arcStart = 3.142f;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = pointFx0y0.Y;
-            iA = iE;
+            R = gk;
             arcStart = 0.52f;
             arcEnd = 2.62f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             //ベアリング部
-            iO = (float)(rr1 + 0.35 * r1);
-            W = (float)(rr1 - 0.35 * r1);
+            ro = (float)(rp + 0.35 * r1);
+            ri = (float)(rp - 0.35 * r1);
             pointFxxyy.Y = (float)(pointFx0y0.Y + i2 * me);
-            iA = ws;
+            R = ws;
             arcStart = 3.04f;
             arcEnd = 6.293f;
-            DrawRadiusArc(partsGr, iA);
-            iA = iE;
+            DrawRadiusArc(partsGr, R);
+            R = gk;
             arcStart = 0.22f;
             arcEnd = 2.92f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ij * me);
-            DrawRadiusArc(partsGr, iA);
-            iA = W;
-            DrawRadiusArc(partsGr, iA);
-            iA = iO;
+            DrawRadiusArc(partsGr, R);
+            R = ri;
+            DrawRadiusArc(partsGr, R);
+            R = ro;
             arcStart = 3.34f;
             arcEnd = 6.08f;
-            DrawRadiusArc(partsGr, iA);
-            iA = ws;
+            DrawRadiusArc(partsGr, R);
+            R = ws;
             arcStart = 3;
             arcEnd = 6.42f;
-            DrawRadiusArc(partsGr, iA);
+            DrawRadiusArc(partsGr, R);
             //ローネ穴
             rowCentre.X = pointFx0y0.X;
             rowCentre.Y = (float)(pointFx0y0.Y + i * me);
@@ -727,10 +727,10 @@ namespace _3DPartsDraw
             arcScale = 1;
             for (double i1 = 1.571f; i1 <= 7.85f; i1 += 6.283f / n0)
             {
-                iA = (float)(r1 * 0.5);
-                pointFxxyy.X = (float)(rowCentre.X + rr1 * Math.Cos(i1));
-                pointFxxyy.Y = (float)(rowCentre.Y + rr1 * Math.Sin(i1) * Math.Sin(0.61354196f));
-                DrawRadiusArc(partsGr, iA);
+                R = (float)(r1 * 0.5);
+                pointFxxyy.X = (float)(rowCentre.X + rp * Math.Cos(i1));
+                pointFxxyy.Y = (float)(rowCentre.Y + rp * Math.Sin(i1) * Math.Sin(0.61354196f));
+                DrawRadiusArc(partsGr, R);
             }
         }
 
@@ -738,17 +738,17 @@ namespace _3DPartsDraw
         {
             double me = 0.8165f;
             double r, rs, ih;
-            float dl5, iT;
-            float ir, is1, iO, iY, iU, W;
+            float ws, we;
+            float R, ri, ro, rp, wg, gk;
             PointF rowCentre = default(PointF);
 
-            dl5 = (float)(DeltaLength * 0.5);
-            W = (float)(Length * 0.5);
-            iT = (float)(dl5 - 0.06f * W);
-            iY = (float)(dl5 + W) * 0.5f;
-            iU = (float)(W * 1.06);
-            r = (double)(Depth - W * 0.06f);
-            ih = W * 0.06f;
+            ws = (float)(DeltaLength * 0.5);
+            gk = (float)(Length * 0.5);
+            we = (float)(ws - 0.06f * gk);
+            rp = (float)(ws + gk) * 0.5f;
+            wg = (float)(gk * 1.06);
+            r = (double)(Depth - gk * 0.06f);
+            ih = gk * 0.06f;
             //基本寸法
             pointFXY.X = (float)(10 / scope);
             pointFXY.Y = 0;
@@ -761,85 +761,85 @@ namespace _3DPartsDraw
             DrawLine(partsGr);
 
             pointFXY.X = 0;
-            pointFXY.Y = dl5;
+            pointFXY.Y = ws;
             DrawPixel(partsGr);
             pointFXY.Y = 0;
             DrawLine(partsGr);
             // n= ローネ穴数
-            rs = (dl5 - W) * 0.5;
-            int n = (int)(iY * 4.19f / rs);
+            rs = (ws - gk) * 0.5;
+            int n = (int)(rp * 4.19f / rs);
             if (n < 7) {
                 n = 7;
             }
             if (n > 15) {
                 n = 15;
             }
-            // The roller row sits at 85% of Depth. iO and is1 bound the race at 0.4 roller
-            // diameters either side of iY.
+            // The roller row sits at 85% of Depth. ro and ri bound the race at 0.4 roller
+            // diameters either side of rp.
             double g = Depth * 0.85f;
-            iO = (float)(iY + 0.4f * rs);
-            is1 = (float)(iY - 0.4f * rs);
+            ro = (float)(rp + 0.4f * rs);
+            ri = (float)(rp - 0.4f * rs);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
-            ir = iT;
+            R = we;
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, ir);
-            pointFxxyy.Y -= (float)(0.06f * W * me);
-            ir = dl5;
+            DrawRadiusArc(partsGr, R);
+            pointFxxyy.Y -= (float)(0.06f * gk * me);
+            R = ws;
             arcStart = 2;
             arcEnd = 7.42f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
 
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
-            ir = iU;
+            R = wg;
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
 
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
-            ir = W;
+            R = gk;
             arcStart = -0.07f;
             arcEnd = 3.842f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
-            ir = dl5;
+            R = ws;
             arcStart = 3.142f;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
 
             pointFxxyy.Y = pointFx0y0.Y;
-            ir = W;
+            R = gk;
             arcStart = 0.52f;
             arcEnd = 2.62f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
 
-            // Each side silhouette is drawn as one vertical line at ±dl5 between the lower and the
+            // Each side silhouette is drawn as one vertical line at ±ws between the lower and the
             // upper face heights.
-            pointFXY.X = -dl5;
+            pointFXY.X = -ws;
             pointFXY.Y = (float)(ih * me);
             DrawPixel(partsGr);
             pointFXY.Y = (float)(r * me);
             DrawLine(partsGr);
-            pointFXY.X = dl5;
+            pointFXY.X = ws;
             DrawPixel(partsGr);
             pointFXY.Y = (float)(ih * me);
             DrawLine(partsGr);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
-            ir = iO;
+            R = ro;
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, ir);
-            ir = is1;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
+            R = ri;
+            DrawRadiusArc(partsGr, R);
             pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
-            ir = is1;
+            R = ri;
             arcStart = 3.142f;
-            DrawRadiusArc(partsGr, ir);
-            ir = iO;
+            DrawRadiusArc(partsGr, R);
+            R = ro;
             arcStart = 0;
             arcEnd = 3.14f;
-            DrawRadiusArc(partsGr, ir);
+            DrawRadiusArc(partsGr, R);
 
             //ローネ穴
             rowCentre.X = pointFx0y0.X;
@@ -847,12 +847,12 @@ namespace _3DPartsDraw
 
             for (double ij = 1.571f; ij <= 7.85f; ij += 6.283f / n)
             {
-                ir = (float)(rs * 0.5);
-                pointFxxyy.X = (float)(rowCentre.X + iY * Math.Cos(ij));
-                pointFxxyy.Y = (float)(rowCentre.Y + iY * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
+                R = (float)(rs * 0.5);
+                pointFxxyy.X = (float)(rowCentre.X + rp * Math.Cos(ij));
+                pointFxxyy.Y = (float)(rowCentre.Y + rp * Math.Sin(ij) * Math.Sin(35.15999984741211 * 0.01745299994945526));
                 arcStart = 0;
                 arcEnd = 6.283f;
-                DrawRadiusArc(partsGr, ir);
+                DrawRadiusArc(partsGr, R);
                 pointFXY.Y -= (float)(rs * 0.5);
                 DrawLine(partsGr);
                 pointFXY.X -= (float)rs;
@@ -881,17 +881,17 @@ namespace _3DPartsDraw
         // up=1 で大端が上、-1 で小端が上（上面のころ列は大端側で外寄り・太く、下へ細る）
         private void TaperRoller(Graphics partsGr, float up)
         {
-            float iY = (float)(DeltaLength + Length) * 0.25f;
+            float rp = (float)(DeltaLength + Length) * 0.25f;
             float rs = (float)(DeltaLength - Length) * 0.25f;
             // n= ローネ穴数
-            int n = (int)(iY * 4.19f / rs);
+            int n = (int)(rp * 4.19f / rs);
             if (n < 7) {
                 n = 7;
             }
             if (n > 15) {
                 n = 15;
             }
-            RollerBody(partsGr, iY + 0.1f * rs * up, rs * (0.4f + 0.1f * up), n, 0.1f * rs * up, rs * 0.5f);
+            RollerBody(partsGr, rp + 0.1f * rs * up, rs * (0.4f + 0.1f * up), n, 0.1f * rs * up, rs * 0.5f);
         }
 
         /// <summary>
@@ -899,20 +899,20 @@ namespace _3DPartsDraw
         /// </summary>
         public void NeedleBearing(Graphics partsGr)
         {
-            float iY = (float)(DeltaLength + Length) * 0.25f;
+            float rp = (float)(DeltaLength + Length) * 0.25f;
             float k = (float)(DeltaLength - Length) * 0.05f;
-            RollerBody(partsGr, iY, k, (int)(iY * 2.5f / k), 0f, (float)(Depth * 0.2));
+            RollerBody(partsGr, rp, k, (int)(rp * 2.5f / k), 0f, (float)(Depth * 0.2));
         }
 
         // ころ軸受の共通部（RadialRoller と同じ外輪・内輪）
-        // iP:ころ列半径 ir:上面のころ半径 n:ころ数 dr:下端での細り sl:ころ側線の長さ
-        private void RollerBody(Graphics partsGr, float iP, float ir, int n, float dr, float sl)
+        // rp:ころ列半径 ir:上面のころ半径 n:ころ数 dr:下端での細り sl:ころ側線の長さ
+        private void RollerBody(Graphics partsGr, float rp, float ir, int n, float dr, float sl)
         {
             double me = 0.8165f;
-            float dl5 = (float)(DeltaLength * 0.5);
-            float W = (float)(Length * 0.5);
-            double r = (double)(Depth - W * 0.06f);
-            double ih = W * 0.06f;
+            float ws = (float)(DeltaLength * 0.5);
+            float gk = (float)(Length * 0.5);
+            double r = (double)(Depth - gk * 0.06f);
+            double ih = gk * 0.06f;
             double g = Depth * 0.85f;
             arcScale = (float)Math.Sin(0.6154091f);
             //基本寸法
@@ -926,7 +926,7 @@ namespace _3DPartsDraw
             pointFXY.X = (float)(10 / scope);
             DrawLine(partsGr);
             pointFXY.X = 0;
-            pointFXY.Y = dl5;
+            pointFXY.Y = ws;
             DrawPixel(partsGr);
             pointFXY.Y = 0;
             DrawLine(partsGr);
@@ -934,33 +934,33 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, dl5 - 0.06f * W);
-            pointFxxyy.Y -= (float)(0.06f * W * me);
+            DrawRadiusArc(partsGr, ws - 0.06f * gk);
+            pointFxxyy.Y -= (float)(0.06f * gk * me);
             arcStart = 2;
             arcEnd = 7.42f;
-            DrawRadiusArc(partsGr, dl5);
+            DrawRadiusArc(partsGr, ws);
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, W * 1.06f);
+            DrawRadiusArc(partsGr, gk * 1.06f);
             pointFxxyy.Y = (float)(pointFx0y0.Y + r * me);
             arcStart = -0.07f;
             arcEnd = 3.842f;
-            DrawRadiusArc(partsGr, W);
+            DrawRadiusArc(partsGr, gk);
             pointFxxyy.Y = (float)(pointFx0y0.Y + ih * me);
             arcStart = 3.142f;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, dl5);
+            DrawRadiusArc(partsGr, ws);
             pointFxxyy.Y = pointFx0y0.Y;
             arcStart = 0.52f;
             arcEnd = 2.62f;
-            DrawRadiusArc(partsGr, W);
-            pointFXY.X = -dl5;
+            DrawRadiusArc(partsGr, gk);
+            pointFXY.X = -ws;
             pointFXY.Y = (float)(ih * me);
             DrawPixel(partsGr);
             pointFXY.Y = (float)(r * me);
             DrawLine(partsGr);
-            pointFXY.X = dl5;
+            pointFXY.X = ws;
             DrawPixel(partsGr);
             pointFXY.Y = (float)(ih * me);
             DrawLine(partsGr);
@@ -968,20 +968,20 @@ namespace _3DPartsDraw
             pointFxxyy.Y = (float)(pointFx0y0.Y + Depth * me);
             arcStart = 0;
             arcEnd = 6.283f;
-            DrawRadiusArc(partsGr, iP + 0.8f * ir);
-            DrawRadiusArc(partsGr, iP - 0.8f * ir);
+            DrawRadiusArc(partsGr, rp + 0.8f * ir);
+            DrawRadiusArc(partsGr, rp - 0.8f * ir);
             pointFxxyy.Y = (float)(pointFx0y0.Y + g * me);
             arcStart = 3.142f;
-            DrawRadiusArc(partsGr, iP - 0.8f * ir);
+            DrawRadiusArc(partsGr, rp - 0.8f * ir);
             arcStart = 0;
             arcEnd = 3.14f;
-            DrawRadiusArc(partsGr, iP + 0.8f * ir);
+            DrawRadiusArc(partsGr, rp + 0.8f * ir);
             //ころ
             float gY = pointFxxyy.Y;
             for (double ij = 1.571f; ij <= 7.85f; ij += 6.283f / n)
             {
-                pointFxxyy.X = (float)(pointFx0y0.X + iP * Math.Cos(ij));
-                pointFxxyy.Y = (float)(gY + iP * Math.Sin(ij) * arcScale);
+                pointFxxyy.X = (float)(pointFx0y0.X + rp * Math.Cos(ij));
+                pointFxxyy.Y = (float)(gY + rp * Math.Sin(ij) * arcScale);
                 arcStart = 0;
                 arcEnd = 6.283f;
                 DrawRadiusArc(partsGr, ir);
